@@ -1,0 +1,18 @@
+using System.Collections.Generic;
+using com.quasato.ws.bean;
+
+namespace com.quasato.ws {
+	/// <summary>
+	/// What the program asks of a server client, whatever the server version.
+	/// </summary>
+	public interface SelviFen {
+		void refreshConfiguration(string host, string userName, string password);
+		NORMETORFolderBean getRootFolder();
+		NORMETORFolderBean getTemplatesFolder();
+		NORMETORFolderBean getPersonalFolder();
+		NORMETORFolderBean[] getFolderChildren(string fldPath);
+		NORMETORDocumentBean[] getDocumentChildren(string docPath);
+		NORMETORFormElementBean[] getPropertyGroupForm(string grpName);
+		void setPropertiesSimple(string nodePath, string grpName, Dictionary<string, string> properties);
+	}
+}

@@ -1,0 +1,11 @@
+using System;
+
+namespace com.quasato.ws {
+	/// <summary>
+	/// Any failure of a server client, with the client's own message.
+	/// </summary>
+	public class SelviFenException : Exception {
+		public SelviFenException(string message) : base(message) {
+		}
+	}
+}

@@ -1,0 +1,21 @@
+using System.Collections.Generic;
+
+namespace com.quasato.ws {
+	/// <summary>
+	/// Gives the client for a server version; the version numbers are those of the client classes.
+	/// </summary>
+	public class SelviFenFactory {
+		public static SelviFen getInstance(string host, string user, string password, int version) {
+			switch (version) {
+				case 10: return new ws10.SelviFen_10(host, user, password);
+				default: throw new SelviFenException("Unknown server version " + version);
+			}
+		}
+
+		public static Dictionary<int, string> getVersions() {
+			Dictionary<int, string> versions = new Dictionary<int, string>();
+			versions.Add(10, "1.0");
+			return versions;
+		}
+	}
+}
