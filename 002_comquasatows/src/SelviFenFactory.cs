@@ -8,6 +8,9 @@ namespace com.quasato.ws {
 		public static SelviFen getInstance(string host, string user, string password, int version) {
 			switch (version) {
 				case 10: return new ws10.SelviFen_10(host, user, password);
+				case 20: return new ws20.SelviFen_20(host, user, password);
+				case 646: return new professional.SelviFen_646(host, user, password);
+				case 649: return new professional.SelviFen_649(host, user, password);
 				default: throw new SelviFenException("Unknown server version " + version);
 			}
 		}
@@ -15,6 +18,9 @@ namespace com.quasato.ws {
 		public static Dictionary<int, string> getVersions() {
 			Dictionary<int, string> versions = new Dictionary<int, string>();
 			versions.Add(10, "1.0");
+			versions.Add(20, "2.0");
+			versions.Add(646, "Professional 6.4.6");
+			versions.Add(649, "Professional 6.4.9");
 			return versions;
 		}
 	}

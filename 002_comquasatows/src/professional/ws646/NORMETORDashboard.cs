@@ -7,7 +7,7 @@ using System.Web.Services;
 using System.Xml.Schema;
 using System.Threading;
 
-namespace com.quasato.ws.professional.ws64
+namespace com.quasato.ws.professional.ws646
 {
     [WebServiceBindingAttribute(Name = "NORMETORDashboardSoapBinding", Namespace = "http://ws.quasato.com")]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
