@@ -5,8 +5,8 @@ using System.Windows.Forms;
 namespace com.quasato.util
 {
     /// <summary>
-    /// Writes the program's log file beside the executable. Level 1 keeps errors, 2 adds
-    /// warnings, 3 adds information. With message boxes enabled, an error is also shown.
+    /// Writes the program's log file beside the executable. Level 1 keeps errors, 3 adds
+    /// information. With message boxes enabled, an error is also shown.
     /// </summary>
     public class Logger
     {
@@ -35,7 +35,7 @@ namespace com.quasato.util
             this.messageBox = messageBox;
         }
 
-        public string getLogFile()
+        private string getLogFile()
         {
             return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, logName + ".log");
         }
@@ -43,11 +43,6 @@ namespace com.quasato.util
         public void info(string message)
         {
             if (logLevel >= 3) write("INFO", message);
-        }
-
-        public void warn(string message)
-        {
-            if (logLevel >= 2) write("WARN", message);
         }
 
         public void error(string message)
