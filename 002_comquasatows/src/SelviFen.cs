@@ -14,5 +14,9 @@ namespace com.quasato.ws {
 		NORMETORDocumentBean[] getDocumentChildren(string docPath);
 		NORMETORFormElementBean[] getPropertyGroupForm(string grpName);
 		void setPropertiesSimple(string nodePath, string grpName, Dictionary<string, string> properties);
+		NORMETORQueryResultBean[] findByName(string name);
+		byte[] getContent(string docPath, bool checkout);
+		void checkin(string docPath, byte[] data, string comment);
+		NORMETORPropertyGroupBean[] getAllGroups();
 	}
 }

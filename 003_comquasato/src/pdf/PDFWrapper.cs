@@ -67,7 +67,8 @@ namespace com.quasato.pdf
                     // empty folder gives 0, so the first file is number 1.
                     num = findLastFile(this.destPath + this.folderRoot + this.folderName) + 1;
 
-                    PdfWriter.GetInstance(pdfFile, new System.IO.FileStream(this.destPath + this.folderRoot + this.folderName + "\\" + this.fileName + "-" + num.ToString(prefix) + ".pdf", System.IO.FileMode.Create));
+                    System.IO.FileStream pdfStream = new System.IO.FileStream(this.destPath + this.folderRoot + this.folderName + "\\" + this.fileName + "-" + num.ToString(prefix) + ".pdf", System.IO.FileMode.Create);
+                    PdfWriter.GetInstance(pdfFile, pdfStream);
                     pdfFile.Open();
                     foreach (string item in pathList)
                     {
@@ -80,6 +81,8 @@ namespace com.quasato.pdf
                     }                    
                         
                     pdfFile.Close();
+                    // iTextSharp.LGPLv2.Core does not close the stream it wrote to.
+                    pdfStream.Close();
 
                     // savePath changes only after the document closed without error. If an error
                     // is caught, it keeps its previous value, which starts as "".
@@ -295,6 +298,7 @@ namespace com.quasato.pdf
         public void mergePdfsItext(string destinationfile, List<string> files)
         {
             Document document = null;
+            System.IO.FileStream output = null;
             try
             {
                 List<PdfReader> readers = new List<PdfReader>();
@@ -307,7 +311,8 @@ namespace com.quasato.pdf
                 }
 
                 document = new Document(readers[0].GetPageSizeWithRotation(1));
-                PdfWriter writer = PdfWriter.GetInstance(document, new System.IO.FileStream(destinationfile, System.IO.FileMode.Create));
+                output = new System.IO.FileStream(destinationfile, System.IO.FileMode.Create);
+                PdfWriter writer = PdfWriter.GetInstance(document, output);
 
                 document.Open();
 
@@ -329,6 +334,11 @@ namespace com.quasato.pdf
                 if (document != null)
                 {
                     document.Close();
+                }
+                // iTextSharp.LGPLv2.Core does not close the stream it wrote to.
+                if (output != null)
+                {
+                    output.Close();
                 }
             }
         }
@@ -380,8 +390,7 @@ namespace com.quasato.pdf
         }
 
         /// <summary>
-        /// Same folder and numbering as createPDF, but savePath is not updated. A null or empty
-        /// list writes nothing.
+        /// Same folder, numbering and savePath as createPDF. A null or empty list writes nothing.
         /// </summary>
         public void convertToPdf(List<string> pathList, int percentage)
         {
@@ -401,15 +410,18 @@ namespace com.quasato.pdf
                 {
                     foreach (string item in pathList)
                     {
-                        MagickImage img = new MagickImage(item);
+                        // Magick reads and writes through .NET here, as its own file access does not
+                        // follow MONO_IOMAP's backslash paths.
+                        MagickImage img = new MagickImage(File.ReadAllBytes(item));
                         // Threshold makes every pixel pure black or white at the given percentage
                         // of full intensity. Group4 fax compression needs this two-level image.
                         img.Threshold((Percentage)percentage);
-                        img.CompressionMethod = CompressionMethod.Group4;
+                        img.Settings.Compression = CompressionMethod.Group4;
                         images.Add(img);
                     }
 
-                    images.Write(this.destPath + this.folderRoot + this.folderName + "\\" + this.fileName + "-" + num.ToString(prefix) + ".pdf");
+                    File.WriteAllBytes(this.destPath + this.folderRoot + this.folderName + "\\" + this.fileName + "-" + num.ToString(prefix) + ".pdf", images.ToByteArray(MagickFormat.Pdf));
+                    this.savePath = this.destPath + this.folderRoot + this.folderName + "\\" + this.fileName + "-" + num.ToString(prefix) + ".pdf";
                 }
             }
 
@@ -428,7 +440,7 @@ namespace com.quasato.pdf
                     {
                         MagickImage img = new MagickImage(item);                        
                         img.Threshold((Percentage)percentage);
-                        img.CompressionMethod = CompressionMethod.Group4;
+                        img.Settings.Compression = CompressionMethod.Group4;
                         images.Add(img);
                     }
 

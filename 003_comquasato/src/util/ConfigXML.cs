@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Xml;
+using com.quasato.bean;
 
 namespace com.quasato.util
 {
@@ -39,5 +40,25 @@ namespace com.quasato.util
         public string getPassword() { return get("password"); }
         public string getVersion() { return get("version"); }
         public string getLanguage() { return get("language"); }
+
+        /// <summary>
+        /// Writes config into config.xml; a missing element is added.
+        /// </summary>
+        public void saveConfig(ConfigBean config)
+        {
+            set("host", config.Host);
+            set("user", config.User);
+            set("password", config.Password);
+            set("version", config.Version.ToString());
+            set("language", config.Language);
+            document.Save(getConfigFile());
+        }
+
+        private void set(string name, string value)
+        {
+            XmlNode node = document.DocumentElement.SelectSingleNode(name);
+            if (node == null) node = document.DocumentElement.AppendChild(document.CreateElement(name));
+            node.InnerText = value;
+        }
     }
 }

@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using WIA;
 
@@ -72,8 +74,10 @@ namespace com.quasato.wia
         {
 
             Device device = null;
-            // Creates the WIA device manager COM object from its class id.
-            DeviceManager manager = (DeviceManager)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("E1C5D730-7E97-4D8A-9E42-BBAE87C2059F")));
+            // Creates the WIA device manager. Activating it from its class id
+            // (E1C5D730-7E97-4D8A-9E42-BBAE87C2059F) aborts the process under Mono; new works with
+            // the WIA interop as well as with the stand-in in stubs/wia.
+            DeviceManager manager = new DeviceManager();
             try
             {
                 // The loop has no break, so the last match wins. Returns null when no device has
@@ -154,6 +158,53 @@ namespace com.quasato.wia
             return ex.Message;
         }
 
+
+        /// <summary>
+        /// Scans into filepath and the dated folder, as fileName and the next number, in
+        /// imageFormat: one page from the glass, or from the feeder (and duplex) every page until it
+        /// is empty. An empty feeder before the first page throws WIA's 0x80210003. Returns the
+        /// files written.
+        /// </summary>
+        public List<string> scan()
+        {
+            List<string> files = new List<string>();
+            Device device = connect();
+
+            // WIA's Document Handling Select: 1 feeder, 2 glass, 4 duplex (with the feeder).
+            object source = duplex ? 5 : (useAdf ? 1 : 2);
+            foreach (WIA.Property prop in device.Properties)
+            {
+                if (prop.Name == "Document Handling Select")
+                {
+                    prop.set_Value(ref source);
+                }
+            }
+
+            if (!existFolder(filepath, folderName))
+            {
+                createFolder(filepath, folderName);
+            }
+
+            do
+            {
+                ImageFile image;
+                try
+                {
+                    image = (ImageFile)device.Items[1].Transfer(wiaFormat(imageFormat));
+                }
+                catch (COMException ex)
+                {
+                    // The feeder running empty after the first page ends the scan.
+                    if (files.Count > 0 && (uint)ex.ErrorCode == 0x80210003) break;
+                    throw;
+                }
+                string file = filepath + folderName + "\\" + fileName + findLastFile(filepath + folderName) + "." + image.FileExtension;
+                image.SaveFile(file);
+                files.Add(file);
+            } while (useAdf || duplex);
+
+            return files;
+        }
 
         public Boolean existFolder(String path, String name)
         {

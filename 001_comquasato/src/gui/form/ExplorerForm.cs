@@ -49,6 +49,7 @@ namespace com.quasato.gui.form
 			InitializeComponent();
 			tree.BeforeCollapse += new TreeViewCancelEventHandler(tree_expandOrCollapse);
 			tree.BeforeExpand += new TreeViewCancelEventHandler(tree_expandOrCollapse);
+			dataGridView.SelectionChanged += new EventHandler(dataGridView_SelectionChanged);
 			FormClosed += new FormClosedEventHandler(TreeForm_FormClosed);
 			langRefresh();
 
@@ -70,7 +71,9 @@ namespace com.quasato.gui.form
         {
 			this.Text = dictionary.getTranslation("form.explorer.form.name");
 			// Item order must match the indexes in getRootFolder: 0 is the main root, 1 the
-			// templates and 2 the personal folder.
+			// templates and 2 the personal folder. The old items go first, so a second call
+			// replaces them rather than adding three more.
+			context.Items.Clear();
 			context.Items.AddRange(new object[] { dictionary.getTranslation("form.explorer.context.taxonomia"), dictionary.getTranslation("form.explorer.context.plantilla"),
             dictionary.getTranslation("form.explorer.context.usuario") });
 			bEdit.Text = dictionary.getTranslation("form.explorer.button.edit");
@@ -190,6 +193,18 @@ namespace com.quasato.gui.form
 			else
 			{
 				bEdit.Enabled = false;
+			}
+		}
+		
+		/// <summary>
+		/// Edit follows the selected row. A row gets its document only after it is added, so a
+		/// selection made while the grid fills is checked once the row is complete.
+		/// </summary>
+		void dataGridView_SelectionChanged(object sender, EventArgs e)
+		{
+			if (actualNode != null && dataGridView.SelectedRows.Count > 0 && dataGridView.SelectedRows[0].Tag != null)
+			{
+				evaluateEnabledButtonByPermissions((NORMETORFolderBean)actualNode.Tag);
 			}
 		}
 		
@@ -402,7 +417,9 @@ namespace com.quasato.gui.form
 			// root at tree.Nodes[0], so the walk starts at index 1.
 			String[] hierarchy = path.Substring(1).Split('/');
 			tree.SelectedNode = recursive(hierarchy, 1, tree.Nodes[0]);
-			evaluateEnabledButtonByPermissions((NORMETORFolderBean)tree.SelectedNode.Tag);
+			// Selecting in code raises no node click, so the grid is filled here with the
+			// selected folder's documents, which searchSelectedDocument then looks in.
+			refreshFolderDocuments();
 			tree.SelectedNode.Checked=true;
 			tree.Focus();
 		}
