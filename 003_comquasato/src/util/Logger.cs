@@ -6,7 +6,7 @@ namespace com.quasato.util
 {
     /// <summary>
     /// Writes the program's log file beside the executable. Level 1 keeps errors, 3 adds
-    /// information. With message boxes enabled, an error is also shown.
+    /// information. With message boxes enabled, an error and its exception's message are also shown.
     /// </summary>
     public class Logger
     {
@@ -53,7 +53,7 @@ namespace com.quasato.util
         public void error(string message, Exception e)
         {
             if (logLevel >= 1) write("ERROR", e == null ? message : message + "\n" + e);
-            if (messageBox) MessageBox.Show(message, logName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            if (messageBox) MessageBox.Show(e == null ? message : message + "\n" + e.Message, logName, MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
 
         private void write(string level, string message)
