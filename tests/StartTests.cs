@@ -59,6 +59,8 @@ namespace NORMETORScanner.Tests
             finally
             {
                 if (!program.HasExited) program.Kill();
+                program.WaitForExit();
+                Directory.Delete(dir, true);
             }
         }
     }
