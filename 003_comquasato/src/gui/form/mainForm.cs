@@ -19,6 +19,7 @@ namespace com.quasato.gui.form
         private DictionaryHelper dictionary;
         private MenuStrip menu = new MenuStrip();
         private Dictionary<ToolStripMenuItem, string> commands = new Dictionary<ToolStripMenuItem, string>();
+        private const string imageFiles = "*.jpg;*.jpeg;*.png;*.bmp;*.gif;*.tif;*.tiff";
         /// <summary>
         /// The PDF that Delete pages, Add images and Merge PDFs change; null until one is made or
         /// opened.
@@ -153,7 +154,7 @@ namespace com.quasato.gui.form
 
         private void createPdf_Click(object sender, EventArgs e)
         {
-            List<string> images = pickFiles("mainForm.filter.images", "*.jpg;*.jpeg;*.png;*.bmp;*.gif;*.tif;*.tiff", scanFolder());
+            List<string> images = pickFiles("mainForm.filter.images", imageFiles, scanFolder());
             if (images != null) run(() => makePdf(images));
         }
 
@@ -196,7 +197,7 @@ namespace com.quasato.gui.form
 
         private void addImages_Click(object sender, EventArgs e)
         {
-            List<string> images = hasCurrentPdf() ? pickFiles("mainForm.filter.images", "*.jpg;*.jpeg;*.png;*.bmp;*.gif;*.tif;*.tiff", scanFolder()) : null;
+            List<string> images = hasCurrentPdf() ? pickFiles("mainForm.filter.images", imageFiles, scanFolder()) : null;
             if (images != null) run(() => addImages(images));
         }
 
@@ -330,8 +331,7 @@ namespace com.quasato.gui.form
             try
             {
                 byte[] content = Program.selviFen.getContent(path, true);
-                string folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.MyPictures),
-                    "NORMETORScan", "Pdfs", DateTime.Now.ToString("yyyy-MM-dd"));
+                string folder = Path.Combine(scanFolder(), "Pdfs", DateTime.Now.ToString("yyyy-MM-dd"));
                 Directory.CreateDirectory(folder);
                 string file = Path.Combine(folder, PathUtils.getDocumentName(path));
                 File.WriteAllBytes(file, content);
