@@ -12,6 +12,7 @@ using com.quasato.gui.form;
 using com.quasato.util;
 using com.quasato.ws;
 using com.quasato.ws.bean;
+using com.quasato.ws.professional;
 using StandIn;
 using Program = com.quasato.Program;
 using Xunit;
@@ -26,6 +27,7 @@ namespace NORMETORScanner.Tests
     {
         private const string Root = "/okm:root";
         private DocumentServer server;
+        private string host;
         private SelviFen client;
         private DictionaryHelper dictionary = new DictionaryHelper();
         private Recorder recorder = new Recorder();
@@ -45,7 +47,7 @@ namespace NORMETORScanner.Tests
         {
             TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
             probe.Start();
-            string host = "http://127.0.0.1:" + ((IPEndPoint) probe.LocalEndpoint).Port + "/QuasaTo";
+            host = "http://127.0.0.1:" + ((IPEndPoint) probe.LocalEndpoint).Port + "/QuasaTo";
             probe.Stop();
             server = new DocumentServer(host + "/", "scanner", "secret");
             server.Professional = true;
@@ -227,6 +229,12 @@ namespace NORMETORScanner.Tests
                     if (dialog is AddPropertyGroupForm)
                     {
                         timer.Stop();
+                        // On 6.4.6 the form opens empty after the error, and is cancelled.
+                        if (Program.selviFen is SelviFen_646)
+                        {
+                            find<Button>(dialog, "buttonCancel").PerformClick();
+                            return;
+                        }
                         find<TextBox>(dialog, "okp:scan.title").Text = "Service contract";
                         find<CheckBox>(dialog, "okp:scan.reviewed").Checked = true;
                         find<Button>(dialog, "buttonAdd").PerformClick();
@@ -239,7 +247,19 @@ namespace NORMETORScanner.Tests
                 };
                 timer.Start();
                 command(main, "mainForm.command.propertyGroups").PerformClick();
+
+                // 6.4.6 has no group form: its error is logged, and the window and its commands stay.
+                Program.selviFen = SelviFenFactory.getInstance(host, "scanner", "secret", 646);
+                string log = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "log.log");
+                File.Delete(log);
+                choices = null;
+                timer.Start();
+                command(main, "mainForm.command.propertyGroups").PerformClick();
                 timer.Dispose();
+                Assert.Contains("ERROR Webservices not supported", File.ReadAllText(log));
+                Assert.False(main.IsDisposed);
+                command(main, "mainForm.command.explorer").PerformClick();
+                using (ExplorerForm explorer = Application.OpenForms.OfType<ExplorerForm>().Single()) Assert.True(explorer.Visible);
             }
             Assert.Equal(new[] { "Scan data" }, choices);
             NORMETORFormElementBean[] stored = concrete.getProperties(path, "okg:scan");

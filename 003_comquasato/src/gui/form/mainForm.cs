@@ -35,6 +35,15 @@ namespace com.quasato.gui.form
         /// </summary>
         private string repositoryPath = null;
 
+        /// <summary>
+        /// An error that escapes a window's event, such as a form's Load, reaches the user like the
+        /// program's other errors, and the main window stays open.
+        /// </summary>
+        static mainForm()
+        {
+            Application.ThreadException += (sender, e) => Logger.Instance.error(e.Exception.Message, e.Exception);
+        }
+
         public mainForm(DictionaryHelper dictionary)
         {
             this.dictionary = dictionary;
