@@ -420,8 +420,9 @@ namespace com.quasato.pdf
                         images.Add(img);
                     }
 
-                    File.WriteAllBytes(this.destPath + this.folderRoot + this.folderName + "\\" + this.fileName + "-" + num.ToString(prefix) + ".pdf", images.ToByteArray(MagickFormat.Pdf));
-                    this.savePath = this.destPath + this.folderRoot + this.folderName + "\\" + this.fileName + "-" + num.ToString(prefix) + ".pdf";
+                    string file = this.destPath + this.folderRoot + this.folderName + "\\" + this.fileName + "-" + num.ToString(prefix) + ".pdf";
+                    File.WriteAllBytes(file, images.ToByteArray(MagickFormat.Pdf));
+                    this.savePath = file;
                 }
             }
 

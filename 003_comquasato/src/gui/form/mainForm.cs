@@ -73,12 +73,11 @@ namespace com.quasato.gui.form
         /// <summary>
         /// Adds a command to the menu; its text is the translation of key.
         /// </summary>
-        private ToolStripMenuItem addCommand(string key, EventHandler onClick)
+        private void addCommand(string key, EventHandler onClick)
         {
             ToolStripMenuItem item = new ToolStripMenuItem(dictionary.getTranslation(key), null, onClick);
             commands.Add(item, key);
             menu.Items.Add(item);
-            return item;
         }
 
         private void settings_Click(object sender, EventArgs e)
@@ -337,7 +336,7 @@ namespace com.quasato.gui.form
         /// </summary>
         public void explorerButtonAccepted(string path, string uuid)
         {
-            try
+            run(() =>
             {
                 byte[] content = Program.selviFen.getContent(path, true);
                 string folder = Path.Combine(scanFolder(), "Pdfs", DateTime.Now.ToString("yyyy-MM-dd"));
@@ -346,11 +345,7 @@ namespace com.quasato.gui.form
                 File.WriteAllBytes(file, content);
                 repositoryPath = path;
                 setCurrentPdf(file);
-            }
-            catch (Exception ex)
-            {
-                Logger.Instance.error(ex.Message, ex);
-            }
+            });
         }
 
         /// <summary>
