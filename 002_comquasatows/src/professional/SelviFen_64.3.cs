@@ -189,10 +189,9 @@ namespace com.quasato.ws.professional {
 		 */
 		public NORMETORDashboardDocumentResultBean[] getUserLockedDocuments(String token)  {
 			try {
-				// This overload calls the service's getUserLastModifiedDocuments, the same call
-				// used by getUserLastModifiedDocuments(String), so both methods return the same
-				// list.
-				return copyArray(dashBoardService.getUserLastModifiedDocuments(token));
+				// This overload calls the service's getUserLockedDocuments to fetch the user's
+				// locked documents.
+				return copyArray(dashBoardService.getUserLockedDocuments(token));
 			} catch (Exception e) {
 				String msg = "SelviFen_64 (getUserLockedDocuments)\n"+e.Message+"\n\n"+e.ToString();
 				throw new SelviFenException(msg);
