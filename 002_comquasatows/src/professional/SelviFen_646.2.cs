@@ -528,7 +528,6 @@ namespace com.quasato.ws.professional {
 		public string getPath(string token, string uuid) {
 			try {
 				string path = documentService.getPath(token, uuid);
-				documentService.@lock(token, uuid);
 				return path;
 			} catch(Exception e) {
 				string sMsgError = "SelviFen_646 (getPath)\n" + e.Message + "\n\n" + e.ToString();
