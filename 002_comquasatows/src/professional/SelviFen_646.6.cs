@@ -247,8 +247,8 @@ namespace com.quasato.ws.professional
         }
 
 	/// <summary>
-	/// This has no null guard. The parent and processInstance it follows must be non-null, and so
-	/// must every element of the arrays passed to the array overloads that call it.
+	/// This has no null guard. The processInstance it follows must be non-null, and so must every
+	/// element of the arrays passed to the array overloads that call it. A null parent stays null.
 	/// </summary>
 	private NORMETORTokenBean copy(com.quasato.ws.professional.ws646.token token) {
             NORMETORTokenBean newTokenBean = new NORMETORTokenBean();
@@ -261,8 +261,8 @@ namespace com.quasato.ws.professional
             newTokenBean.setNode(token.node);
             newTokenBean.setStart(token.start);
             // Each step up the parent chain runs this method again. The chain must be finite, and
-            // a root token with no parent cannot pass through here.
-            newTokenBean.setParent(copy(token.parent));
+            // a root token with no parent ends it with a null parent.
+            newTokenBean.setParent(token.parent == null ? null : copy(token.parent));
             // This copies the whole process instance again for every token, including its tokens.
             // The work grows with the depth of the graph, and nothing here stops it from cycling.
             newTokenBean.setProcessInstance(copy(token.processInstance));
