@@ -765,7 +765,6 @@ namespace com.quasato.ws.professional
             try
             {
                 string path = documentService.getPath(token, uuid);
-                documentService.@lock(token, uuid);
                 return path;
             }
             catch (System.Exception e)
@@ -979,11 +978,6 @@ namespace com.quasato.ws.professional
             }
             catch (System.Exception e)
             {
-                if (!token.Equals(""))
-                {
-                    this.logout(token);
-                    token = "";
-                }
                 string msg = "SelviFen_649 (create)\n" +e.Message + "\n\n" + e.StackTrace;
                 throw new SelviFenException(msg);
             }
