@@ -303,9 +303,9 @@ namespace com.quasato.ws.professional {
 		 * Copy QuasaToWebservice.token to NORMETORTokenBean
 		 */		
 		private NORMETORTokenBean copy(token token) {
-			// The parent and process instance are copied recursively through overloads that do not
-			// test for null. Every token in a chain needs both set, and the chain must end without
-			// leading back to an earlier object.
+			// The parent and process instance are copied recursively. A missing parent stays null,
+			// but the process instance overload does not test for null, so every token in a chain
+			// needs it set, and the chain must end without leading back to an earlier object.
 			NORMETORTokenBean ret = new NORMETORTokenBean();			
 			ret.setAvailableTransitions(copyArray(token.availableTransitions));
 			ret.setComments(copyArray(token.comments));
@@ -315,9 +315,8 @@ namespace com.quasato.ws.professional {
 			ret.setSuspended(token.suspended);
 			ret.setNode(token.node);
 			ret.setStart(token.start);
-			// A root token with no parent reaches copy(token) with null here and throws. Only
-			// tokens whose parent chain is fully filled in can be converted.
-			ret.setParent(copy(token.parent));
+			// A root token with no parent keeps a null parent instead of reaching copy(token).
+			ret.setParent(token.parent==null ? null : copy(token.parent));
 			ret.setProcessInstance(copy(token.processInstance));			
 			return ret;
 		}
