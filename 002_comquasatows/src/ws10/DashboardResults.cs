@@ -33,6 +33,7 @@ namespace com.quasato.ws.ws10 {
 			}
 		}
 
+		[XmlElement(Form = XmlSchemaForm.Unqualified)]
 		public document document {
 			get { return documentField; }
 			set {
@@ -146,6 +147,7 @@ namespace com.quasato.ws.ws10 {
 			}
 		}
 
+		[XmlElement(Form = XmlSchemaForm.Unqualified)]
 		public folder folder {
 			get { return folderField; }
 			set {
