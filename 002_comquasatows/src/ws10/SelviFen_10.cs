@@ -1633,7 +1633,6 @@ namespace com.quasato.ws.ws10 {
 		public string getPath(string token, string uuid) {		
 			try {
 				string path = documentService.getPath(token, uuid);
-				documentService.@lock(token, uuid);
 				return path;
 			} catch (Exception e) {
 				string msg = "Webservice_10 (getPath)\n" + e.Message + "\n\n" + e.ToString();
@@ -4391,7 +4390,7 @@ namespace com.quasato.ws.ws10 {
 
 		public NORMETORDashboardDocumentResultBean[] getUserLockedDocuments(string token) {		
 			try {
-                return copyArray(dashBoardService.getUserLastModifiedDocuments(token));
+                return copyArray(dashBoardService.getUserLockedDocuments(token));
 			} catch (Exception e) {
 				string msg = "Webservice_10 (getUserLockedDocuments)\n" + e.Message + "\n\n" + e.ToString();
 				throw new SelviFenException(msg);
@@ -5343,7 +5342,7 @@ namespace com.quasato.ws.ws10 {
 			tokenBean.setSuspended(token.suspended);
 			tokenBean.setNode(token.node);
 			tokenBean.setStart(token.start);
-			tokenBean.setParent(copy(token.parent));
+			tokenBean.setParent(token.parent == null ? null : copy(token.parent));
 			tokenBean.setProcessInstance(copy(token.processInstance));
 			return tokenBean;
 		}
