@@ -1605,10 +1605,7 @@ namespace com.quasato.ws.ws20 {
 		
 		public String getPath(String token, String uuid) {
 			try {
-				// This also locks the node through the document service after reading its path, so
-				// a call to getPath leaves a lock behind.
 				String docPath = documentService.getPath(token, uuid);
-				documentService.@lock(token, uuid); //Al pedir el path, posteriormente se suele conectar para obtener contenido
 				return docPath;
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (getPath)\n"+e.Message+"\n\n"+e.ToString();
@@ -4305,7 +4302,7 @@ namespace com.quasato.ws.ws20 {
 		/// </summary>
 		public NORMETORDashboardDocumentResultBean[] getUserLockedDocuments(String token) {
 			try {
-				return copyArray(dashBoardService.getUserLastModifiedDocuments(token));
+				return copyArray(dashBoardService.getUserLockedDocuments(token));
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (getUserLockedDocuments)\n"+e.Message+"\n\n"+e.ToString();
 				throw new SelviFenException(msg);
@@ -5257,9 +5254,9 @@ namespace com.quasato.ws.ws20 {
 		}
 		
 		/// <summary>
-		/// There is no null check here. The parent and process instance are copied by overloads
-		/// that also dereference their argument, so a token whose parent or instance is null
-		/// throws.
+		/// There is no null check here. A null parent gives a null parent bean. The process
+		/// instance is copied by an overload that dereferences its argument, so a token whose
+		/// instance is null throws.
 		/// </summary>
 		private NORMETORTokenBean copy(token token) {
 			NORMETORTokenBean tkBean = new NORMETORTokenBean();
@@ -5271,7 +5268,7 @@ namespace com.quasato.ws.ws20 {
 			tkBean.setSuspended(token.suspended);
 			tkBean.setNode(token.node);
 			tkBean.setStart(token.start);
-			tkBean.setParent(copy(token.parent));
+			tkBean.setParent(token.parent == null ? null : copy(token.parent));
 			tkBean.setProcessInstance(copy(token.processInstance));
 			return tkBean;
 		}
