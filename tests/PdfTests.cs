@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
@@ -74,6 +75,40 @@ namespace NORMETORScanner.Tests
             return file;
         }
 
+        /// <summary>
+        /// A PDF of three pages whose second page is turned 90 degrees and third 270.
+        /// </summary>
+        private string turned(string name)
+        {
+            PdfReader reader = new PdfReader(pdf("plain-" + name, 200, 200, 200));
+            reader.GetPageN(2).Put(PdfName.Rotate, new PdfNumber(90));
+            reader.GetPageN(3).Put(PdfName.Rotate, new PdfNumber(270));
+            string file = Path.Combine(folder, name);
+            using (FileStream stream = new FileStream(file, FileMode.Create))
+            {
+                new PdfStamper(reader, stream).Close();
+            }
+            return file;
+        }
+
+        /// <summary>
+        /// The pages as Ghostscript shows them, one PNG each. The PDF is copied first, as Ghostscript
+        /// does not read the program's backslash paths.
+        /// </summary>
+        private List<byte[]> render(string file)
+        {
+            string pages = Path.Combine(folder, "pages");
+            Directory.CreateDirectory(pages);
+            File.Copy(file, Path.Combine(pages, "shown.pdf"));
+            using (Process gs = Process.Start(new ProcessStartInfo("gs", "-q -sDEVICE=pnggray -r18 -o %d.png shown.pdf") { UseShellExecute = false, WorkingDirectory = pages }))
+            {
+                gs.WaitForExit();
+            }
+            List<byte[]> result = Directory.GetFiles(pages, "*.png").OrderBy(page => page.Length).ThenBy(page => page).Select(File.ReadAllBytes).ToList();
+            Directory.Delete(pages, true);
+            return result;
+        }
+
         private static int[] widths(string file)
         {
             PdfReader reader = new PdfReader(file);
@@ -132,6 +167,55 @@ namespace NORMETORScanner.Tests
             form.setCurrentPdf(pdf("a.pdf", 100, 200));
             form.mergePdfs(new List<string> { pdf("b.pdf", 300), pdf("c.pdf", 400, 500) });
             Assert.Equal(new[] { 100, 200, 300, 400, 500 }, widths(form.currentPdf));
+        }
+
+        [Fact]
+        public void TurnedPagesShowAsBeforeAfterDeleteAndMerge()
+        {
+            string file = turned("a.pdf");
+            List<byte[]> shown = render(file);
+            form.setCurrentPdf(file);
+            form.deletePages("1");
+            form.mergePdfs(new List<string> { turned("b.pdf") });
+            Assert.Equal(shown.Skip(1).Concat(shown), render(form.currentPdf));
+        }
+
+        [Fact]
+        public void LandscapeImagesFitTheWidthOfThePage()
+        {
+            bool compress = Settings.Default.group4Compress;
+            Settings.Default.group4Compress = false;
+            try
+            {
+                form.makePdf(new List<string> { landscape("a.jpg") });
+                form.addImages(new List<string> { landscape("b.jpg") });
+                List<byte[]> pages = render(form.currentPdf);
+                Assert.Equal(2, pages.Count);
+                foreach (byte[] png in pages)
+                {
+                    Bitmap page = new Bitmap(new MemoryStream(png));
+                    Func<int, bool> dark = x => Enumerable.Range(0, page.Height).Any(y => page.GetPixel(x, y).R < 128);
+                    Assert.True(dark(page.Width / 2));
+                    Assert.False(dark(page.Width - 1));
+                }
+            }
+            finally
+            {
+                Settings.Default.group4Compress = compress;
+                if (form.currentPdf != null) File.Delete(form.currentPdf);
+            }
+        }
+
+        private string landscape(string name)
+        {
+            string file = Path.Combine(folder, name);
+            using (Bitmap bitmap = new Bitmap(400, 200))
+            using (Graphics graphics = Graphics.FromImage(bitmap))
+            {
+                graphics.Clear(Color.Black);
+                bitmap.Save(file, ImageFormat.Jpeg);
+            }
+            return file;
         }
 
         [Theory]

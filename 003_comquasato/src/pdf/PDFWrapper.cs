@@ -73,7 +73,7 @@ namespace com.quasato.pdf
                     foreach (string item in pathList)
                     {
                         iTextSharp.text.Image jpg = iTextSharp.text.Image.GetInstance(item);
-                        jpg.ScaleToFit(750f, 750f);
+                        jpg.ScaleToFit(pdfFile.PageSize.Width - pdfFile.LeftMargin - pdfFile.RightMargin, 750f);
                         pdfFile.Add(jpg);
                         // Each image gets its own page. iText does not add a page for NewPage on a
                         // page that is still empty, so the last call leaves no blank page.
@@ -133,9 +133,8 @@ namespace com.quasato.pdf
                 if (fil.Name.Contains(this.fileName))
                 {
                     // All digits anywhere in the name are joined, so "NORMETORPdf-012.pdf" gives
-                    // "012", which is 12. A matching name with no digits makes int.Parse throw
-                    // FormatException.
-                    result = int.Parse(getNumberFromString(fil.Name));
+                    // "012", which is 12. A matching name with no digits is skipped.
+                    if (!int.TryParse(getNumberFromString(fil.Name), out result)) continue;
                     if (result >= max)
                     {
                          max= result;
@@ -223,16 +222,18 @@ namespace com.quasato.pdf
                 {
                     if (pA.FindIndex(i => i == p) != -1)
                         continue;
-                    doc.SetPageSize(reader.GetPageSize(p));
+                    doc.SetPageSize(reader.GetPageSizeWithRotation(p));
                     doc.NewPage();
                     PdfContentByte cb = writer.DirectContent;
                     PdfImportedPage page = writer.GetImportedPage(reader, p);
                     int rotation = reader.GetPageRotation(p);
-                    // Pages rotated by 90 or 270 are drawn turned a quarter turn and shifted up by
-                    // the rotated page height, so the content lands on the page. The copied page
-                    // has no rotation flag of its own.
-                    if (rotation == 90 || rotation == 270)
+                    // The new page takes the rotated size, and a page rotated by 90 or 270 is drawn
+                    // turned a quarter turn and shifted by the rotated page height or width, so the
+                    // content shows as it did.
+                    if (rotation == 90)
                         cb.AddTemplate(page, 0, -1.0F, 1.0F, 0, 0, reader.GetPageSizeWithRotation(p).Height);
+                    else if (rotation == 270)
+                        cb.AddTemplate(page, 0, 1.0F, -1.0F, 0, reader.GetPageSizeWithRotation(p).Width, 0);
                     else
                         cb.AddTemplate(page, 1.0F, 0, 0, 1.0F, 0, 0);
                 }
@@ -273,10 +274,10 @@ namespace com.quasato.pdf
                         {
 
                             iTextSharp.text.Image samImage = iTextSharp.text.Image.GetInstance(imageFile);
-                            samImage.ScaleToFit(750f, 750f);
-                            // The image is fitted within 750 by 750 points, keeping its aspect
-                            // ratio, and placed with its lower-left corner 30 points from the left
-                            // and 50 from the bottom.
+                            samImage.ScaleToFit(PageSize.A4.Width - 60f, 750f);
+                            // The image is fitted within the page width less 60 by 750 points,
+                            // keeping its aspect ratio, and placed with its lower-left corner 30
+                            // points from the left and 50 from the bottom.
                             samImage.SetAbsolutePosition(30, 50);
                             
                             cb.AddImage(samImage);
@@ -360,9 +361,13 @@ namespace com.quasato.pdf
                     document.NewPage();
                     page = writer.GetImportedPage(reader, i);
                     rotation = reader.GetPageRotation(i);
-                    if (rotation == 90 || rotation == 270)
+                    if (rotation == 90)
                     {
                         cb.AddTemplate(page, 0, -1.0F, 1.0F, 0, 0, reader.GetPageSizeWithRotation(i).Height);
+                    }
+                    else if (rotation == 270)
+                    {
+                        cb.AddTemplate(page, 0, 1.0F, -1.0F, 0, reader.GetPageSizeWithRotation(i).Width, 0);
                     }
                     else
                     {
