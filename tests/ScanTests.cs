@@ -69,7 +69,7 @@ namespace NORMETORScanner.Tests
         {
             Directory.CreateDirectory(folder);
             Assert.Equal(1, new Scanner().findLastFile(folder));
-            foreach (string name in new[] { "Scanned7.jpg", "Scanned12.jpg", "Other30.jpg" })
+            foreach (string name in new[] { "Scanned7.jpg", "Scanned12.jpg", "Other30.jpg", "Scanned.jpg" })
             {
                 File.WriteAllText(Path.Combine(folder, name), "");
             }

@@ -236,9 +236,9 @@ namespace com.quasato.wia
 
                 if (fi.Name.Contains(fileName))
                 {
-                    // Int32.Parse throws FormatException if a matching name has no digits, and
-                    // OverflowException if its digits exceed the int range.
-                    cont = Int32.Parse(getNumberFromString(fi.Name));
+                    // A matching name with no digits, or with digits beyond the int range, is
+                    // skipped.
+                    if (!Int32.TryParse(getNumberFromString(fi.Name), out cont)) continue;
                     if (cont >= max)
                     {
                         max = cont;
@@ -311,7 +311,8 @@ namespace com.quasato.wia
         {
             Device device = connect();
 
-            // Throws if connect returned null because no device matched.
+            // No feeder is reported when connect returned null because no device matched.
+            if (device == null) return false;
             foreach (WIA.Property prop in device.Properties)
             {
                 if (prop.Name == "Document Handling Select")
