@@ -28,7 +28,7 @@ namespace NORMETORScanner.Tests
         private const string Root = "/okm:root";
         private DocumentServer server;
         private string host;
-        private SelviFen client;
+        private Webservice client;
         private DictionaryHelper dictionary = new DictionaryHelper();
         private Recorder recorder = new Recorder();
 
@@ -52,8 +52,8 @@ namespace NORMETORScanner.Tests
             server = new DocumentServer(host + "/", "scanner", "secret");
             server.Professional = true;
             server.Start();
-            client = SelviFenFactory.getInstance(host, "scanner", "secret", 10);
-            Program.selviFen = client;
+            client = WebserviceFactory.getInstance(host, "scanner", "secret", 10);
+            Program.webservice = client;
             dictionary.loadDictionary(typeof(Program).Assembly.GetManifestResourceStream(
                 "NORMETORScanner.Resources.translations-enGB.properties"), Program.utf_8);
         }
@@ -230,7 +230,7 @@ namespace NORMETORScanner.Tests
                     {
                         timer.Stop();
                         // On 6.4.6 the form opens empty after the error, and is cancelled.
-                        if (Program.selviFen is SelviFen_646)
+                        if (Program.webservice is Webservice_646)
                         {
                             find<Button>(dialog, "buttonCancel").PerformClick();
                             return;
@@ -249,7 +249,7 @@ namespace NORMETORScanner.Tests
                 command(main, "mainForm.command.propertyGroups").PerformClick();
 
                 // 6.4.6 has no group form: its error is logged, and the window and its commands stay.
-                Program.selviFen = SelviFenFactory.getInstance(host, "scanner", "secret", 646);
+                Program.webservice = WebserviceFactory.getInstance(host, "scanner", "secret", 646);
                 string log = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "log.log");
                 File.Delete(log);
                 choices = null;

@@ -14,7 +14,7 @@ namespace NORMETORScanner.Tests
     /// <summary>
     /// The repository jobs through the real client of every server version, against the stand-in
     /// server (stubs/server) started in-process on a free loopback port. Client methods outside the
-    /// SelviFen interface are called through dynamic on the concrete client.
+    /// Webservice interface are called through dynamic on the concrete client.
     /// </summary>
     public class RepositoryTests : IDisposable
     {
@@ -27,7 +27,7 @@ namespace NORMETORScanner.Tests
 
         public static IEnumerable<object[]> Versions()
         {
-            return SelviFenFactory.getVersions().Keys.Select(version => new object[] { version });
+            return WebserviceFactory.getVersions().Keys.Select(version => new object[] { version });
         }
 
         /// <summary>Starts the stand-in; only this test code ever sets it to the professional edition.</summary>
@@ -41,7 +41,7 @@ namespace NORMETORScanner.Tests
             server = new DocumentServer(host + "/", User, Password);
             server.Professional = professional;
             server.Start();
-            return SelviFenFactory.getInstance(host, User, password, version);
+            return WebserviceFactory.getInstance(host, User, password, version);
         }
 
         public void Dispose()
@@ -54,25 +54,25 @@ namespace NORMETORScanner.Tests
         public void LoginNeedsTheProfessionalEditionAndTheRightPassword(int version)
         {
             dynamic client = Connect(version, professional: false);
-            Exception refused = Assert.ThrowsAny<SelviFenException>(() => { client.login(); });
+            Exception refused = Assert.ThrowsAny<WebserviceException>(() => { client.login(); });
             Assert.Contains("Only works with QuasaTo Professional Version", refused.Message);
-            Assert.ThrowsAny<SelviFenException>(() => { ((SelviFen) client).getRootFolder(); });
+            Assert.ThrowsAny<WebserviceException>(() => { ((Webservice) client).getRootFolder(); });
 
             server.Professional = true;
             string token = client.login();
             Assert.False(string.IsNullOrEmpty(token));
             client.logout(token);
-            Assert.ThrowsAny<SelviFenException>(() => { client.logout(token); });
+            Assert.ThrowsAny<WebserviceException>(() => { client.logout(token); });
 
-            dynamic wrong = SelviFenFactory.getInstance(host, User, "wrong", version);
-            Assert.ThrowsAny<SelviFenException>(() => { wrong.login(); });
+            dynamic wrong = WebserviceFactory.getInstance(host, User, "wrong", version);
+            Assert.ThrowsAny<WebserviceException>(() => { wrong.login(); });
         }
 
         [Theory]
         [MemberData(nameof(Versions))]
         public void BrowseAreasFoldersAndDocuments(int version)
         {
-            SelviFen client = Connect(version);
+            Webservice client = Connect(version);
             Assert.Equal(Root, client.getRootFolder().getPath());
             Assert.Equal("/okm:templates", client.getTemplatesFolder().getPath());
             Assert.Equal("/okm:personal", client.getPersonalFolder().getPath());
@@ -100,7 +100,7 @@ namespace NORMETORScanner.Tests
             Assert.True((bool) concrete.documentExists(Root + "/readme.txt"));
             Assert.False((bool) concrete.documentExists(Root + "/Invoices"));
             Assert.False((bool) concrete.documentExists(Root + "/missing.pdf"));
-            Assert.ThrowsAny<SelviFenException>(() => { client.getFolderChildren(Root + "/missing"); });
+            Assert.ThrowsAny<WebserviceException>(() => { client.getFolderChildren(Root + "/missing"); });
         }
 
         [Theory]
@@ -141,8 +141,8 @@ namespace NORMETORScanner.Tests
             Assert.Equal((long) edited.Length, history[1].getSize());
 
             // A save without a checkout, and a checkout of a read-only document, are refused.
-            Assert.ThrowsAny<SelviFenException>(() => { client.checkin(path, edited, "again"); });
-            Assert.ThrowsAny<SelviFenException>(() => { client.getContent(Root + "/policy.pdf", true); });
+            Assert.ThrowsAny<WebserviceException>(() => { client.checkin(path, edited, "again"); });
+            Assert.ThrowsAny<WebserviceException>(() => { client.getContent(Root + "/policy.pdf", true); });
 
             client.getContent(path, true);
             client.cancelCheckout(path);
@@ -168,12 +168,12 @@ namespace NORMETORScanner.Tests
 
             if (version == 646)
             {
-                // SelviFen_646 has no form call of its own and says so.
-                Assert.ThrowsAny<SelviFenException>(() => { ((SelviFen) client).getPropertyGroupForm(Group); });
+                // Webservice_646 has no form call of its own and says so.
+                Assert.ThrowsAny<WebserviceException>(() => { ((Webservice) client).getPropertyGroupForm(Group); });
             }
             else
             {
-                NORMETORFormElementBean[] form = ((SelviFen) client).getPropertyGroupForm(Group);
+                NORMETORFormElementBean[] form = ((Webservice) client).getPropertyGroupForm(Group);
                 Assert.Equal(new[] { "Input", "Input", "TextArea", "CheckBox", "Select" },
                     form.Select(e => e.getObjClass().Replace("com.quasato.bean.form.", "")));
                 Assert.Equal("date", form[1].getType());
@@ -189,7 +189,7 @@ namespace NORMETORScanner.Tests
                 { "okp:scan.reviewed", "True" },
                 { "okp:scan.kind", "contract" },
             };
-            ((SelviFen) client).setPropertiesSimple(path, Group, values);
+            ((Webservice) client).setPropertiesSimple(path, Group, values);
             Assert.True((bool) client.hasGroup(path, Group));
             Assert.Equal(Group, ((NORMETORPropertyGroupBean[]) client.getGroups(path)).Single().getName());
             NORMETORFormElementBean[] stored = client.getProperties(path, Group);
@@ -208,7 +208,7 @@ namespace NORMETORScanner.Tests
             client.addGroup(other, Group);
             Assert.True((bool) client.hasGroup(other, Group));
             Assert.All((NORMETORFormElementBean[]) client.getProperties(other, Group), e => Assert.Null(e.getValue()));
-            Assert.ThrowsAny<SelviFenException>(() => { client.addGroup(Root + "/policy.pdf", Group); });
+            Assert.ThrowsAny<WebserviceException>(() => { client.addGroup(Root + "/policy.pdf", Group); });
         }
     }
 }

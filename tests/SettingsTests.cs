@@ -29,7 +29,7 @@ namespace NORMETORScanner.Tests
                 Program.languages.Add("ptBR", "Português do Brasil");
                 Program.languages.Add("esES", "Spanish");
             }
-            Program.selviFen = SelviFenFactory.getInstance(Program.configXML.getHost(), Program.configXML.getUser(),
+            Program.webservice = WebserviceFactory.getInstance(Program.configXML.getHost(), Program.configXML.getUser(),
                 Program.configXML.getPassword(), int.Parse(Program.configXML.getVersion()));
             Program.mainForm = new mainForm(Program.dictionary);
         }
@@ -69,7 +69,7 @@ namespace NORMETORScanner.Tests
                 // Another listed version when there is one; with only one the client must still be new.
                 int version = Program.getVersions().Keys.Where(v => v != current).DefaultIfEmpty(current).First();
                 string host = "http://127.0.0.1:8089/QuasaTo";
-                SelviFen before = Program.selviFen;
+                Webservice before = Program.webservice;
                 string titleBefore = Program.mainForm.Text;
 
                 using (ConfigForm form = new ConfigForm(Program.dictionary))
@@ -92,8 +92,8 @@ namespace NORMETORScanner.Tests
                 Assert.Contains(Program.mainForm.MainMenuStrip.Items.Cast<ToolStripItem>(),
                     item => item.Text == translation(language, "mainForm.command.settings"));
 
-                Assert.NotSame(before, Program.selviFen);
-                Assert.Equal("SelviFen_" + version, Program.selviFen.GetType().Name);
+                Assert.NotSame(before, Program.webservice);
+                Assert.Equal("Webservice_" + version, Program.webservice.GetType().Name);
             }
             finally
             {
@@ -110,7 +110,7 @@ namespace NORMETORScanner.Tests
             try
             {
                 start();
-                SelviFen before = Program.selviFen;
+                Webservice before = Program.webservice;
                 string titleBefore = Program.mainForm.Text;
 
                 using (ConfigForm form = new ConfigForm(Program.dictionary))
@@ -122,7 +122,7 @@ namespace NORMETORScanner.Tests
                 }
 
                 Assert.Equal(saved, File.ReadAllBytes(ConfigXML.getConfigFile()));
-                Assert.Same(before, Program.selviFen);
+                Assert.Same(before, Program.webservice);
                 Assert.Equal(titleBefore, Program.mainForm.Text);
             }
             finally

@@ -19,8 +19,8 @@ namespace NORMETORScanner.Tests
             Assert.Equal("http://localhost:8080/QuasaTo", config.getHost());
             int version = int.Parse(config.getVersion());
 
-            SelviFen client = SelviFenFactory.getInstance(config.getHost(), config.getUser(), config.getPassword(), version);
-            Assert.Equal("SelviFen_" + version, client.GetType().Name);
+            Webservice client = WebserviceFactory.getInstance(config.getHost(), config.getUser(), config.getPassword(), version);
+            Assert.Equal("Webservice_" + version, client.GetType().Name);
 
             DictionaryHelper dictionary = new DictionaryHelper();
             Stream resource = typeof(Program).Assembly.GetManifestResourceStream(
@@ -32,7 +32,7 @@ namespace NORMETORScanner.Tests
         [Fact]
         public void UnknownVersionIsRefused()
         {
-            Assert.Throws<SelviFenException>(() => SelviFenFactory.getInstance("http://localhost:1", "u", "p", 7));
+            Assert.Throws<WebserviceException>(() => WebserviceFactory.getInstance("http://localhost:1", "u", "p", 7));
         }
 
         /// <summary>

@@ -16,7 +16,7 @@ namespace com.quasato
         public static DictionaryHelper dictionary = new DictionaryHelper();
         public static ConfigXML configXML = new ConfigXML();
         public static mainForm mainForm;
-        public static SelviFen selviFen;
+        public static Webservice webservice;
         public static Encoding utf_8 = Encoding.GetEncoding("utf-8");
         public static Dictionary<string, string> languages = new Dictionary<string, string>();
 
@@ -46,7 +46,7 @@ namespace com.quasato
                 // logs it, and Main returns without opening a window.
                 int version = int.Parse(configXML.getVersion());
 
-                selviFen = SelviFenFactory.getInstance(configXML.getHost(), configXML.getUser(),
+                webservice = WebserviceFactory.getInstance(configXML.getHost(), configXML.getUser(),
                     configXML.getPassword(), version);
 
                 // Load dictionary resource
@@ -85,9 +85,9 @@ namespace com.quasato
             configXML.ReadConfig();
             int version = int.Parse(configXML.getVersion());
 
-            selviFen = SelviFenFactory.getInstance(configXML.getHost(), configXML.getUser(),
+            webservice = WebserviceFactory.getInstance(configXML.getHost(), configXML.getUser(),
                 configXML.getPassword(), version);
-            selviFen.refreshConfiguration(configXML.getHost(), configXML.getUser(), configXML.getPassword());
+            webservice.refreshConfiguration(configXML.getHost(), configXML.getUser(), configXML.getPassword());
 
             string resource = "NORMETORScanner.Resources.translations-" + configXML.getLanguage() + ".properties";
             Stream resourceStream = Assembly.GetExecutingAssembly().GetManifestResourceStream(resource);
@@ -105,7 +105,7 @@ namespace com.quasato
 
         public static Dictionary<int, string> getVersions()
         {
-            return SelviFenFactory.getVersions();
+            return WebserviceFactory.getVersions();
         }
 
         /// <summary>

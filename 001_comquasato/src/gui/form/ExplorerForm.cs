@@ -30,7 +30,7 @@ namespace com.quasato.gui.form
 		private bool expandOrCollapseFlag = false;
 
 		private ExplorerHandler explorerHandler = null;
-		private SelviFen webservice = null;
+		private Webservice webservice = null;
 		private com.quasato.util.ImageUtil imageList = null;
 		private com.quasato.util.DictionaryHelper dictionary = null;
 		
@@ -38,7 +38,7 @@ namespace com.quasato.gui.form
 		private TreeNode actualNode = null;
 		private System.ComponentModel.ComponentResourceManager resources = null;
 		
-		public ExplorerForm(ExplorerHandler explorerHandler, DictionaryHelper dictionary, SelviFen webservice)
+		public ExplorerForm(ExplorerHandler explorerHandler, DictionaryHelper dictionary, Webservice webservice)
 		{
 			this.resources = new System.ComponentModel.ComponentResourceManager(typeof(ExplorerForm));
 			this.explorerHandler = explorerHandler;
@@ -60,7 +60,7 @@ namespace com.quasato.gui.form
 		/// Only the collaborators are swapped. The tree, grid and translated texts stay as they are
 		/// until the next refresh.
 		/// </summary>
-		public void reload(ExplorerHandler explorerHandler, DictionaryHelper dictionary, SelviFen webservice)
+		public void reload(ExplorerHandler explorerHandler, DictionaryHelper dictionary, Webservice webservice)
 		{
 			this.explorerHandler = explorerHandler;
 			this.dictionary = dictionary;

@@ -20,10 +20,10 @@ namespace com.quasato.gui.form
 		private bool accepted = false;
 		
 		private SearchHandler searchHandler = null;
-		private SelviFen webservice = null;
+		private Webservice webservice = null;
 		private DictionaryHelper dictionary = null;
 		
-		public SearchForm(int contextIndex, int searchType, SearchHandler searchHandler, DictionaryHelper dictionary, SelviFen webservice)
+		public SearchForm(int contextIndex, int searchType, SearchHandler searchHandler, DictionaryHelper dictionary, Webservice webservice)
 		{
 			this.contextIndex = contextIndex;
 			this.searchType = searchType;

@@ -47,7 +47,7 @@ namespace com.quasato.gui.form
 
             // Each element goes 25 pixels below the previous one, and a TextArea reserves 80 more.
             // Example: text, text, TextArea places rows at y=25, 50 and 75, and y ends at 155.
-            NORMETORFormElementBean[] groupList = Program.selviFen.getPropertyGroupForm(groupName);
+            NORMETORFormElementBean[] groupList = Program.webservice.getPropertyGroupForm(groupName);
             foreach (NORMETORFormElementBean element in groupList)
             {
                 y = y + 25;
@@ -92,7 +92,7 @@ namespace com.quasato.gui.form
             // the form still closes.
             foreach (String nodePath in nodePathList)
             {
-                Program.selviFen.setPropertiesSimple(nodePath, groupName, values);
+                Program.webservice.setPropertiesSimple(nodePath, groupName, values);
             }
 
             Close();

@@ -308,7 +308,7 @@ namespace com.quasato.gui.form
         {
             if (explorer == null)
             {
-                explorer = new ExplorerForm(this, dictionary, Program.selviFen);
+                explorer = new ExplorerForm(this, dictionary, Program.webservice);
             }
             showExplorer();
         }
@@ -318,7 +318,7 @@ namespace com.quasato.gui.form
         /// </summary>
         private void showExplorer()
         {
-            explorer.reload(this, dictionary, Program.selviFen);
+            explorer.reload(this, dictionary, Program.webservice);
             explorer.langRefresh();
             explorer.setFirstTime(true);
             explorer.Show();
@@ -338,7 +338,7 @@ namespace com.quasato.gui.form
         {
             run(() =>
             {
-                byte[] content = Program.selviFen.getContent(path, true);
+                byte[] content = Program.webservice.getContent(path, true);
                 string folder = Path.Combine(scanFolder(), "Pdfs", DateTime.Now.ToString("yyyy-MM-dd"));
                 Directory.CreateDirectory(folder);
                 string file = Path.Combine(folder, PathUtils.getDocumentName(path));
@@ -355,7 +355,7 @@ namespace com.quasato.gui.form
         {
             if (hasRepositoryDocument() && hasCurrentPdf())
             {
-                run(() => Program.selviFen.checkin(repositoryPath, File.ReadAllBytes(currentPdf), ""));
+                run(() => Program.webservice.checkin(repositoryPath, File.ReadAllBytes(currentPdf), ""));
             }
         }
 
@@ -369,7 +369,7 @@ namespace com.quasato.gui.form
             ComboBox groups = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList };
             run(() =>
             {
-                foreach (NORMETORPropertyGroupBean group in Program.selviFen.getAllGroups() ?? new NORMETORPropertyGroupBean[0])
+                foreach (NORMETORPropertyGroupBean group in Program.webservice.getAllGroups() ?? new NORMETORPropertyGroupBean[0])
                 {
                     groups.Items.Add(new ComboboxItem { Text = group.getLabel(), Value = group.getName() });
                 }

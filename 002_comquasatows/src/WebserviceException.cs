@@ -4,8 +4,8 @@ namespace com.quasato.ws {
 	/// <summary>
 	/// Any failure of a server client, with the client's own message.
 	/// </summary>
-	public class SelviFenException : Exception {
-		public SelviFenException(string message) : base(message) {
+	public class WebserviceException : Exception {
+		public WebserviceException(string message) : base(message) {
 		}
 	}
 }

@@ -10,7 +10,7 @@ namespace com.quasato.ws.professional
     /// QuasaTo Webservice (only professional)
     /// Web Servicies Client 
     /// </summary> 
-    partial class SelviFen_646 : SelviFen
+    partial class Webservice_646 : Webservice
     {
         /// <summary>
         /// Each proxy field is replaced by refreshConfiguration, so a call made while it runs may
@@ -42,7 +42,7 @@ namespace com.quasato.ws.professional
         private bool repositoryValidated = false;
         
         /// <summary>
-        /// SelviFen_646
+        /// Webservice_646
         /// Constructor    
         /// </summary>  
         /// <param name="host">
@@ -54,7 +54,7 @@ namespace com.quasato.ws.professional
         /// <param name="password">
         /// User password 
         /// </param> 
-        public SelviFen_646(string host, string username, string password) : base()
+        public Webservice_646(string host, string username, string password) : base()
         {
             // All proxies and credentials are created here. No service call works until this has
             // run.
@@ -62,7 +62,7 @@ namespace com.quasato.ws.professional
         }
         
         /// <summary>
-        /// SelviFen_646
+        /// Webservice_646
         /// Defines the connection configuration protocol, host and port
         /// for all webservices 
         /// </summary>  
@@ -127,7 +127,7 @@ namespace com.quasato.ws.professional
                     if (!appVersion.extension.ToLower().Contains("professional")) {
                         // This exception is thrown inside the try block. The catch below wraps it
                         // again, so the caller sees the "(login)" prefix in front of this text.
-                        throw new SelviFenException("Only works with QuasaTo Professional Version");
+                        throw new WebserviceException("Only works with QuasaTo Professional Version");
                     }
                     // This is set only after the check succeeds. A failed check leaves it false,
                     // so the next login repeats the check.
@@ -136,10 +136,10 @@ namespace com.quasato.ws.professional
                 
                 return token;
             } catch (Exception e) {
-                // Every error, including a rejected edition, comes out as SelviFenException.
+                // Every error, including a rejected edition, comes out as WebserviceException.
                 // Callers cannot tell the causes apart by exception type.
                 msg = "SelviFen_646 (login)\n"+e.Message+"\n\n"+e.ToString();
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
         
@@ -158,7 +158,7 @@ namespace com.quasato.ws.professional
                 authService.logout(token);
             } catch (Exception e) {
                 msg = "SelviFen_646 (logout)\n"+e.Message+"\n\n"+e.ToString();
-                throw new SelviFenException(msg);                
+                throw new WebserviceException(msg);                
             }
         } 
         
@@ -194,7 +194,7 @@ namespace com.quasato.ws.professional
                 // e.g. "SelviFen_646 (getGrantedRoles)\nSelviFen_646
                 // (getGrantedRoles)\n...".
                 string msg = "SelviFen_646 (getGrantedRoles)\n"+e.Message+"\n\n"+e.StackTrace;
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
         /// <summary>
@@ -219,14 +219,14 @@ namespace com.quasato.ws.professional
                 if (result != null) {
                     for (int i=0; i<result.Length; i++) {
                         // Dictionary.Add throws on a duplicate or null key. That exception is
-                        // caught below and reported as SelviFenException.
+                        // caught below and reported as WebserviceException.
                         respuesta.Add(result[i].key, result[i].value);
                     }
                 }
                 return respuesta;
             } catch (Exception e) {
                 string msg = "SelviFen_646 (getGrantedRoles)\n"+e.Message+"\n\n" + e.StackTrace;
-                throw new SelviFenException(msg);            
+                throw new WebserviceException(msg);            
             }
         }
         
@@ -253,7 +253,7 @@ namespace com.quasato.ws.professional
                     token = "";
                 }
                 string msg = "SelviFen_646 (getGrantedUsers)\n"+e.Message+"\n\n"+e.StackTrace;
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
         /// <summary>
@@ -281,7 +281,7 @@ namespace com.quasato.ws.professional
                 return respuesta;
             } catch (Exception e) {
                 string msg = "SelviFen_646 (getGrantedUsers)\n"+e.Message+"\n\n"+e.StackTrace;
-                throw new SelviFenException(msg);   
+                throw new WebserviceException(msg);   
             }
         }
         
@@ -308,7 +308,7 @@ namespace com.quasato.ws.professional
                     token = "";
                 }
                 string msg = "SelviFen_646 (getRoles)\n"+e.Message+"\n\n"+e.StackTrace;
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
         /// <summary>
@@ -329,7 +329,7 @@ namespace com.quasato.ws.professional
                 return authService.getRoles(token);
             } catch (Exception e) {
                 string msg = "SelviFen_646 (getRoles)\n"+e.Message+"\n\n"+e.StackTrace;
-                throw new SelviFenException(msg);   
+                throw new WebserviceException(msg);   
             }
         }
         
@@ -356,7 +356,7 @@ namespace com.quasato.ws.professional
                     token = "";
                 }
                 string msg = "SelviFen_646 (getUsers)\n"+e.Message+"\n\n"+e.StackTrace;
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
         /// <summary>
@@ -377,7 +377,7 @@ namespace com.quasato.ws.professional
                 return authService.getUsers(token);
             } catch (Exception e) {
                 string msg = "SelviFen_646 (getUsers)\n"+e.Message+"\n\n"+e.StackTrace;
-                throw new SelviFenException(msg);   
+                throw new WebserviceException(msg);   
             }
         }
         
@@ -415,7 +415,7 @@ namespace com.quasato.ws.professional
                     token = "";
                 }
                 string msg = "SelviFen_646 (grantRole)\n"+e.Message+"\n\n"+e.StackTrace; 
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
         /// <summary>
@@ -447,7 +447,7 @@ namespace com.quasato.ws.professional
                 authService.grantRole(token, nodePath, role, permission, recursive);
             } catch (Exception e) {
                 string msg = "SelviFen_646 (grantRole)\n"+e.Message+"\n\n"+e.StackTrace; 
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
         
@@ -483,7 +483,7 @@ namespace com.quasato.ws.professional
                     token = "";
                 }
                 string msg = "SelviFen_646 (grantUser)\n"+e.Message+"\n\n"+e.StackTrace; 
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
         /// <summary>
@@ -514,7 +514,7 @@ namespace com.quasato.ws.professional
                 authService.grantUser(token, nodePath, user, permission, recursive);
             } catch (Exception e) {
                 string msg = "SelviFen_646 (grantUser)\n"+e.Message+"\n\n"+e.StackTrace; 
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
         
@@ -552,7 +552,7 @@ namespace com.quasato.ws.professional
                     token = "";
                 }
                 string msg = "SelviFen_646 (revokeRole)\n"+e.Message+"\n\n"+e.StackTrace; 
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
         /// <summary>
@@ -583,7 +583,7 @@ namespace com.quasato.ws.professional
                 authService.revokeRole(token, nodePath, role, permission, recursive);
             } catch (Exception e) {
                 string msg = "SelviFen_646 (revokeRole)\n"+e.Message+"\n\n"+e.StackTrace; 
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
         
@@ -619,7 +619,7 @@ namespace com.quasato.ws.professional
                     token = "";
                 }
                 string msg = "SelviFen_646 (revokeUser)\n"+e.Message+"\n\n"+e.StackTrace; 
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
         /// <summary>
@@ -649,7 +649,7 @@ namespace com.quasato.ws.professional
                 authService.revokeUser(token, nodePath, user, permission, recursive);
             } catch (Exception e) {
                 string msg = "SelviFen_646 (revokeUser)\n"+e.Message+"\n\n"+e.StackTrace; 
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
         
@@ -679,7 +679,7 @@ namespace com.quasato.ws.professional
                     token = "";
                 } 
                 string msg = "SelviFen_646 (getRolesByUser)\n"+e.Message+"\n\n"+e.StackTrace;
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
         /// <summary>
@@ -703,7 +703,7 @@ namespace com.quasato.ws.professional
                 return authService.getRolesByUser(token, user);
             } catch (Exception e) {
                 string msg = "SelviFen_646 (getRolesByUser)\n"+e.Message+"\n\n"+e.StackTrace; 
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
         
@@ -733,7 +733,7 @@ namespace com.quasato.ws.professional
                     token = "";
                 } 
                 string msg = "SelviFen_646 (getUsersByRole)\n"+e.Message+"\n\n"+e.StackTrace;
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
         /// <summary>
@@ -757,7 +757,7 @@ namespace com.quasato.ws.professional
                 return authService.getUsersByRole(token, role); ;
             } catch (Exception e) {
                 string msg = "SelviFen_646 (getUsersByRole)\n"+e.Message+"\n\n"+e.StackTrace; 
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
         
@@ -787,7 +787,7 @@ namespace com.quasato.ws.professional
                     token = "";
                 } 
                 string msg = "SelviFen_646 (getMail)\n"+e.Message+"\n\n"+e.StackTrace;
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
         /// <summary>
@@ -811,7 +811,7 @@ namespace com.quasato.ws.professional
                 return authService.getMail(token, user);
             } catch (Exception e) {
                 string msg = "SelviFen_646 (getMail)\n"+e.Message+"\n\n"+e.StackTrace; 
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
 
@@ -841,7 +841,7 @@ namespace com.quasato.ws.professional
                     token = "";
                 } 
                 string msg = "SelviFen_646 (getName)\n"+e.Message+"\n\n"+e.StackTrace;
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
         /// <summary>
@@ -865,7 +865,7 @@ namespace com.quasato.ws.professional
                 return authService.getName(token, user);
             } catch (Exception e) {
                 string msg = "SelviFen_646 (getName)\n"+e.Message+"\n\n"+e.StackTrace; 
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
         
@@ -896,7 +896,7 @@ namespace com.quasato.ws.professional
                 // The repository calls put e.ToString() in the message. The auth calls above use
                 // e.StackTrace.
                 string msg = "SelviFen_646 (getTemplatesFolder)\n"+e.Message+"\n\n"+e.ToString();
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
         /// <summary>
@@ -915,7 +915,7 @@ namespace com.quasato.ws.professional
                 return copy(repositoryService.getTemplatesFolder(token));
             } catch (Exception e) {
                 string msg = "SelviFen_646 (getTemplatesFolder)\n"+e.Message+"\n\n"+e.ToString(); 
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
         
@@ -939,7 +939,7 @@ namespace com.quasato.ws.professional
                     token = "";
                 } 
                 string msg = "SelviFen_646 (getPersonalFolder)\n"+e.Message+"\n\n"+e.ToString();
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
         /// <summary>
@@ -956,7 +956,7 @@ namespace com.quasato.ws.professional
                 return copy(repositoryService.getPersonalFolder(token));
             } catch (Exception e) {
                 string msg = "SelviFen_646 (getPersonalFolder)\n"+e.Message+"\n\n"+e.ToString(); 
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
         
@@ -980,7 +980,7 @@ namespace com.quasato.ws.professional
                     token = "";
                 } 
                 string msg = "SelviFen_646 (getRootFolder)\n"+e.Message+"\n\n"+e.ToString();
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
         /// <summary>
@@ -997,7 +997,7 @@ namespace com.quasato.ws.professional
                 return copy(repositoryService.getRootFolder(token));
             } catch (Exception e) {
                 string msg = "SelviFen_646 (getRootFolder)\n"+e.Message+"\n\n"+e.ToString(); 
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
         
@@ -1021,7 +1021,7 @@ namespace com.quasato.ws.professional
                     token = "";
                 } 
                 string msg = "SelviFen_646 (getTrashFolder)\n"+e.Message+"\n\n"+e.ToString();
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
         /// <summary>
@@ -1038,7 +1038,7 @@ namespace com.quasato.ws.professional
                 return copy(repositoryService.getTrashFolder(token));
             } catch (Exception e) {
                 string msg = "SelviFen_646 (getTrashFolder)\n"+e.Message+"\n\n"+e.ToString(); 
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
         
@@ -1062,7 +1062,7 @@ namespace com.quasato.ws.professional
                     token = "";
                 } 
                 string msg = "SelviFen_646 (getMailFolder)\n"+e.Message+"\n\n"+e.ToString();
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
         /// <summary>
@@ -1079,7 +1079,7 @@ namespace com.quasato.ws.professional
                 return copy(repositoryService.getMailFolder(token));
             } catch (Exception e) {
                 string msg = "SelviFen_646 (getMailFolder)\n"+e.Message+"\n\n"+e.ToString(); 
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
         
@@ -1103,7 +1103,7 @@ namespace com.quasato.ws.professional
                     token = "";
                 } 
                 string msg = "SelviFen_646 (getThesaurusFolder)\n"+e.Message+"\n\n"+e.ToString();
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
         /// <summary>
@@ -1120,7 +1120,7 @@ namespace com.quasato.ws.professional
                 return copy(repositoryService.getThesaurusFolder(token));
             } catch (Exception e) {
                 string msg = "SelviFen_646 (getThesaurusFolder)\n"+e.Message+"\n\n"+e.ToString(); 
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
         
@@ -1144,7 +1144,7 @@ namespace com.quasato.ws.professional
                     token = "";
                 } 
                 string msg = "SelviFen_646 (getCategoriesFolder)\n"+e.Message+"\n\n"+e.ToString();
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
         /// <summary>
@@ -1161,7 +1161,7 @@ namespace com.quasato.ws.professional
                 return copy(repositoryService.getCategoriesFolder(token));
             } catch (Exception e) {
                 string msg = "SelviFen_646 (getCategoriesFolder)\n"+e.Message+"\n\n"+e.ToString(); 
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
         
@@ -1182,7 +1182,7 @@ namespace com.quasato.ws.professional
                     token = "";
                 } 
                 string msg = "SelviFen_646 (purgeTrash)\n"+e.Message+"\n\n"+e.ToString();
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
         /// <summary>
@@ -1196,7 +1196,7 @@ namespace com.quasato.ws.professional
                 repositoryService.purgeTrash(token);
             } catch (Exception e) {
                 string msg = "SelviFen_646 (purgeTrash)\n"+e.Message+"\n\n"+e.ToString(); 
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
         
@@ -1221,7 +1221,7 @@ namespace com.quasato.ws.professional
                     token = "";
                 } 
                 string msg = "SelviFen_646 (hasNode)\n"+e.Message+"\n\n"+e.ToString();
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
         /// <summary>
@@ -1239,7 +1239,7 @@ namespace com.quasato.ws.professional
                 return repositoryService.hasNode(token, path);
             } catch (Exception e) {
                 string msg = "SelviFen_646 (hasNode)\n"+e.Message+"\n\n"+e.ToString(); 
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
         
@@ -1266,7 +1266,7 @@ namespace com.quasato.ws.professional
                     token = "";
                 } 
                 string msg = "SelviFen_646 (getNodePath)\n"+e.Message+"\n\n"+e.ToString();
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
         /// <summary>
@@ -1286,7 +1286,7 @@ namespace com.quasato.ws.professional
                 return repositoryService.getNodePath(token, uuid);
             } catch (Exception e) {
                 string msg = "SelviFen_646 (getNodePath)\n"+e.Message+"\n\n"+e.ToString(); 
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
         
@@ -1313,7 +1313,7 @@ namespace com.quasato.ws.professional
                     token = "";
                 } 
                 string msg = "SelviFen_646 (getNodeUuid)\n"+e.Message+"\n\n"+e.ToString();
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
         /// <summary>
@@ -1333,7 +1333,7 @@ namespace com.quasato.ws.professional
                 return repositoryService.getNodeUuid(token, path);
             } catch (Exception e) {
                 string msg = "SelviFen_646 (getNodeUuid)\n"+e.Message+"\n\n"+e.ToString(); 
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
         
@@ -1357,7 +1357,7 @@ namespace com.quasato.ws.professional
                     token = "";
                 } 
                 string msg = "SelviFen_646 (getAppVersion)\n"+e.Message+"\n\n"+e.ToString();
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
         /// <summary>
@@ -1376,7 +1376,7 @@ namespace com.quasato.ws.professional
                 return copy(repositoryService.getAppVersion(token));
             } catch (Exception e) {
                 string msg = "SelviFen_646 (getAppVersion)\n"+e.Message+"\n\n"+e.ToString(); 
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
         
@@ -1407,7 +1407,7 @@ namespace com.quasato.ws.professional
                     token = "";
                 } 
                 string msg = "SelviFen_646 (create)\n"+e.Message+"\n\n"+e.ToString(); 
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
         
@@ -1434,7 +1434,7 @@ namespace com.quasato.ws.professional
                 return copy(documentService.create(token, docVo, data));
             } catch (Exception e) {
                 string msg = "SelviFen_646 (create)\n" + e.Message + "\n\n" + e.ToString(); 
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
         
@@ -1460,7 +1460,7 @@ namespace com.quasato.ws.professional
                 // The message says "checkoutDocument", not "checkout", so log searches should use
                 // that label.
                 string msg = "SelviFen_646 (checkoutDocument)\n"+e.Message+"\n\n"+e.StackTrace; 
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
         /// <summary>
@@ -1478,7 +1478,7 @@ namespace com.quasato.ws.professional
                 documentService.checkout(token,docPath);
             } catch (Exception e) {
                 string msg = "SelviFen_646 (checkoutDocument)\n"+e.Message+"\n\n"+e.StackTrace; 
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
         
@@ -1501,7 +1501,7 @@ namespace com.quasato.ws.professional
                     token = "";
                 }
                 string msg = "SelviFen_646 (cancelCheckout)\n"+e.Message+"\n\n"+e.StackTrace; 
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
         /// <summary>
@@ -1520,7 +1520,7 @@ namespace com.quasato.ws.professional
                 documentService.cancelCheckout(token,docPath);
             } catch (Exception e) {
                 string msg = "SelviFen_646 (cancelCheckout)\n"+e.Message+"\n\n"+e.StackTrace; 
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
         
@@ -1549,7 +1549,7 @@ namespace com.quasato.ws.professional
                     token = "";
                 }
                 string msg = "SelviFen_646 (checkin)\n"+e.Message+"\n\n"+e.StackTrace; 
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
         /// <summary>
@@ -1573,7 +1573,7 @@ namespace com.quasato.ws.professional
                 documentService.checkin(token,docPath, data, comment);
             } catch (Exception e) {
                 string msg = "SelviFen_646 (checkin)\n"+e.Message+"\n\n"+e.StackTrace; 
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
         
@@ -1602,7 +1602,7 @@ namespace com.quasato.ws.professional
                     token = "";
                 }
                 string msg = "SelviFen_646 (documentExists)\n"+e.Message+"\n\n"+e.StackTrace; 
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
         /// <summary>
@@ -1632,7 +1632,7 @@ namespace com.quasato.ws.professional
                 return result;
             } catch (Exception e) {
                 string msg = "SelviFen_646 (documentExists)\n"+e.Message+"\n\n"+e.StackTrace; 
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
         
@@ -1659,7 +1659,7 @@ namespace com.quasato.ws.professional
                     token = "";
                 } 
                 string msg = "SelviFen_646 (createSimple)\n"+e.Message+"\n\n"+e.ToString(); 
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
         /// <summary>
@@ -1684,7 +1684,7 @@ namespace com.quasato.ws.professional
                 return result;
             } catch (Exception e) {
                 string msg = "SelviFen_646 (createSimple)\n" + e.Message + "\n\n" + e.ToString(); 
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
 
@@ -1707,7 +1707,7 @@ namespace com.quasato.ws.professional
                     token = "";
                 } 
                 string msg = "SelviFen_646 (deleteDocument)\n"+e.Message+"\n\n"+e.ToString();
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
         /// <summary>
@@ -1726,7 +1726,7 @@ namespace com.quasato.ws.professional
                 documentService.delete(token,docPath);
             } catch (Exception e) {
                 string msg = "SelviFen_646 (deleteDocument)\n"+e.Message+"\n\n"+e.ToString(); 
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
         
@@ -1753,7 +1753,7 @@ namespace com.quasato.ws.professional
                     token = "";
                 } 
                 string msg = "SelviFen_646 (getProperties)\n"+e.Message+"\n\n"+e.ToString();
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
         /// <summary>
@@ -1776,7 +1776,7 @@ namespace com.quasato.ws.professional
                 return result;
             } catch (Exception e) {
                 string msg = "SelviFen_646 (getProperties)\n"+e.Message+"\n\n"+e.ToString(); 
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
         
@@ -1808,7 +1808,7 @@ namespace com.quasato.ws.professional
                     token = "";
                 } 
                 string msg = "SelviFen_646 (getContent)\n"+e.Message+"\n\n"+e.ToString();
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
     }

@@ -4,14 +4,14 @@ namespace com.quasato.ws {
 	/// <summary>
 	/// Gives the client for a server version; the version numbers are those of the client classes.
 	/// </summary>
-	public class SelviFenFactory {
-		public static SelviFen getInstance(string host, string user, string password, int version) {
+	public class WebserviceFactory {
+		public static Webservice getInstance(string host, string user, string password, int version) {
 			switch (version) {
-				case 10: return new ws10.SelviFen_10(host, user, password);
-				case 20: return new ws20.SelviFen_20(host, user, password);
-				case 646: return new professional.SelviFen_646(host, user, password);
-				case 649: return new professional.SelviFen_649(host, user, password);
-				default: throw new SelviFenException("Unknown server version " + version);
+				case 10: return new ws10.Webservice_10(host, user, password);
+				case 20: return new ws20.Webservice_20(host, user, password);
+				case 646: return new professional.Webservice_646(host, user, password);
+				case 649: return new professional.Webservice_649(host, user, password);
+				default: throw new WebserviceException("Unknown server version " + version);
 			}
 		}
 

@@ -5,14 +5,14 @@ using com.quasato.ws.professional.ws646;
 
 namespace com.quasato.ws.professional
 {
-	partial class SelviFen_646 : SelviFen
+	partial class Webservice_646 : Webservice
 	{
 		#region SearchService methods
 
 	    /// <summary>
 	    /// Searches with the caller's session token. The service result is converted by copyArray
 	    /// before it is returned. Any failure, including one inside copyArray, is rethrown as
-	    /// SelviFenException. Its message is the method tag, the original message, a blank line and
+	    /// WebserviceException. Its message is the method tag, the original message, a blank line and
 	    /// the stack trace.
 	    /// </summary>
 	    public NORMETORQueryResultBean[] findByKeywords(String token, String[] keywords) {
@@ -20,7 +20,7 @@ namespace com.quasato.ws.professional
 	            return (copyArray( searchService.findByKeywords(token, keywords) ));
 	        } catch (Exception e) {
 	            String er = "SelviFen_646 (findByKeywords)\n"+e.Message+"\n\n"+e.StackTrace;
-	            throw new SelviFenException(er);
+	            throw new WebserviceException(er);
 	        }
 	    }
 	    	
@@ -51,11 +51,11 @@ namespace com.quasato.ws.professional
 					token = "";
 				}
 				
-				// The delegated overload already throws SelviFenException. Wrapping it again nests
+				// The delegated overload already throws WebserviceException. Wrapping it again nests
 				// the tag, so the message starts "SelviFen_646
 				// (getCategorizedDocuments)\nSelviFen_646 (getCategorizedDocuments)\n...".
 				String er = "SelviFen_646 (getCategorizedDocuments)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(er);
+				throw new WebserviceException(er);
 			}
 	    }
 	    	
@@ -68,7 +68,7 @@ namespace com.quasato.ws.professional
 	            return (copyArray(searchService.getCategorizedDocuments(token, categoryId)));
 	        } catch (Exception e) {
 	            String er = "SelviFen_646 (getCategorizedDocuments)\n"+e.Message+"\n\n"+e.StackTrace;
-	            throw new SelviFenException(er);
+	            throw new WebserviceException(er);
 	        }
 	    }
 	    
@@ -94,7 +94,7 @@ namespace com.quasato.ws.professional
 				// This group reports e.ToString() instead of e.StackTrace. The text therefore
 				// repeats the exception type and message ahead of the trace.
 				String er = "SelviFen_646 (saveSearch)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(er);
+				throw new WebserviceException(er);
 			}
 	    }   	
 	    
@@ -105,7 +105,7 @@ namespace com.quasato.ws.professional
 	          return (searchService.saveSearch(token, copy(param)));
 	        } catch (Exception e) {
 	            String er = "SelviFen_646 (saveSearch)\n"+e.Message+"\n\n"+e.ToString();
-	            throw new SelviFenException(er);
+	            throw new WebserviceException(er);
 	        }
 	    }
 	    	
@@ -128,7 +128,7 @@ namespace com.quasato.ws.professional
 				}
 				
 				String er = "SelviFen_646 (updateSearch)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(er);
+				throw new WebserviceException(er);
 			}
 	    }
 	    	
@@ -139,7 +139,7 @@ namespace com.quasato.ws.professional
 	            searchService.updateSearch(token, copy(param));
 	        } catch (Exception e) {
 	            String er = "SelviFen_646 (updateSearch)\n"+e.Message+"\n\n"+e.ToString();
-	            throw new SelviFenException(er);
+	            throw new WebserviceException(er);
 	        }
 	    }
 	    
@@ -161,7 +161,7 @@ namespace com.quasato.ws.professional
 				}
 				
 				String er = "SelviFen_646 (deleteSearch)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(er);
+				throw new WebserviceException(er);
 			}
 	    }
 	    	
@@ -170,7 +170,7 @@ namespace com.quasato.ws.professional
 	            searchService.deleteSearch(token, qpId);
 	        } catch (Exception e) {
 	            String er = "SelviFen_646 (deleteSearch)\n"+e.Message+"\n\n"+e.ToString();
-	            throw new SelviFenException(er);
+	            throw new WebserviceException(er);
 	        }
 	    }	  
 	    	
@@ -194,7 +194,7 @@ namespace com.quasato.ws.professional
 				}
 				
 				String er = "SelviFen_646 (getSearch)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(er);
+				throw new WebserviceException(er);
 			}
 	    }	    	
 	    	
@@ -204,7 +204,7 @@ namespace com.quasato.ws.professional
 	            return (copy(searchService.getSearch(token, qpId)));
 	        } catch (Exception e) {
 	            String er = "SelviFen_646 (getSearch)\n"+e.Message+"\n\n"+e.StackTrace;
-	            throw new SelviFenException(er);
+	            throw new WebserviceException(er);
 	        }
 	    }	    
 	    	
@@ -227,7 +227,7 @@ namespace com.quasato.ws.professional
 				}
 				
 				String er = "SelviFen_646 (getAllSearchs)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(er);
+				throw new WebserviceException(er);
 			}
 	    }
 	    	
@@ -236,7 +236,7 @@ namespace com.quasato.ws.professional
 	            return (copyArray(searchService.getAllSearchs(token)));
 	        } catch (Exception e) {
 	            String er = "SelviFen_646 (getAllSearchs)\n"+e.Message+"\n\n"+e.StackTrace;
-	            throw new SelviFenException(er);
+	            throw new WebserviceException(er);
 	        }
 	    }	    	    
 	    	
@@ -259,7 +259,7 @@ namespace com.quasato.ws.professional
 				}
 				
 				String er = "SelviFen_646 (getKeywordMap)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(er);
+				throw new WebserviceException(er);
 			}
 	    }
 	  
@@ -276,14 +276,14 @@ namespace com.quasato.ws.professional
 		            for (int i=0; i<km.Length; i++) {
 		                // Dictionary.Add throws ArgumentException on a repeated key. Two pairs
 		                // ("a",3) and ("a",5) therefore fail the whole call, and the failure is
-		                // wrapped as SelviFenException. A null key also throws here.
+		                // wrapped as WebserviceException. A null key also throws here.
 		                keywo.Add(km[i].key, km[i].value);
 		            }
 	            }
 	            return (keywo);
 	        } catch (Exception e) {
 	            String er = "SelviFen_646 (getKeywordMap)\n"+e.Message+"\n\n"+e.StackTrace;
-	            throw new SelviFenException(er);
+	            throw new WebserviceException(er);
 	        }
 	    }	
 		#endregion	    
@@ -310,7 +310,7 @@ namespace com.quasato.ws.professional
 				}
 				
 				String er = "SelviFen_646 (bookmarkAdd)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(er);
+				throw new WebserviceException(er);
 			}
 	    }	    	
 	    	
@@ -320,7 +320,7 @@ namespace com.quasato.ws.professional
 	            return ( copy(bookmarkService.add(token, nodePath, name)));
 	        } catch (Exception e) {
 	            String er = "SelviFen_646 (bookmarkAdd)\n"+e.Message+"\n\n"+e.ToString();
-	            throw new SelviFenException(er);
+	            throw new WebserviceException(er);
 	        }
 	    }
 	    	
@@ -343,7 +343,7 @@ namespace com.quasato.ws.professional
 				}
 				
 				String er = "SelviFen_646 (bookmarkGet)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(er);
+				throw new WebserviceException(er);
 			}
 	    }
 	    	
@@ -352,7 +352,7 @@ namespace com.quasato.ws.professional
 	            return (copy(bookmarkService.get(token, bmId)));
 	        } catch (Exception e) {
 	            String er = "SelviFen_646 (bookmarkGet)\n"+e.Message+"\n\n"+e.ToString();
-	            throw new SelviFenException(er);
+	            throw new WebserviceException(er);
 	        }
 	    }
 	    	
@@ -375,7 +375,7 @@ namespace com.quasato.ws.professional
 				}
 				
 				String er = "SelviFen_646 (bookmarkRemove)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(er);
+				throw new WebserviceException(er);
 			}
 	    }
 	    	
@@ -384,7 +384,7 @@ namespace com.quasato.ws.professional
 	            bookmarkService.remove(token, bmId);
 	        } catch (Exception e) {
 	            String er = "SelviFen_646 (bookmarkRemove)\n"+e.Message+"\n\n"+e.ToString();
-	            throw new SelviFenException(er);
+	            throw new WebserviceException(er);
 	        }
 	    }	    	
 	    	
@@ -408,7 +408,7 @@ namespace com.quasato.ws.professional
 				}
 				
 				String er = "SelviFen_646 (bookmarkRename)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(er);
+				throw new WebserviceException(er);
 			}
 	    }	    	
 	    	
@@ -417,7 +417,7 @@ namespace com.quasato.ws.professional
 	            return (copy(bookmarkService.rename(token, bmId, newName)));
 	        } catch (Exception e) {
 	            String er = "SelviFen_646 (bookmarkRename)\n"+e.Message+"\n\n"+e.ToString();
-	            throw new SelviFenException(er);
+	            throw new WebserviceException(er);
 	        }
 	    }	    	
 	    	
@@ -440,7 +440,7 @@ namespace com.quasato.ws.professional
 				}
 				
 				String er = "SelviFen_646 (getAllBookmark)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(er);
+				throw new WebserviceException(er);
 			}
 	    }
 	    	
@@ -450,7 +450,7 @@ namespace com.quasato.ws.professional
 	            return (copyArray(bookmarkService.getAll(token)));
 	        } catch (Exception e) {
 	            String er = "SelviFen_646 (getAllBookmark)\n"+e.Message+"\n\n"+e.StackTrace;
-	            throw new SelviFenException(er);
+	            throw new WebserviceException(er);
 	        }
 	    }
 		#endregion	    
@@ -475,7 +475,7 @@ namespace com.quasato.ws.professional
 				}
 				
 				String er = "SelviFen_646 (registerProcessDefinition)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(er);
+				throw new WebserviceException(er);
 			}
 	    }	    	
 	    	
@@ -485,7 +485,7 @@ namespace com.quasato.ws.professional
 	            workFlowService.registerProcessDefinition(token, pda);
 	        } catch (Exception e) {
 	            String er = "SelviFen_646 (registerProcessDefinition)\n"+e.Message+"\n\n"+e.ToString();
-	            throw new SelviFenException(er);
+	            throw new WebserviceException(er);
 	        }
 	    }
 	    	
@@ -507,7 +507,7 @@ namespace com.quasato.ws.professional
 				}
 				
 				String er = "SelviFen_646 (deleteProcessDefinition)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(er);
+				throw new WebserviceException(er);
 			}
 	    }
 	    	
@@ -516,7 +516,7 @@ namespace com.quasato.ws.professional
 	            workFlowService.deleteProcessDefinition(token, pdId);
 	        } catch (Exception e) {
 	            String er = "SelviFen_646 (deleteProcessDefinition)\n"+e.Message+"\n\n"+e.ToString();
-	            throw new SelviFenException(er);
+	            throw new WebserviceException(er);
 	        }
 	    }	    	
 	    	
@@ -539,7 +539,7 @@ namespace com.quasato.ws.professional
 				}
 				
 				String er = "SelviFen_646 (getProcessDefinition)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(er);
+				throw new WebserviceException(er);
 			}
 	    }	    	
 	    	
@@ -548,7 +548,7 @@ namespace com.quasato.ws.professional
 	            return (copy(workFlowService.getProcessDefinition(token, pdId)));
 	        } catch (Exception e) {
 	            String er = "SelviFen_646 (getProcessDefinition)\n"+e.Message+"\n\n"+e.ToString();
-	            throw new SelviFenException(er);
+	            throw new WebserviceException(er);
 	        }
 	    }
 	    	
@@ -571,7 +571,7 @@ namespace com.quasato.ws.professional
 				}
 				
 				String er = "SelviFen_646 (getProcessDefinitionImage)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(er);
+				throw new WebserviceException(er);
 			}
 	    }
 	    	
@@ -581,7 +581,7 @@ namespace com.quasato.ws.professional
 	            return (workFlowService.getProcessDefinitionImage(token, pdId, node));
 	        } catch (Exception e) {
 	            String er = "SelviFen_646 (getProcessDefinitionImage)\n"+e.Message+"\n\n"+e.ToString();
-	            throw new SelviFenException(er);
+	            throw new WebserviceException(er);
 	        }
 	    }
 	    	
@@ -604,7 +604,7 @@ namespace com.quasato.ws.professional
 				}
 				
 				String er = "SelviFen_646 (runProcessDefinition)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(er);
+				throw new WebserviceException(er);
 			}
 	    }
 	    	
@@ -615,7 +615,7 @@ namespace com.quasato.ws.professional
 	            return (copy(workFlowService.runProcessDefinition(token, pdId, uuId, copyArray(values))));
 	        } catch (Exception e) {
 	            String er = "SelviFen_646 (runProcessDefinition)\n"+e.Message+"\n\n"+e.ToString();
-	            throw new SelviFenException(er);
+	            throw new WebserviceException(er);
 	        }
 	    }
 	    	
@@ -639,7 +639,7 @@ namespace com.quasato.ws.professional
 				}
 				
 				String er = "SelviFen_646 (sendProcessInstanceSignal)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(er);
+				throw new WebserviceException(er);
 			}
 	    }
 	    	
@@ -648,7 +648,7 @@ namespace com.quasato.ws.professional
 	            return (copy(workFlowService.sendProcessInstanceSignal(token, piId, transName)));
 	        } catch (Exception e) {
 	            String er = "SelviFen_646 (sendProcessInstanceSignal)\n"+e.Message+"\n\n"+e.ToString();
-	            throw new SelviFenException(er);
+	            throw new WebserviceException(er);
 	        }
 	    }	    	    
 	    	
@@ -670,7 +670,7 @@ namespace com.quasato.ws.professional
 				}
 				
 				String er = "SelviFen_646 (endProcessInstance)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(er);
+				throw new WebserviceException(er);
 			}
 	    }
 	    	
@@ -679,7 +679,7 @@ namespace com.quasato.ws.professional
 	            workFlowService.endProcessInstance(token, piId);
 	        } catch (Exception e) {
 	            String er = "SelviFen_646 (endProcessInstance)\n"+e.Message+"\n\n"+e.ToString();
-	            throw new SelviFenException(er);
+	            throw new WebserviceException(er);
 	        }
 	    }	    	
 	    	
@@ -701,7 +701,7 @@ namespace com.quasato.ws.professional
 				}
 				
 				String er = "SelviFen_646 (deleteProcessInstance)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(er);
+				throw new WebserviceException(er);
 			}
 	    }
 	    	
@@ -710,7 +710,7 @@ namespace com.quasato.ws.professional
 	            workFlowService.deleteProcessInstance(token, piId);
 	        } catch (Exception e) {
 	            String er = "SelviFen_646 (deleteProcessInstance)\n"+e.Message+"\n\n"+e.ToString();
-	            throw new SelviFenException(er);
+	            throw new WebserviceException(er);
 	        }
 	    }	    	    	
 	    	
@@ -733,7 +733,7 @@ namespace com.quasato.ws.professional
 				}
 				
 				String er = "SelviFen_646 (findProcessInstances)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(er);
+				throw new WebserviceException(er);
 			}
 	    }	    	
 	    	
@@ -742,7 +742,7 @@ namespace com.quasato.ws.professional
 	            return (copyArray(workFlowService.findProcessInstances(token, piId)));
 	        } catch (Exception e) {
 	            String er = "SelviFen_646 (findProcessInstances)\n"+e.Message+"\n\n"+e.ToString();
-	            throw new SelviFenException(er);
+	            throw new WebserviceException(er);
 	        }
 	    }	    	
 	    	
@@ -765,7 +765,7 @@ namespace com.quasato.ws.professional
 				}
 				
 				String er = "SelviFen_646 (findAllProcessDefinitions)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(er);
+				throw new WebserviceException(er);
 			}
 	    }
 	    	
@@ -774,7 +774,7 @@ namespace com.quasato.ws.professional
 	            return (copyArray(workFlowService.findAllProcessDefinitions(token)));
 	        } catch (Exception e) {
 	            String er = "SelviFen_646 (findAllProcessDefinitions)\n"+e.Message+"\n\n"+e.ToString();
-	            throw new SelviFenException(er);
+	            throw new WebserviceException(er);
 	        }
 	    }	    	
 	    	
@@ -797,7 +797,7 @@ namespace com.quasato.ws.professional
 				}
 				
 				String er = "SelviFen_646 (findLatestProcessDefinitions)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(er);
+				throw new WebserviceException(er);
 			}
 	    }
 	    	
@@ -806,7 +806,7 @@ namespace com.quasato.ws.professional
 	            return (copyArray(workFlowService.findLatestProcessDefinitions(token)));
 	        } catch (Exception e) {
 	            String er = "SelviFen_646 (findLatestProcessDefinitions)\n"+e.Message+"\n\n"+e.ToString();
-	            throw new SelviFenException(er);
+	            throw new WebserviceException(er);
 	        }
 	    }
 	    	
@@ -829,7 +829,7 @@ namespace com.quasato.ws.professional
 				}
 				
 				String er = "SelviFen_646 (getProcessInstance)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(er);
+				throw new WebserviceException(er);
 			}
 	    	}
 	    	
@@ -838,7 +838,7 @@ namespace com.quasato.ws.professional
 	            return (copy(workFlowService.getProcessInstance(token, piId)));
 	        } catch (Exception e) {
 	            String er = "SelviFen_646 (getProcessInstance)\n"+e.Message+"\n\n"+e.ToString();
-	            throw new SelviFenException(er);
+	            throw new WebserviceException(er);
 	        }
 	    }	    	
 	    	
@@ -860,7 +860,7 @@ namespace com.quasato.ws.professional
 				}
 				
 				String er = "SelviFen_646 (suspendProcessInstance)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(er);
+				throw new WebserviceException(er);
 			}
 	    }
 	    	
@@ -869,7 +869,7 @@ namespace com.quasato.ws.professional
 	            workFlowService.suspendProcessInstance(token, piId);
 	        } catch (Exception e) {
 	            String er = "SelviFen_646 (suspendProcessInstance)\n"+e.Message+"\n\n"+e.ToString();
-	            throw new SelviFenException(er);
+	            throw new WebserviceException(er);
 	        }
 	    }	    	
 	    	
@@ -891,7 +891,7 @@ namespace com.quasato.ws.professional
 				}
 				
 				String er = "SelviFen_646 (resumeProcessInstance)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(er);
+				throw new WebserviceException(er);
 			}
 	    }
 	    	
@@ -900,7 +900,7 @@ namespace com.quasato.ws.professional
 	            workFlowService.resumeProcessInstance(token, piId);
 	        } catch (Exception e) {
 	            String er = "SelviFen_646 (resumeProcessInstance)\n"+e.Message+"\n\n"+e.ToString();
-	            throw new SelviFenException(er);
+	            throw new WebserviceException(er);
 	        }
 	    }	    	
 	    	
@@ -924,7 +924,7 @@ namespace com.quasato.ws.professional
 				}
 				
 				String er = "SelviFen_646 (findUserTaskInstances)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(er);
+				throw new WebserviceException(er);
 			}
 	    }
 	    	
@@ -933,7 +933,7 @@ namespace com.quasato.ws.professional
 	            return (copyArray(workFlowService.findUserTaskInstances(token)));
 	        } catch (Exception e) {
 	            String er = "SelviFen_646 (findUserTaskInstances)\n"+e.Message+"\n\n"+e.ToString();
-	            throw new SelviFenException(er);
+	            throw new WebserviceException(er);
 	        }
 	    }	    	
 	    	
@@ -956,7 +956,7 @@ namespace com.quasato.ws.professional
 				}
 				
 				String er = "SelviFen_646 (findPooledTaskInstances)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(er);
+				throw new WebserviceException(er);
 			}
 	    }
 	    	
@@ -965,7 +965,7 @@ namespace com.quasato.ws.professional
 	            return (copyArray(workFlowService.findPooledTaskInstances(token)));
 	        } catch (Exception e) {
 	            String er = "SelviFen_646 (findPooledTaskInstances)\n"+e.Message+"\n\n"+e.ToString();
-	            throw new SelviFenException(er);
+	            throw new WebserviceException(er);
 	        }
 	    }	    	
 	    	
@@ -988,7 +988,7 @@ namespace com.quasato.ws.professional
 				}
 				
 				String er = "SelviFen_646 (findTaskInstances)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(er);
+				throw new WebserviceException(er);
 			}
 	    }
 	    	
@@ -997,7 +997,7 @@ namespace com.quasato.ws.professional
 	            return (copyArray(workFlowService.findTaskInstances(token, piId)));
 	        } catch (Exception e) {
 	            String er = "SelviFen_646 (findTaskInstances)\n"+e.Message+"\n\n"+e.ToString();
-	            throw new SelviFenException(er);
+	            throw new WebserviceException(er);
 	        }
 	    }	    	
 	    	
@@ -1019,7 +1019,7 @@ namespace com.quasato.ws.professional
 				}
 				
 				String er = "SelviFen_646 (setTaskInstanceValues)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(er);
+				throw new WebserviceException(er);
 			}
 	    }
 	    	
@@ -1030,7 +1030,7 @@ namespace com.quasato.ws.professional
 	            workFlowService.setTaskInstanceValues(token, piId, transName, copyArray(values));
 	        } catch (Exception e) {
 	            String er = "SelviFen_646 (setTaskInstanceValues)\n"+e.Message+"\n\n"+e.ToString();
-	            throw new SelviFenException(er);
+	            throw new WebserviceException(er);
 	        }
 	    }	    	
 	    	
@@ -1053,7 +1053,7 @@ namespace com.quasato.ws.professional
 				}
 				
 				String er = "SelviFen_646 (getTaskInstance)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(er);
+				throw new WebserviceException(er);
 			}
 	    }
 	    	
@@ -1062,7 +1062,7 @@ namespace com.quasato.ws.professional
 	            return (copy(workFlowService.getTaskInstance(token, tiId)));
 	        } catch (Exception e) {
 	            String er = "SelviFen_646 (getTaskInstance)\n"+e.Message+"\n\n"+e.ToString();
-	            throw new SelviFenException(er);
+	            throw new WebserviceException(er);
 	        }
 	    }	    	
 	    	
@@ -1084,7 +1084,7 @@ namespace com.quasato.ws.professional
 				}
 				
 				String er = "SelviFen_646 (setTaskInstanceActorId)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(er);
+				throw new WebserviceException(er);
 			}
 	    }
 	    	
@@ -1093,7 +1093,7 @@ namespace com.quasato.ws.professional
 	            workFlowService.setTaskInstanceActorId(token, tiId, actorId);
 	        } catch (Exception e) {
 	            String er = "SelviFen_646 (setTaskInstanceActorId)\n"+e.Message+"\n\n"+e.ToString();
-	            throw new SelviFenException(er);
+	            throw new WebserviceException(er);
 	        }
 	    }	    	
 	    	
@@ -1115,7 +1115,7 @@ namespace com.quasato.ws.professional
 				}
 				
 				String er = "SelviFen_646 (startTaskInstance)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(er);
+				throw new WebserviceException(er);
 			}
 	    }
 	    	
@@ -1124,7 +1124,7 @@ namespace com.quasato.ws.professional
 	            workFlowService.startTaskInstance(token, tiId);
 	        } catch (Exception e) {
 	            String er = "SelviFen_646 (startTaskInstance)\n"+e.Message+"\n\n"+e.ToString();
-	            throw new SelviFenException(er);
+	            throw new WebserviceException(er);
 	        }
 	    }	    	
 	    	
@@ -1146,7 +1146,7 @@ namespace com.quasato.ws.professional
 				}
 				
 				String er = "SelviFen_646 (endTaskInstance)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(er);
+				throw new WebserviceException(er);
 			}
 	    }
 	    	
@@ -1156,7 +1156,7 @@ namespace com.quasato.ws.professional
 	            workFlowService.endTaskInstance(token, tiId, transName);
 	        } catch (Exception e) {
 	            String er = "SelviFen_646 (endTaskInstance)\n"+e.Message+"\n\n"+e.ToString();
-	            throw new SelviFenException(er);
+	            throw new WebserviceException(er);
 	        }
 	    }
 		#endregion	    

@@ -5,7 +5,7 @@ using System.Security.Cryptography.X509Certificates;
 using com.quasato.ws.bean;
 
 namespace com.quasato.ws.professional {
-	partial class SelviFen_64 : SelviFen {
+	partial class Webservice_64 : Webservice {
 	    /// <summary>
 	    /// Converts a form element bean to the service type. Options and validators go through
 	    /// copyArray, so a null list on the bean stays null on the wire rather than becoming an

@@ -5,7 +5,7 @@ using com.quasato.ws.professional.ws64;
 
 namespace com.quasato.ws.professional
 {
-    partial class SelviFen_64 : SelviFen
+    partial class Webservice_64 : Webservice
     {
         /// <summary>
         /// Converts service task instances to beans one for one, keeping their order; each element

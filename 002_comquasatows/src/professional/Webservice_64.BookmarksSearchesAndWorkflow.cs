@@ -4,7 +4,7 @@ using com.quasato.ws.professional.ws64;
 using com.quasato.ws.bean;
 
 namespace com.quasato.ws.professional {
-    internal partial class SelviFen_64 : SelviFen {
+    internal partial class Webservice_64 : Webservice {
         #region SEARCH
 
         /// <summary>
@@ -20,7 +20,7 @@ namespace com.quasato.ws.professional {
                 // The message names the class and method so callers can tell which remote call
                 // failed. The original exception type is not kept, only its text.
                 string errorMsg = "SelviFen_64 (findByKeywords)" + "\n" + e.Message + "\n\n" + e.StackTrace;
-                throw new SelviFenException(errorMsg);
+                throw new WebserviceException(errorMsg);
             }
         }
 
@@ -31,10 +31,10 @@ namespace com.quasato.ws.professional {
             
             try {
                 // Login happens inside the try so a login failure is reported as
-                // SelviFenException like any other failure.
+                // WebserviceException like any other failure.
                 token = login();
                 // Calls the token overload, which already wraps errors. The exception caught below
-                // is therefore usually an SelviFenException, and its text gets nested inside
+                // is therefore usually an WebserviceException, and its text gets nested inside
                 // a second one.
                 NORMETORDocumentBean[] rs = getCategorizedDocuments(token, categoryId);
                 // Logout runs only after the result is held in rs, so the returned beans do not
@@ -55,7 +55,7 @@ namespace com.quasato.ws.professional {
                 }
             
                 string errorMsg = "SelviFen_64 (getCategorizedDocuments)" + "\n" + e.Message + "\n\n" + e.StackTrace;
-                throw new SelviFenException(errorMsg);
+                throw new WebserviceException(errorMsg);
             }
         }
 
@@ -68,7 +68,7 @@ namespace com.quasato.ws.professional {
                 return copyArray(searchService.getCategorizedDocuments(token, categoryId));
             } catch (System.Exception e) {
                 string errorMsg = "SelviFen_64 (getCategorizedDocuments)" + "\n" + e.Message + "\n\n" + e.StackTrace;
-                throw new SelviFenException(errorMsg);
+                throw new WebserviceException(errorMsg);
             }
         }
 
@@ -94,7 +94,7 @@ namespace com.quasato.ws.professional {
                 }
                 
                 string errorMsg = "SelviFen_64 (saveSearch)" + "\n" + e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(errorMsg);
+                throw new WebserviceException(errorMsg);
             }
         }
 
@@ -105,7 +105,7 @@ namespace com.quasato.ws.professional {
                 return searchService.saveSearch(token, copy(param));
             } catch (System.Exception e) {
                 string errorMsg = "SelviFen_64 (saveSearch)" + "\n" + e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(errorMsg);
+                throw new WebserviceException(errorMsg);
             }
         }
 
@@ -124,7 +124,7 @@ namespace com.quasato.ws.professional {
                 }
             
                 string errorMsg = "SelviFen_64 (updateSearch)" + "\n" + e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(errorMsg);
+                throw new WebserviceException(errorMsg);
             }
         }
 
@@ -135,7 +135,7 @@ namespace com.quasato.ws.professional {
                 searchService.updateSearch(token, copy(param));
             } catch (System.Exception e) {
                 string errorMsg = "SelviFen_64 (updateSearch)" + "\n" + e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(errorMsg);
+                throw new WebserviceException(errorMsg);
             }
         }
 
@@ -157,7 +157,7 @@ namespace com.quasato.ws.professional {
                 }
             
                 string errorMsg = "SelviFen_64 (deleteSearch)" + "\n" + e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(errorMsg);
+                throw new WebserviceException(errorMsg);
             }
         }
 
@@ -166,7 +166,7 @@ namespace com.quasato.ws.professional {
                 searchService.deleteSearch(token, qpId);
             } catch (System.Exception e) {
                 string errorMsg = "SelviFen_64 (deleteSearch)" + "\n" + e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(errorMsg);
+                throw new WebserviceException(errorMsg);
             }
         }
 
@@ -186,7 +186,7 @@ namespace com.quasato.ws.professional {
                 }
             
                 string errorMsg = "SelviFen_64 (getSearch)" + "\n" + e.Message + "\n\n" + e.StackTrace;
-                throw new SelviFenException(errorMsg);
+                throw new WebserviceException(errorMsg);
             }
         }
 
@@ -197,7 +197,7 @@ namespace com.quasato.ws.professional {
                 return copy(searchService.getSearch(token, qpId));
             } catch (System.Exception e) {
                 string errorMsg = "SelviFen_64 (getSearch)" + "\n" + e.Message + "\n\n" + e.StackTrace;
-                throw new SelviFenException(errorMsg);
+                throw new WebserviceException(errorMsg);
             }
         }
 
@@ -220,7 +220,7 @@ namespace com.quasato.ws.professional {
                 }
             
                 string errorMsg = "SelviFen_64 (getAllSearchs)" + "\n" + e.Message + "\n\n" + e.StackTrace;
-                throw new SelviFenException(errorMsg);
+                throw new WebserviceException(errorMsg);
             }
         }
 
@@ -230,7 +230,7 @@ namespace com.quasato.ws.professional {
                 return copyArray(searchService.getAllSearchs(token));
             } catch (System.Exception e) {
                 string errorMsg = "SelviFen_64 (getAllSearchs)" + "\n" + e.Message + "\n\n" + e.StackTrace;
-                throw new SelviFenException(errorMsg);
+                throw new WebserviceException(errorMsg);
             }
         }
 
@@ -253,7 +253,7 @@ namespace com.quasato.ws.professional {
                 }
             
                 string errorMsg = "SelviFen_64 (getKeywordMap)" + "\n" + e.Message + "\n\n" + e.StackTrace;
-                throw new SelviFenException(errorMsg);
+                throw new WebserviceException(errorMsg);
             }
         }
         
@@ -261,7 +261,7 @@ namespace com.quasato.ws.professional {
         /// Turns the service's key/value pairs into a dictionary. A null reply gives an empty
         /// dictionary, not null. Dictionary.Add throws ArgumentException on a repeated key, so a
         /// reply with the same keyword twice fails the whole call, wrapped as
-        /// SelviFenException rather than keeping one of the counts.
+        /// WebserviceException rather than keeping one of the counts.
         /// </summary>
         public Dictionary<string, int> getKeywordMap(string token, string[] filter) {
             try {
@@ -281,7 +281,7 @@ namespace com.quasato.ws.professional {
                 return ret;
             } catch (System.Exception e) {
                 string errorMsg = "SelviFen_64 (getKeywordMap)" + "\n" + e.Message + "\n\n" + e.StackTrace;
-                throw new SelviFenException(errorMsg);
+                throw new WebserviceException(errorMsg);
             }
         }
         #endregion SEARCH
@@ -307,7 +307,7 @@ namespace com.quasato.ws.professional {
                 }
             
                 string errorMsg = "SelviFen_64 (bookmarkAdd)" + "\n" + e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(errorMsg);
+                throw new WebserviceException(errorMsg);
             }
         }
 
@@ -317,7 +317,7 @@ namespace com.quasato.ws.professional {
                 return copy(bookmarkService.add(token, nodePath, name));
             } catch (System.Exception e) {
                 string errorMsg = "SelviFen_64 (bookmarkAdd)" + "\n" + e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(errorMsg);
+                throw new WebserviceException(errorMsg);
             }
         }
 
@@ -337,7 +337,7 @@ namespace com.quasato.ws.professional {
                 }
             
                 string errorMsg = "SelviFen_64 (bookmarkGet)" + "\n" + e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(errorMsg);
+                throw new WebserviceException(errorMsg);
             }
         }
 
@@ -349,7 +349,7 @@ namespace com.quasato.ws.professional {
                 return copy(bookmarkService.get(token, bmId));
             } catch (System.Exception e) {
                 string errorMsg = "SelviFen_64 (bookmarkGet)" + "\n" + e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(errorMsg);
+                throw new WebserviceException(errorMsg);
             }
         }
 
@@ -368,7 +368,7 @@ namespace com.quasato.ws.professional {
                 }
             
                 string errorMsg = "SelviFen_64 (bookmarkRemove)" + "\n" + e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(errorMsg);
+                throw new WebserviceException(errorMsg);
             }
         }
 
@@ -380,7 +380,7 @@ namespace com.quasato.ws.professional {
                 bookmarkService.remove(token, bmId);
             } catch (System.Exception e) {
                 string errorMsg = "SelviFen_64 (bookmarkRemove)" + "\n" + e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(errorMsg);
+                throw new WebserviceException(errorMsg);
             }
         }
 
@@ -400,7 +400,7 @@ namespace com.quasato.ws.professional {
                 }
             
                 string errorMsg = "SelviFen_64 (bookmarkRename)" + "\n" + e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(errorMsg);
+                throw new WebserviceException(errorMsg);
             }
         }
 
@@ -412,7 +412,7 @@ namespace com.quasato.ws.professional {
                 return copy(bookmarkService.rename(token, bmId, newName));
             } catch (System.Exception e) {
                 string errorMsg = "SelviFen_64 (bookmarkRename)" + "\n" + e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(errorMsg);
+                throw new WebserviceException(errorMsg);
             }
         }
 
@@ -432,7 +432,7 @@ namespace com.quasato.ws.professional {
                 }
             
                 string errorMsg = "SelviFen_64 (getAllBookmark)" + "\n" + e.Message + "\n\n" + e.StackTrace;
-                throw new SelviFenException(errorMsg);
+                throw new WebserviceException(errorMsg);
             }
         }
 
@@ -442,7 +442,7 @@ namespace com.quasato.ws.professional {
                 return copyArray(bookmarkService.getAll(token));
             } catch (System.Exception e) {
                 string errorMsg = "SelviFen_64 (getAllBookmark)" + "\n" + e.Message + "\n\n" + e.StackTrace;
-                throw new SelviFenException(errorMsg);
+                throw new WebserviceException(errorMsg);
             }
         }
         #endregion BOOKMARK
@@ -468,7 +468,7 @@ namespace com.quasato.ws.professional {
                 }
             
                 string errorMsg = "SelviFen_64 (registerProcessDefinition)" + "\n" + e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(errorMsg);
+                throw new WebserviceException(errorMsg);
             }
         }
 
@@ -480,7 +480,7 @@ namespace com.quasato.ws.professional {
                 workFlowService.registerProcessDefinition(token, pda);
             } catch (System.Exception e) {
                 string errorMsg = "SelviFen_64 (registerProcessDefinition)" + "\n" + e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(errorMsg);
+                throw new WebserviceException(errorMsg);
             }
         }
 
@@ -499,7 +499,7 @@ namespace com.quasato.ws.professional {
                 }
             
                 string errorMsg = "SelviFen_64 (deleteProcessDefinition)" + "\n" + e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(errorMsg);
+                throw new WebserviceException(errorMsg);
             }
         }
 
@@ -511,7 +511,7 @@ namespace com.quasato.ws.professional {
                 workFlowService.deleteProcessDefinition(token, pdId);
             } catch (System.Exception e) {
                 string errorMsg = "SelviFen_64 (deleteProcessDefinition)" + "\n" + e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(errorMsg);
+                throw new WebserviceException(errorMsg);
             }
         }
 
@@ -531,7 +531,7 @@ namespace com.quasato.ws.professional {
                 }
             
                 string errorMsg = "SelviFen_64 (getProcessDefinition)" + "\n" + e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(errorMsg);
+                throw new WebserviceException(errorMsg);
             }
         }
 
@@ -540,7 +540,7 @@ namespace com.quasato.ws.professional {
                 return copy(workFlowService.getProcessDefinition(token, pdId));
             } catch (System.Exception e) {
                 string errorMsg = "SelviFen_64 (getProcessDefinition)" + "\n" + e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(errorMsg);
+                throw new WebserviceException(errorMsg);
             }
         }
 
@@ -564,7 +564,7 @@ namespace com.quasato.ws.professional {
                 }
             
                 string errorMsg = "SelviFen_64 (getProcessDefinitionImage)" + "\n" + e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(errorMsg);
+                throw new WebserviceException(errorMsg);
             }
         }
 
@@ -573,7 +573,7 @@ namespace com.quasato.ws.professional {
                 return workFlowService.getProcessDefinitionImage(token, pdId, node);
             } catch (System.Exception e) {
                 string errorMsg = "SelviFen_64 (getProcessDefinitionImage)" + "\n" + e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(errorMsg);
+                throw new WebserviceException(errorMsg);
             }
         }
 
@@ -597,7 +597,7 @@ namespace com.quasato.ws.professional {
                 }
             
                 string errorMsg = "SelviFen_64 (runProcessDefinition)" + "\n" + e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(errorMsg);
+                throw new WebserviceException(errorMsg);
             }
         }
 
@@ -608,7 +608,7 @@ namespace com.quasato.ws.professional {
                 return copy(workFlowService.runProcessDefinition(token, pdId, uuId, copyArray(values)));
             } catch (System.Exception e) {
                 string errorMsg = "SelviFen_64 (runProcessDefinition)" + "\n" + e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(errorMsg);
+                throw new WebserviceException(errorMsg);
             }
         }
 
@@ -632,7 +632,7 @@ namespace com.quasato.ws.professional {
                 }
             
                 string errorMsg = "SelviFen_64 (sendProcessInstanceSignal)" + "\n" + e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(errorMsg);
+                throw new WebserviceException(errorMsg);
             }
         }
 
@@ -643,7 +643,7 @@ namespace com.quasato.ws.professional {
                 return copy(workFlowService.sendProcessInstanceSignal(token, piId, transName));
             } catch (System.Exception e) {
                 string errorMsg = "SelviFen_64 (sendProcessInstanceSignal)" + "\n" + e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(errorMsg);
+                throw new WebserviceException(errorMsg);
             }
         }
 
@@ -666,7 +666,7 @@ namespace com.quasato.ws.professional {
                 }
             
                 string errorMsg = "SelviFen_64 (endProcessInstance)" + "\n" + e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(errorMsg);
+                throw new WebserviceException(errorMsg);
             }
         }
 
@@ -675,7 +675,7 @@ namespace com.quasato.ws.professional {
                 workFlowService.endProcessInstance(token, piId);
             } catch (System.Exception e) {
                 string errorMsg = "SelviFen_64 (endProcessInstance)" + "\n" + e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(errorMsg);
+                throw new WebserviceException(errorMsg);
             }
         }
 
@@ -694,7 +694,7 @@ namespace com.quasato.ws.professional {
                 }
             
                 string errorMsg = "SelviFen_64 (deleteProcessInstance)" + "\n" + e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(errorMsg);
+                throw new WebserviceException(errorMsg);
             }
         }
 
@@ -703,7 +703,7 @@ namespace com.quasato.ws.professional {
                 workFlowService.deleteProcessInstance(token, piId);
             } catch (System.Exception e) {
                 string errorMsg = "SelviFen_64 (deleteProcessInstance)" + "\n" + e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(errorMsg);
+                throw new WebserviceException(errorMsg);
             }
         }
 
@@ -727,7 +727,7 @@ namespace com.quasato.ws.professional {
                 }
             
                 string errorMsg = "SelviFen_64 (findProcessInstances)" + "\n" + e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(errorMsg);
+                throw new WebserviceException(errorMsg);
             }
         }
 
@@ -736,7 +736,7 @@ namespace com.quasato.ws.professional {
                 return copyArray(workFlowService.findProcessInstances(token, piId));
             } catch (System.Exception e) {
                 string errorMsg = "SelviFen_64 (findProcessInstances)" + "\n" + e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(errorMsg);
+                throw new WebserviceException(errorMsg);
             }
         }
 
@@ -759,7 +759,7 @@ namespace com.quasato.ws.professional {
                 }
             
                 string errorMsg = "SelviFen_64 (findAllProcessDefinitions)" + "\n" + e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(errorMsg);
+                throw new WebserviceException(errorMsg);
             }
         }
 
@@ -768,7 +768,7 @@ namespace com.quasato.ws.professional {
                 return copyArray(workFlowService.findAllProcessDefinitions(token));
             } catch (System.Exception e) {
                 string errorMsg = "SelviFen_64 (findAllProcessDefinitions)" + "\n" + e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(errorMsg);
+                throw new WebserviceException(errorMsg);
             }
         }
 
@@ -791,7 +791,7 @@ namespace com.quasato.ws.professional {
                 }
             
                 string errorMsg = "SelviFen_64 (findLatestProcessDefinitions)" + "\n" + e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(errorMsg);
+                throw new WebserviceException(errorMsg);
             }
         }
 
@@ -800,7 +800,7 @@ namespace com.quasato.ws.professional {
                 return copyArray(workFlowService.findLatestProcessDefinitions(token));
             } catch (System.Exception e) {
                 string errorMsg = "SelviFen_64 (findLatestProcessDefinitions)" + "\n" + e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(errorMsg);
+                throw new WebserviceException(errorMsg);
             }
         }
 
@@ -820,7 +820,7 @@ namespace com.quasato.ws.professional {
                 }
             
                 string errorMsg = "SelviFen_64 (getProcessInstance)" + "\n" + e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(errorMsg);
+                throw new WebserviceException(errorMsg);
             }
         }
 
@@ -829,7 +829,7 @@ namespace com.quasato.ws.professional {
                 return copy(workFlowService.getProcessInstance(token, piId));
             } catch (System.Exception e) {
                 string errorMsg = "SelviFen_64 (getProcessInstance)" + "\n" + e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(errorMsg);
+                throw new WebserviceException(errorMsg);
             }
         }
 
@@ -852,7 +852,7 @@ namespace com.quasato.ws.professional {
                 }
             
                 string errorMsg = "SelviFen_64 (suspendProcessInstance)" + "\n" + e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(errorMsg);
+                throw new WebserviceException(errorMsg);
             }
         }
 
@@ -861,7 +861,7 @@ namespace com.quasato.ws.professional {
                 workFlowService.suspendProcessInstance(token, piId);
             } catch (System.Exception e) {
                 string errorMsg = "SelviFen_64 (suspendProcessInstance)" + "\n" + e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(errorMsg);
+                throw new WebserviceException(errorMsg);
             }
         }
 
@@ -880,7 +880,7 @@ namespace com.quasato.ws.professional {
                 }
             
                 string errorMsg = "SelviFen_64 (resumeProcessInstance)" + "\n" + e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(errorMsg);
+                throw new WebserviceException(errorMsg);
             }
         }
 
@@ -889,7 +889,7 @@ namespace com.quasato.ws.professional {
                 workFlowService.resumeProcessInstance(token, piId);
             } catch (System.Exception e) {
                 string errorMsg = "SelviFen_64 (resumeProcessInstance)" + "\n" + e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(errorMsg);
+                throw new WebserviceException(errorMsg);
             }
         }
 
@@ -913,7 +913,7 @@ namespace com.quasato.ws.professional {
                 }
             
                 string errorMsg = "SelviFen_64 (findUserTaskInstances)" + "\n" + e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(errorMsg);
+                throw new WebserviceException(errorMsg);
             }
         }
 
@@ -922,7 +922,7 @@ namespace com.quasato.ws.professional {
                 return copyArray(workFlowService.findUserTaskInstances(token));
             } catch (System.Exception e) {
                 string errorMsg = "SelviFen_64 (findUserTaskInstances)" + "\n" + e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(errorMsg);
+                throw new WebserviceException(errorMsg);
             }
         }
 
@@ -946,7 +946,7 @@ namespace com.quasato.ws.professional {
                 }
             
                 string errorMsg = "SelviFen_64 (findPooledTaskInstances)" + "\n" + e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(errorMsg);
+                throw new WebserviceException(errorMsg);
             }
         }
 
@@ -955,7 +955,7 @@ namespace com.quasato.ws.professional {
                 return copyArray(workFlowService.findPooledTaskInstances(token));
             } catch (System.Exception e) {
                 string errorMsg = "SelviFen_64 (findPooledTaskInstances)" + "\n" + e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(errorMsg);
+                throw new WebserviceException(errorMsg);
             }
         }
 
@@ -978,7 +978,7 @@ namespace com.quasato.ws.professional {
                 }
             
                 string errorMsg = "SelviFen_64 (findTaskInstances)" + "\n" + e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(errorMsg);
+                throw new WebserviceException(errorMsg);
             }
         }
 
@@ -987,7 +987,7 @@ namespace com.quasato.ws.professional {
                 return copyArray(workFlowService.findTaskInstances(token, piId));
             } catch (System.Exception e) {
                 string errorMsg = "SelviFen_64 (findTaskInstances)" + "\n" + e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(errorMsg);
+                throw new WebserviceException(errorMsg);
             }
         }
 
@@ -1010,7 +1010,7 @@ namespace com.quasato.ws.professional {
                 }
             
                 string errorMsg = "SelviFen_64 (setTaskInstanceValues)" + "\n" + e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(errorMsg);
+                throw new WebserviceException(errorMsg);
             }
         }
 
@@ -1020,7 +1020,7 @@ namespace com.quasato.ws.professional {
                 workFlowService.setTaskInstanceValues(token, piId, transName, copyArray(values));
             } catch (System.Exception e) {
                 string errorMsg = "SelviFen_64 (setTaskInstanceValues)" + "\n" + e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(errorMsg);
+                throw new WebserviceException(errorMsg);
             }
         }
 
@@ -1040,7 +1040,7 @@ namespace com.quasato.ws.professional {
                 }
             
                 string errorMsg = "SelviFen_64 (getTaskInstance)" + "\n" + e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(errorMsg);
+                throw new WebserviceException(errorMsg);
             }
         }
 
@@ -1049,7 +1049,7 @@ namespace com.quasato.ws.professional {
                 return copy(workFlowService.getTaskInstance(token, tiId));
             } catch (System.Exception e) {
                 string errorMsg = "SelviFen_64 (getTaskInstance)" + "\n" + e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(errorMsg);
+                throw new WebserviceException(errorMsg);
             }
         }
 
@@ -1071,7 +1071,7 @@ namespace com.quasato.ws.professional {
                 }
             
                 string errorMsg = "SelviFen_64 (setTaskInstanceActorId)" + "\n" + e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(errorMsg);
+                throw new WebserviceException(errorMsg);
             }
         }
 
@@ -1080,7 +1080,7 @@ namespace com.quasato.ws.professional {
                 workFlowService.setTaskInstanceActorId(token, tiId, actorId);
             } catch (System.Exception e) {
                 string errorMsg = "SelviFen_64 (setTaskInstanceActorId)" + "\n" + e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(errorMsg);
+                throw new WebserviceException(errorMsg);
             }
         }
 
@@ -1103,7 +1103,7 @@ namespace com.quasato.ws.professional {
                 }
             
                 string errorMsg = "SelviFen_64 (startTaskInstance)" + "\n" + e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(errorMsg);
+                throw new WebserviceException(errorMsg);
             }
         }
 
@@ -1112,7 +1112,7 @@ namespace com.quasato.ws.professional {
                 workFlowService.startTaskInstance(token, tiId);
             } catch (System.Exception e) {
                 string errorMsg = "SelviFen_64 (startTaskInstance)" + "\n" + e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(errorMsg);
+                throw new WebserviceException(errorMsg);
             }
         }
 
@@ -1135,17 +1135,17 @@ namespace com.quasato.ws.professional {
                 }
             
                 string errorMsg = "SelviFen_64 (endTaskInstance)" + "\n" + e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(errorMsg);
+                throw new WebserviceException(errorMsg);
             }
         }
 
         public void endTaskInstance(string token, long tiId, string transName) {
             try {
-                // Returns nothing; a failure shows up only as SelviFenException.
+                // Returns nothing; a failure shows up only as WebserviceException.
                 workFlowService.endTaskInstance(token, tiId, transName);
             } catch (System.Exception e) {
                 string errorMsg = "SelviFen_64 (endTaskInstance)" + "\n" + e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(errorMsg);
+                throw new WebserviceException(errorMsg);
             }
         }
 

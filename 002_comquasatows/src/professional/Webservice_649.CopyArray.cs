@@ -2,7 +2,7 @@ namespace com.quasato.ws.professional {
 /// <summary>
 /// Version 6.4.9
 /// </summary>
-internal partial class SelviFen_649:SelviFen {
+internal partial class Webservice_649:Webservice {
 	/// <summary>
 	/// Converts application form element beans into the service's formElementComplex type. A null
 	/// input yields null rather than an empty array, and an empty input yields an empty array.

@@ -11,7 +11,7 @@ namespace com.quasato.ws.ws10 {
     /// token overload and logs out, and one that takes a token the caller already holds and leaves
     /// the session open.
     /// </summary>
-    class SelviFen_10:SelviFen {
+    class Webservice_10:Webservice {
 		private NORMETORAuth authService = null; 
         private NORMETORRepository repositoryService = null;
         private NORMETORDocument documentService = null;
@@ -36,7 +36,7 @@ namespace com.quasato.ws.ws10 {
 		/// </summary>
 		private bool repositoryValidated = false;
 		
-		public SelviFen_10(string host, string username, string password) {
+		public Webservice_10(string host, string username, string password) {
 			refreshConfiguration(host,username,password);
 		}
 		
@@ -70,7 +70,7 @@ namespace com.quasato.ws.ws10 {
 		
 		/// <summary>
 		/// Returns a fresh session token. Every failure, including a failed edition check, comes
-		/// back wrapped in a SelviFenException.
+		/// back wrapped in a WebserviceException.
 		/// </summary>
 		public string login() {
 			try {
@@ -85,7 +85,7 @@ namespace com.quasato.ws.ws10 {
 					// containing "professional" passes. A null extension throws and is wrapped
 					// like any other failure.
 					if (!appVer.extension.ToLower().Contains("professional")) {
-						throw new SelviFenException("Only works with QuasaTo Professional Version");
+						throw new WebserviceException("Only works with QuasaTo Professional Version");
 					}
 					
 					// Set only after the check passes, so a failed check is tried again on the
@@ -98,12 +98,12 @@ namespace com.quasato.ws.ws10 {
 				// The message repeats e.Message and then the full e.ToString(), so nested wrappers
 				// build up their text layer by layer.
 				string msg = "Webservice_10 (login)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
 		/// <summary>
-		/// Ends the server session for the token. A failure here is wrapped in a SelviFenException
+		/// Ends the server session for the token. A failure here is wrapped in a WebserviceException
 		/// like the other calls.
 		/// </summary>
 		public void logout(string token) {
@@ -111,7 +111,7 @@ namespace com.quasato.ws.ws10 {
                 authService.logout(token);
             } catch (Exception e) {
 				string msg = "Webservice_10 (logout)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -137,7 +137,7 @@ namespace com.quasato.ws.ws10 {
 					token = "";
 				}
 				string msg = "Webservice_10 (getGrantedRoles)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -161,7 +161,7 @@ namespace com.quasato.ws.ws10 {
 				return map;
 			} catch (Exception e) {
 				string msg = "Webservice_10 (getGrantedRoles)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -183,7 +183,7 @@ namespace com.quasato.ws.ws10 {
 					token = "";
 				}
 				string msg = "Webservice_10 (getGrantedUsers)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -204,7 +204,7 @@ namespace com.quasato.ws.ws10 {
 				return map;
 			} catch (Exception e) {
 				string msg = "Webservice_10 (getGrantedUsers)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -223,7 +223,7 @@ namespace com.quasato.ws.ws10 {
 					token = "";
 				}
 				string msg = "Webservice_10 (getRoles)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -232,7 +232,7 @@ namespace com.quasato.ws.ws10 {
 				return authService.getRoles(token);
 			} catch (Exception e) {
 				string msg = "Webservice_10 (getRoles)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -251,7 +251,7 @@ namespace com.quasato.ws.ws10 {
 					token = "";
 				}
 				string msg = "Webservice_10 (getUsers)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 
@@ -260,7 +260,7 @@ namespace com.quasato.ws.ws10 {
 				return authService.getUsers(token);
 			} catch (Exception e) {
 				string msg = "Webservice_10 (getUsers)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -281,7 +281,7 @@ namespace com.quasato.ws.ws10 {
 					token = "";
 				}
 				string msg = "Webservice_10 (grantRole)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 
@@ -290,7 +290,7 @@ namespace com.quasato.ws.ws10 {
 				authService.grantRole(token, nodePath, role, permission, recursive);
 			} catch (Exception e) {
 				string msg = "Webservice_10 (grantRole)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -308,7 +308,7 @@ namespace com.quasato.ws.ws10 {
 					token = "";
 				}
 				string msg = "Webservice_10 (grantUser)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -317,7 +317,7 @@ namespace com.quasato.ws.ws10 {
 				authService.grantUser(token, nodePath, user, permission, recursive);
 			} catch (Exception e) {
 				string msg = "Webservice_10 (grantUser)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -335,7 +335,7 @@ namespace com.quasato.ws.ws10 {
 					token = "";
 				}
 				string msg = "Webservice_10 (revokeRole)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -344,7 +344,7 @@ namespace com.quasato.ws.ws10 {
 				authService.revokeRole(token, nodePath, role, permission, recursive);
 			} catch (Exception e) {
 				string msg = "Webservice_10 (revokeRole)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -362,7 +362,7 @@ namespace com.quasato.ws.ws10 {
 					token = "";
 				}
 				string msg = "Webservice_10 (revokeUser)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -371,7 +371,7 @@ namespace com.quasato.ws.ws10 {
 				authService.revokeUser(token, nodePath, user, permission, recursive);
 			} catch (Exception e) {
 				string msg = "Webservice_10 (revokeUser)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -390,7 +390,7 @@ namespace com.quasato.ws.ws10 {
 					token = "";
 				}
 				string msg = "Webservice_10 (getRolesByUser)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -399,7 +399,7 @@ namespace com.quasato.ws.ws10 {
 				return authService.getRolesByUser(token, user);
 			} catch (Exception e) {
 				string msg = "Webservice_10 (getRolesByUser)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -418,7 +418,7 @@ namespace com.quasato.ws.ws10 {
 					token = "";
 				}
 				string msg = "Webservice_10 (getUsersByRole)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -427,7 +427,7 @@ namespace com.quasato.ws.ws10 {
 				return authService.getUsersByRole(token, role);
 			} catch (Exception e) {
 				string msg = "Webservice_10 (getUsersByRole)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -446,7 +446,7 @@ namespace com.quasato.ws.ws10 {
 					token = "";
 				}
 				string msg = "Webservice_10 (getMail)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -455,7 +455,7 @@ namespace com.quasato.ws.ws10 {
 				return authService.getMail(token, user);
 			} catch (Exception e) {
 				string msg = "Webservice_10 (getMail)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -474,7 +474,7 @@ namespace com.quasato.ws.ws10 {
 					token = "";
 				}
 				string msg = "Webservice_10 (getName)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -483,7 +483,7 @@ namespace com.quasato.ws.ws10 {
 				return authService.getName(token, user);
 			} catch (Exception e) {
 				string msg = "Webservice_10 (getName)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 
@@ -506,7 +506,7 @@ namespace com.quasato.ws.ws10 {
                 }
 
 				string msg = "Webservice_10 (getTemplatesFolder)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 
@@ -516,7 +516,7 @@ namespace com.quasato.ws.ws10 {
 				return copy(repositoryService.getTemplatesFolder(token));
             } catch (Exception e) {
 				string msg = "Webservice_10 (getTemplatesFolder)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 
@@ -536,7 +536,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
 				string msg = "Webservice_10 (getPersonalFolder)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 
@@ -545,7 +545,7 @@ namespace com.quasato.ws.ws10 {
 				return copy(repositoryService.getPersonalFolder(token));
             } catch (Exception e) {
 				string msg = "Webservice_10 (getPersonalFolder)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -565,7 +565,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
 				string msg = "Webservice_10 (getRootFolder)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 
@@ -574,7 +574,7 @@ namespace com.quasato.ws.ws10 {
 				return copy(repositoryService.getRootFolder(token));
             } catch (Exception e) {
 				string msg = "Webservice_10 (getRootFolder)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -594,7 +594,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
 				string msg = "Webservice_10 (getTrashFolder)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 
@@ -603,7 +603,7 @@ namespace com.quasato.ws.ws10 {
 				return copy(repositoryService.getTrashFolder(token));
             } catch (Exception e) {
 				string msg = "Webservice_10 (getTrashFolder)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -623,7 +623,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
 				string msg = "Webservice_10 (getMailFolder)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 
@@ -632,7 +632,7 @@ namespace com.quasato.ws.ws10 {
 				return copy(repositoryService.getMailFolder(token));
             } catch (Exception e) {
 				string msg = "Webservice_10 (getMailFolder)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -652,7 +652,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
 				string msg = "Webservice_10 (getThesaurusFolder)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 
@@ -661,7 +661,7 @@ namespace com.quasato.ws.ws10 {
 				return copy(repositoryService.getThesaurusFolder(token));
             } catch (Exception e) {
 				string msg = "Webservice_10 (getThesaurusFolder)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 
@@ -681,7 +681,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
 				string msg = "Webservice_10 (getCategoriesFolder)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 
@@ -690,7 +690,7 @@ namespace com.quasato.ws.ws10 {
 				return copy(repositoryService.getCategoriesFolder(token));
             } catch (Exception e) {
 				string msg = "Webservice_10 (getCategoriesFolder)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 
@@ -709,7 +709,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
 				string msg = "Webservice_10 (purgeTrash)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 
@@ -718,7 +718,7 @@ namespace com.quasato.ws.ws10 {
 				repositoryService.purgeTrash(token);
             } catch (Exception e) {
 				string msg = "Webservice_10 (purgeTrash)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -742,7 +742,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
 				string msg = "Webservice_10 (hasNode)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -751,7 +751,7 @@ namespace com.quasato.ws.ws10 {
 				return repositoryService.hasNode(token, path);
 			} catch (Exception e) {
 				string msg = "Webservice_10 (hasNode)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -771,7 +771,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
 				string msg = "Webservice_10 (getNodePath)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -780,7 +780,7 @@ namespace com.quasato.ws.ws10 {
 				return repositoryService.getNodePath(token, uuid);
 			} catch (Exception e) {
 				string msg = "Webservice_10 (getNodePath)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -800,7 +800,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
 				string msg = "Webservice_10 (getNodeUuid)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -809,7 +809,7 @@ namespace com.quasato.ws.ws10 {
 				return repositoryService.getNodeUuid(token, path);
 			} catch (Exception e) {
 				string msg = "Webservice_10 (getNodeUuid)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -832,7 +832,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
 				string msg = "Webservice_10 (getAppVersion)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 
@@ -842,7 +842,7 @@ namespace com.quasato.ws.ws10 {
 				return copy(repositoryService.getAppVersion(token));
             } catch (Exception e) {
 				string msg = "Webservice_10 (getAppVersion)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -862,7 +862,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
                 string msg = "Webservice_10 (create)\n" + e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
         	}
         }
 
@@ -876,7 +876,7 @@ namespace com.quasato.ws.ws10 {
 				return copy(documentService.create(token, doc, data));
 			} catch (Exception e) {
 				string msg = "Webservice_10 (create)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -895,7 +895,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
 				string msg = "Webservice_10 (checkoutDocument)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -904,7 +904,7 @@ namespace com.quasato.ws.ws10 {
 				documentService.checkout(token, docPath);
 			} catch (Exception e) {
 				string msg = "Webservice_10 (checkoutDocument)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -923,7 +923,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
 				string msg = "Webservice_10 (cancelCheckout)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -932,7 +932,7 @@ namespace com.quasato.ws.ws10 {
 				documentService.cancelCheckout(token, docPath);
 			} catch (Exception e) {
 				string msg = "Webservice_10 (cancelCheckout)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 
@@ -951,7 +951,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
                 string msg = "Webservice_10 (checkin)\n" + e.Message + "\n\n" + e.StackTrace;
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
         	}
         }
 
@@ -960,7 +960,7 @@ namespace com.quasato.ws.ws10 {
 				documentService.checkin(token, docPath, data, comment);
 			} catch (Exception e) {
 				string msg = "Webservice_10 (checkin)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -981,7 +981,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
                 string msg = "Webservice_10 (documentExists)\n" + e.Message + "\n\n" + e.StackTrace;
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1000,7 +1000,7 @@ namespace com.quasato.ws.ws10 {
 				return exists;
 			} catch (Exception e) {
 				string msg = "Webservice_10 (documentExists)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
         
@@ -1020,7 +1020,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
                 string msg = "Webservice_10 (createSimple)\n" + e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
         	}
         }
         
@@ -1030,7 +1030,7 @@ namespace com.quasato.ws.ws10 {
 				return res;
 			} catch (Exception e) {
 				string msg = "Webservice_10 (createSimple)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1049,7 +1049,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
 				string msg = "Webservice_10 (deleteDocument)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1058,7 +1058,7 @@ namespace com.quasato.ws.ws10 {
 				documentService.delete(token, docPath);
 			} catch (Exception e) {
 				string msg = "Webservice_10 (deleteDocument)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1078,7 +1078,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
 				string msg = "Webservice_10 (getProperties)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 
@@ -1088,7 +1088,7 @@ namespace com.quasato.ws.ws10 {
 				return res;
 			} catch (Exception e) {
 				string msg = "Webservice_10 (getProperties)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 
@@ -1108,7 +1108,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
 				string msg = "Webservice_10 (getContent)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 
@@ -1121,7 +1121,7 @@ namespace com.quasato.ws.ws10 {
 				return data;
 			} catch (Exception e) {
 				string msg = "Webservice_10 (getContent)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1141,7 +1141,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
 				string msg = "Webservice_10 (getContentByVersion)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 
@@ -1154,7 +1154,7 @@ namespace com.quasato.ws.ws10 {
 				return data;
 			} catch (Exception e) {
 				string msg = "Webservice_10 (getContent)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
         
@@ -1174,7 +1174,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
 				string msg = "Webservice_10 (getChilds)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1201,7 +1201,7 @@ namespace com.quasato.ws.ws10 {
 				return res;
 			} catch (Exception e) {
 				string msg = "Webservice_10 (getChilds)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1221,7 +1221,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
 				string msg = "Webservice_10 (getChildren)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1247,7 +1247,7 @@ namespace com.quasato.ws.ws10 {
 				return res;
 			} catch (Exception e) {
 				string msg = "Webservice_10 (getChildren)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 
@@ -1266,7 +1266,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
 				string msg = "Webservice_10 (renameDocument)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1275,7 +1275,7 @@ namespace com.quasato.ws.ws10 {
 				documentService.rename(token, docId, newName);
 			} catch (Exception e) {
 				string msg = "Webservice_10 (renameDocument)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1294,7 +1294,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
 				string msg = "Webservice_10 (setProperties)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1307,7 +1307,7 @@ namespace com.quasato.ws.ws10 {
 				documentService.setProperties(token, copy(doc));
 			} catch (Exception e) {
 				string msg = "Webservice_10 (setProperties)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1326,7 +1326,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
 				string msg = "Webservice_10 (forceCancelCheckout)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 
@@ -1335,7 +1335,7 @@ namespace com.quasato.ws.ws10 {
 				documentService.forceCancelCheckout(token, docPath);
 			} catch (Exception e) {
 				string msg = "Webservice_10 (forceCancelCheckout)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
         
@@ -1355,7 +1355,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
 				string msg = "Webservice_10 (getVersionHistory)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1378,7 +1378,7 @@ namespace com.quasato.ws.ws10 {
 				return res;
 			} catch (Exception e) {
 				string msg = "Webservice_10 (getVersionHistory)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1397,7 +1397,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
 				string msg = "Webservice_10 (unlock)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 
@@ -1406,7 +1406,7 @@ namespace com.quasato.ws.ws10 {
 				documentService.unlock(token, docPath);
 			} catch (Exception e) {
 				string msg = "Webservice_10 (unlock)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1425,7 +1425,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
 				string msg = "Webservice_10 (forceUnlock)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 
@@ -1434,7 +1434,7 @@ namespace com.quasato.ws.ws10 {
 				documentService.forceUnlock(token, docPath);
 			} catch (Exception e) {
 				string msg = "Webservice_10 (forceUnlock)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1453,7 +1453,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
 				string msg = "Webservice_10 (purge)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 
@@ -1462,7 +1462,7 @@ namespace com.quasato.ws.ws10 {
 				documentService.purge(token, docPath);
 			} catch (Exception e) {
 				string msg = "Webservice_10 (purge)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1481,7 +1481,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
 				string msg = "Webservice_10 (move)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1490,7 +1490,7 @@ namespace com.quasato.ws.ws10 {
 				documentService.move(token, docPath, fldPath);
 			} catch (Exception e) {
 				string msg = "Webservice_10 (move)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1509,7 +1509,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
 				string msg = "Webservice_10 (restoreVersion)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 
@@ -1518,7 +1518,7 @@ namespace com.quasato.ws.ws10 {
 				documentService.restoreVersion(token, docPath, versionId);
 			} catch (Exception e) {
 				string msg = "Webservice_10 (restoreVersion)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 
@@ -1537,7 +1537,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
 				string msg = "Webservice_10 (purgeVersionHistory)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 
@@ -1546,7 +1546,7 @@ namespace com.quasato.ws.ws10 {
 				documentService.purgeVersionHistory(token, docPath);
 			} catch (Exception e) {
 				string msg = "Webservice_10 (purgeVersionHistory)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1566,7 +1566,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
                 string msg = "Webservice_10 (getVersionHistorySize)\n" + e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
         	}
         }
 
@@ -1576,7 +1576,7 @@ namespace com.quasato.ws.ws10 {
 				return versionHistorySize;
 			} catch (Exception e) {
 				string msg = "Webservice_10 (getVersionHistorySize)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1596,7 +1596,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
 				string msg = "Webservice_10 (isValid)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 
@@ -1606,7 +1606,7 @@ namespace com.quasato.ws.ws10 {
 				return valid;
 			} catch (Exception e) {
 				string msg = "Webservice_10 (isValid)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1626,7 +1626,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
 				string msg = "Webservice_10 (getPath)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 
@@ -1636,7 +1636,7 @@ namespace com.quasato.ws.ws10 {
 				return path;
 			} catch (Exception e) {
 				string msg = "Webservice_10 (getPath)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
         
@@ -1659,7 +1659,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
 				string msg = "Webservice_10 (lock)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1669,7 +1669,7 @@ namespace com.quasato.ws.ws10 {
 				return lockBean;
 			} catch (Exception e) {
 				string msg = "Webservice_10 (lock)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 
@@ -1689,7 +1689,7 @@ namespace com.quasato.ws.ws10 {
 				}
 				
 				string msg = "Webservice_10 (getChildren)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1715,7 +1715,7 @@ namespace com.quasato.ws.ws10 {
 				return res;
 			} catch (Exception e) {
 				string msg = "Webservice_10 (getChildren)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 
@@ -1735,7 +1735,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
 				string msg = "Webservice_10 (find)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1762,7 +1762,7 @@ namespace com.quasato.ws.ws10 {
 				return res;
 			} catch (Exception e) {
 				string msg = "Webservice_10 (find)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 
@@ -1782,7 +1782,7 @@ namespace com.quasato.ws.ws10 {
 				}
 				
 				string msg = "Webservice_10 (create)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1794,7 +1794,7 @@ namespace com.quasato.ws.ws10 {
 				return copy(folderService.create(token, copy(folderBean)));
 			} catch(Exception e) {
 				string msg = "Webservice_10 (create)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
         
@@ -1813,7 +1813,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
                 string msg = "Webservice_10 (rename)\n" + e.Message + "\n\n" + e.StackTrace;
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
         	}
         }
         
@@ -1822,7 +1822,7 @@ namespace com.quasato.ws.ws10 {
                 folderService.rename(token, fldPath, newName);
         	} catch (Exception e) {
                 string msg = "Webservice_10 (rename)\n" + e.Message + "\n\n" + e.StackTrace;
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
         	}
         }
 
@@ -1841,7 +1841,7 @@ namespace com.quasato.ws.ws10 {
 				}
 				
                 string msg = "Webservice_10 (delete)\n" + e.Message + "\n\n" + e.StackTrace;
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
         	}
         }
         
@@ -1850,7 +1850,7 @@ namespace com.quasato.ws.ws10 {
                 folderService.delete(token, fldPath);
         	} catch (Exception e) {
                 string msg = "Webservice_10 (delete)\n" + e.Message + "\n\n" + e.StackTrace;
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
         	}
         }
         
@@ -1870,7 +1870,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
                 string msg = "Webservice_10 (createSimple)\n" + e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
         	}
         }
         
@@ -1880,7 +1880,7 @@ namespace com.quasato.ws.ws10 {
 				return res;
 			} catch (Exception e) {
 				string msg = "Webservice_10 (createSimple)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1900,7 +1900,7 @@ namespace com.quasato.ws.ws10 {
 				}
 				
 				string msg = "Webservice_10 (getFolderChilds)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1923,7 +1923,7 @@ namespace com.quasato.ws.ws10 {
 				return fldBeanArray;
 			} catch (Exception e) {
 				string msg = "Webservice_10 (getFolderChilds)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1944,7 +1944,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
                 string msg = "Webservice_10 (folderExist)\n" + e.Message + "\n\n" + e.StackTrace;
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1963,7 +1963,7 @@ namespace com.quasato.ws.ws10 {
 				return exists;
 			} catch (Exception e) {
 				string msg = "Webservice_10 (folderExists)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 
@@ -1983,7 +1983,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
 				string msg = "Webservice_10 (getFolderPath)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
         
@@ -1993,7 +1993,7 @@ namespace com.quasato.ws.ws10 {
 				return path;
 			} catch (Exception e) {
 				string msg = "Webservice_10 (getFolderPath)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
         
@@ -2012,7 +2012,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
 				string msg = "Webservice_10 (folderMove)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
         
@@ -2021,7 +2021,7 @@ namespace com.quasato.ws.ws10 {
 				folderService.move(token, fldPath, dstPath);
 			} catch (Exception e) {
 				string msg = "Webservice_10 (folderMove)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
 		
@@ -2041,7 +2041,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
 				string msg = "Webservice_10 (getFolderProperties)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 
@@ -2051,7 +2051,7 @@ namespace com.quasato.ws.ws10 {
 				return fldBean;
 			} catch (Exception e) {
 				string msg = "Webservice_10 (getFolderProperties)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 
@@ -2070,7 +2070,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
 				string msg = "Webservice_10 (addGroup)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
 
@@ -2079,7 +2079,7 @@ namespace com.quasato.ws.ws10 {
 				propertyGroupService.addGroup(token, nodePath, grpName);
 			} catch (Exception e) {
 				string msg = "Webservice_10 (addGroup)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
 
@@ -2099,7 +2099,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
 				string msg = "Webservice_10 (setPropertiesSimple)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
 
@@ -2129,7 +2129,7 @@ namespace com.quasato.ws.ws10 {
 				}
 			} catch (Exception e) {
 				string msg = "Webservice_10 (setPropertiesSimple)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
         
@@ -2148,7 +2148,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
 				string msg = "Webservice_10 (removeGroup)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
         
@@ -2157,7 +2157,7 @@ namespace com.quasato.ws.ws10 {
 				propertyGroupService.removeGroup(token, nodePath, grpName);
 			} catch (Exception e) {
 				string msg = "Webservice_10 (removeGroup)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
         
@@ -2177,7 +2177,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
 				string msg = "Webservice_10 (getGroups)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
         
@@ -2200,7 +2200,7 @@ namespace com.quasato.ws.ws10 {
 				return propBeanArray;
 			} catch (Exception e) {
 				string msg = "Webservice_10 (getGroups)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
 
@@ -2220,7 +2220,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
 				string msg = "Webservice_10 (getAllGroups)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
         
@@ -2243,7 +2243,7 @@ namespace com.quasato.ws.ws10 {
 				return propBeanArray;
 			} catch (Exception e) {
 				string msg = "Webservice_10 (getAllGroups)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
         
@@ -2263,7 +2263,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
 				string msg = "Webservice_10 (hasGroup)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
         
@@ -2273,7 +2273,7 @@ namespace com.quasato.ws.ws10 {
 				return hasGroup;
 			} catch (Exception e) {
 				string msg = "Webservice_10 (hasGroup)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
 
@@ -2293,7 +2293,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
 				string msg = "Webservice_10 (getProperties)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
         
@@ -2320,7 +2320,7 @@ namespace com.quasato.ws.ws10 {
 				return febArray;
 			} catch (Exception e) {
 				string msg = "Webservice_10 (getAllGroups)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
        
@@ -2340,7 +2340,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
 				string msg = "Webservice_10 (getPropertyGroupForm)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
 
@@ -2363,7 +2363,7 @@ namespace com.quasato.ws.ws10 {
 				return febArray;
 			} catch (Exception e) {
 				string msg = "Webservice_10 (getPropertyGroupForm)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
 
@@ -2382,7 +2382,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
 				string msg = "Webservice_10 (setProperties)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
 
@@ -2408,7 +2408,7 @@ namespace com.quasato.ws.ws10 {
 				}
 			} catch (Exception e) {
 				string msg = "Webservice_10 (setProperties)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
         
@@ -2428,7 +2428,7 @@ namespace com.quasato.ws.ws10 {
 				}
 				
 				string msg = "Webservice_10 (create)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
         
@@ -2439,7 +2439,7 @@ namespace com.quasato.ws.ws10 {
 				return copy(mailService.create(token, copy(mailBean)));
 			} catch(Exception e) {
 				string msg = "Webservice_10 (create)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
         
@@ -2459,7 +2459,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
                 string msg = "Webservice_10 (getMailProperties)\n" + e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
 			}
         }
         
@@ -2469,7 +2469,7 @@ namespace com.quasato.ws.ws10 {
 				return mailBean;	
 			} catch (Exception e) {
                 string msg = "Webservice_10 (getMailProperties)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
         
@@ -2488,7 +2488,7 @@ namespace com.quasato.ws.ws10 {
                 }
 
 				string msg = "Webservice_10 (mailDelete)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -2497,7 +2497,7 @@ namespace com.quasato.ws.ws10 {
                 mailService.delete(token, mailPath);
 			} catch (Exception e) {
 				string msg = "Webservice_10 (mailDelete)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
         
@@ -2516,7 +2516,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
                 string msg = "Webservice_10 (mailRename)\n" + e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
         	}
         }
         
@@ -2525,7 +2525,7 @@ namespace com.quasato.ws.ws10 {
                 mailService.rename(token, mailPath, newName);
         	} catch (Exception e) {
                 string msg = "Webservice_10 (mailRename)\n" + e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
         	}
         }
         
@@ -2544,7 +2544,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
 				string msg = "Webservice_10 (mailMove)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
         
@@ -2553,7 +2553,7 @@ namespace com.quasato.ws.ws10 {
 				mailService.move(token, mailPath, dstPath);
 			} catch (Exception e) {
 				string msg = "Webservice_10 (mailMove)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
 		
@@ -2573,7 +2573,7 @@ namespace com.quasato.ws.ws10 {
 				}
 				
 				string msg = "Webservice_10 (getMailChilds)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 
@@ -2596,7 +2596,7 @@ namespace com.quasato.ws.ws10 {
 				return mailBeanArray;
 			} catch (Exception e) {
 				string msg = "Webservice_10 (getMailChilds)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -2616,7 +2616,7 @@ namespace com.quasato.ws.ws10 {
 				}
 				
 				string msg = "Webservice_10 (getMailChildren)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -2639,7 +2639,7 @@ namespace com.quasato.ws.ws10 {
 				return mailBeanArray;
 			} catch (Exception e) {
 				string msg = "Webservice_10 (getMailChildren)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 
@@ -2660,7 +2660,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
                 string msg = "Webservice_10 (mailExists)\n" + e.Message + "\n\n" + e.StackTrace;
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
 			}
 		}
 		
@@ -2678,7 +2678,7 @@ namespace com.quasato.ws.ws10 {
 				return exists;
 			} catch (Exception e) {
 				string msg = "Webservice_10 (mailExists)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 
@@ -2698,7 +2698,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
 				string msg = "Webservice_10 (getMailPath)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
         
@@ -2707,7 +2707,7 @@ namespace com.quasato.ws.ws10 {
 				return mailService.getPath(token, uuid);
 			} catch (Exception e) {
 				string msg = "Webservice_10 (getMailPath)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
 
@@ -2727,7 +2727,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
                 string msg = "Webservice_10 (add)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
         
@@ -2736,7 +2736,7 @@ namespace com.quasato.ws.ws10 {
                 return copy(noteService.add(token, nodePath, text));
 			} catch (Exception e) {
 				string msg = "Webservice_10 (add)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
         
@@ -2756,7 +2756,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
                 string msg = "Webservice_10 (get)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
         
@@ -2765,7 +2765,7 @@ namespace com.quasato.ws.ws10 {
                 return copy(noteService.get(token, notePath));
 			} catch (Exception e) {
 				string msg = "Webservice_10 (get)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
         
@@ -2784,7 +2784,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
                 string msg = "Webservice_10 (delete)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
         
@@ -2793,7 +2793,7 @@ namespace com.quasato.ws.ws10 {
                 noteService.delete(token, notePath);
 			} catch (Exception e) {
 				string msg = "Webservice_10 (delete)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
         
@@ -2812,7 +2812,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
                 string msg = "Webservice_10 (set)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
         
@@ -2821,7 +2821,7 @@ namespace com.quasato.ws.ws10 {
                 noteService.set(token, notePath, text);
 			} catch (Exception e) {
 				string msg = "Webservice_10 (set)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
         
@@ -2841,7 +2841,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
                 string msg = "Webservice_10 (list)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
         
@@ -2851,7 +2851,7 @@ namespace com.quasato.ws.ws10 {
                 return copyArray(noteService.list(token, nodePath));
 			} catch (Exception e) {
 				string msg = "Webservice_10 (list)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
 		
@@ -2870,7 +2870,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
                 string msg = "Webservice_10 (subscribe)\n" + e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
         	}
         }
 
@@ -2879,7 +2879,7 @@ namespace com.quasato.ws.ws10 {
 				notificationService.subscribe(token, nodePath);
 			} catch (Exception e) {
 				string msg = "Webservice_10 (subscribe)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -2898,7 +2898,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
 				string msg = "Webservice_10 (unsubscribe)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 
@@ -2907,7 +2907,7 @@ namespace com.quasato.ws.ws10 {
 				notificationService.unsubscribe(token, nodePath);
 			} catch (Exception e) {
 				string msg = "Webservice_10 (unsubscribe)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -2927,7 +2927,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
 				string msg = "Webservice_10 (getSubscriptors)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -2936,7 +2936,7 @@ namespace com.quasato.ws.ws10 {
 				return notificationService.getSubscriptors(token, nodePath);
 			} catch (Exception e) {
 				string msg = "Webservice_10 (getSubscriptors)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 
@@ -2956,7 +2956,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
                 string msg = "Webservice_10 (notify)\n" + e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
         	}
         }
 
@@ -2969,7 +2969,7 @@ namespace com.quasato.ws.ws10 {
                 notificationService.notify(token, nodePath, users, mails, message, attachment);
 			} catch (Exception e) {
 				string msg = "Webservice_10 (unsubscribe)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
         
@@ -2988,7 +2988,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
 				string msg = "Webservice_10 (addCategory)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
         
@@ -2997,7 +2997,7 @@ namespace com.quasato.ws.ws10 {
                 propertyService.addCategory(token, nodePath, catId);
 			} catch (Exception e) {
 				string msg = "Webservice_10 (addCategory)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
         
@@ -3016,7 +3016,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
 				string msg = "Webservice_10 (removeCategory)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
         
@@ -3025,7 +3025,7 @@ namespace com.quasato.ws.ws10 {
                 propertyService.removeCategory(token, nodePath, catId);
 			} catch (Exception e) {
 				string msg = "Webservice_10 (removeCategory)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
         
@@ -3045,7 +3045,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
                 string msg = "Webservice_10 (addKeyword)\n" + e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
 			}
         }
         
@@ -3054,7 +3054,7 @@ namespace com.quasato.ws.ws10 {
                 return propertyService.addKeyword(token, nodePath, keyword);
 			} catch (Exception e) {
 				string msg = "Webservice_10 (addKeyword)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
         
@@ -3073,7 +3073,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
 				string msg = "Webservice_10 (removeKeyword)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
         
@@ -3082,7 +3082,7 @@ namespace com.quasato.ws.ws10 {
                 propertyService.removeKeyword(token, nodePath, keyword);
 			} catch (Exception e) {
 				string msg = "Webservice_10 (removeKeyword)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
         
@@ -3101,7 +3101,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
                 string msg = "Webservice_10 (setEncryption)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 
@@ -3110,7 +3110,7 @@ namespace com.quasato.ws.ws10 {
                 propertyService.setEncryption(token, nodePath, cipherName);
             } catch (Exception e) {
 				string msg = "Webservice_10 (setEncryption)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
 
@@ -3129,7 +3129,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
                 string msg = "Webservice_10 (unsetEncryption)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
 
@@ -3138,7 +3138,7 @@ namespace com.quasato.ws.ws10 {
                 propertyService.unsetEncryption(token, nodePath);
 			} catch (Exception e) {
 				string msg = "Webservice_10 (unsetEncryption)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
 
@@ -3157,7 +3157,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
                 string msg = "Webservice_10 (setSigned)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
 
@@ -3166,7 +3166,7 @@ namespace com.quasato.ws.ws10 {
                 propertyService.setSigned(token, nodePath, signed);
 			} catch (Exception e) {
 				string msg = "Webservice_10 (setSigned)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
         
@@ -3186,7 +3186,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
                 string msg = "Webservice_10 (findByName)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
 
@@ -3195,7 +3195,7 @@ namespace com.quasato.ws.ws10 {
 				return copyArray(searchService.findByName(token, name));
 			} catch (Exception e) {
 				string msg = "Webservice_10 (findByName)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
 
@@ -3215,7 +3215,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
                 string msg = "Webservice_10 (findByContent)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
 
@@ -3224,7 +3224,7 @@ namespace com.quasato.ws.ws10 {
 				return copyArray(searchService.findByContent(token, content));
 			} catch (Exception e) {
 				string msg = "Webservice_10 (findByContent)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
 
@@ -3244,7 +3244,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
                 string msg = "Webservice_10 (findByKeywords)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
 
@@ -3253,7 +3253,7 @@ namespace com.quasato.ws.ws10 {
 				return copyArray(searchService.findByKeywords(token, keywords));
 			} catch (Exception e) {
 				string msg = "Webservice_10 (findByKeywords)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
 
@@ -3273,7 +3273,7 @@ namespace com.quasato.ws.ws10 {
 				}
 				
 				string msg = "Webservice_10 (getCategorizedDocuments)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
 
@@ -3282,7 +3282,7 @@ namespace com.quasato.ws.ws10 {
 				return copyArray(searchService.getCategorizedDocuments(token, categoryId));
 			} catch (Exception e) {
 				string msg = "Webservice_10 (getCategorizedDocuments)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
 
@@ -3305,7 +3305,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
                 string msg = "Webservice_10 (saveSearch)\n" + e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
 			}
         }
         
@@ -3314,7 +3314,7 @@ namespace com.quasato.ws.ws10 {
 				return searchService.saveSearch(token, copy(param));
 			} catch (Exception e) {
 				string msg = "Webservice_10 (saveSearch)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
 
@@ -3333,7 +3333,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
                 string msg = "Webservice_10 (updateSearch)\n" + e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
 			}
         }
 
@@ -3342,7 +3342,7 @@ namespace com.quasato.ws.ws10 {
                 searchService.updateSearch(token, copy(param));
 			} catch (Exception e) {
 				string msg = "Webservice_10 (updateSearch)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
         
@@ -3361,7 +3361,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
                 string msg = "Webservice_10 (deleteSearch)\n" + e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
 			}
         }
         
@@ -3370,7 +3370,7 @@ namespace com.quasato.ws.ws10 {
                 searchService.deleteSearch(token, qpId);
 			} catch (Exception e) {
 				string msg = "Webservice_10 (deleteSearch)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
         
@@ -3390,7 +3390,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
                 string msg = "Webservice_10 (getSearch)\n" + e.Message + "\n\n" + e.StackTrace;
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
 			}
         }
         
@@ -3402,7 +3402,7 @@ namespace com.quasato.ws.ws10 {
                 return copy(searchService.getSearch(token, qpId));
 			} catch (Exception e) {
 				string msg = "Webservice_10 (findByKeywords)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
         
@@ -3422,7 +3422,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
                 string msg = "Webservice_10 (getAllSearchs)\n" + e.Message + "\n\n" + e.StackTrace;
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
 			}
         }
         
@@ -3431,7 +3431,7 @@ namespace com.quasato.ws.ws10 {
                 return copyArray(searchService.getAllSearchs(token));
 			} catch (Exception e) {
 				string msg = "Webservice_10 (getAllSearchs)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
 
@@ -3451,7 +3451,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
                 string msg = "Webservice_10 (getKeywordMap)\n" + e.Message + "\n\n" + e.StackTrace;
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
 			}
         }
 
@@ -3472,7 +3472,7 @@ namespace com.quasato.ws.ws10 {
 				return map;
 			} catch (Exception e) {
 				string msg = "Webservice_10 (getKeywordMap)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
 
@@ -3492,7 +3492,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
                 string msg = "Webservice_10 (bookmarkAdd)\n" + e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
 			}
         }
 
@@ -3501,7 +3501,7 @@ namespace com.quasato.ws.ws10 {
                 return copy(bookmarkService.add(token, nodePath, name));
 			} catch (Exception e) {
 				string msg = "Webservice_10 (bookmarkAdd)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
 
@@ -3521,7 +3521,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
                 string msg = "Webservice_10 (bookmarkGet)\n" + e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
 			}
         }
 
@@ -3530,7 +3530,7 @@ namespace com.quasato.ws.ws10 {
                 return copy(bookmarkService.get(token, bmId));
 			} catch (Exception e) {
 				string msg = "Webservice_10 (bookmarkGet)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
 
@@ -3549,7 +3549,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
                 string msg = "Webservice_10 (bookmarkRemove)\n" + e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
 			}
         }
 
@@ -3558,7 +3558,7 @@ namespace com.quasato.ws.ws10 {
                 bookmarkService.remove(token, bmId);
 			} catch (Exception e) {
 				string msg = "Webservice_10 (bookmarkRemove)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
 
@@ -3578,7 +3578,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
                 string msg = "Webservice_10 (bookmarkRename)\n" + e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
 			}
         }
 
@@ -3587,7 +3587,7 @@ namespace com.quasato.ws.ws10 {
                 return copy(bookmarkService.rename(token, bmId, newName));
 			} catch (Exception e) {
 				string msg = "Webservice_10 (bookmarkRename)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
 
@@ -3607,7 +3607,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
                 string msg = "Webservice_10 (getBookmarkAll)\n" + e.Message + "\n\n" + e.StackTrace;
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
 			}
         }
 
@@ -3616,7 +3616,7 @@ namespace com.quasato.ws.ws10 {
                 return copyArray(bookmarkService.getAll(token));
 			} catch (Exception e) {
 				string msg = "Webservice_10 (getBookmarkAll)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
 
@@ -3635,7 +3635,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
                 string msg = "Webservice_10 (registerProcessDefinition)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
 
@@ -3644,7 +3644,7 @@ namespace com.quasato.ws.ws10 {
                 workFlowService.registerProcessDefinition(token, pda);
 			} catch (Exception e) {
 				string msg = "Webservice_10 (registerProcessDefinition)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 
@@ -3663,7 +3663,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
                 string msg = "Webservice_10 (deleteProcessDefinition)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
 
@@ -3672,7 +3672,7 @@ namespace com.quasato.ws.ws10 {
                 workFlowService.deleteProcessDefinition(token, pdId);
 			} catch (Exception e) {
 				string msg = "Webservice_10 (deleteProcessDefinition)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 
@@ -3692,7 +3692,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
                 string msg = "Webservice_10 (getProcessDefinition)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
 
@@ -3701,7 +3701,7 @@ namespace com.quasato.ws.ws10 {
                 return copy(workFlowService.getProcessDefinition(token, pdId));
 			} catch (Exception e) {
 				string msg = "Webservice_10 (getProcessDefinition)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
 
@@ -3721,7 +3721,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
                 string msg = "Webservice_10 (getProcessDefinitionImage)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
 
@@ -3730,7 +3730,7 @@ namespace com.quasato.ws.ws10 {
                 return workFlowService.getProcessDefinitionImage(token, pdId, node);
 			} catch (Exception e) {
 				string msg = "Webservice_10 (getProcessDefinitionImage)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
 
@@ -3750,7 +3750,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
                 string msg = "Webservice_10 (runProcessDefinition)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
 
@@ -3761,7 +3761,7 @@ namespace com.quasato.ws.ws10 {
                 return copy(workFlowService.runProcessDefinition(token, pdId, uuId, copyArray(values)));
 			} catch (Exception e) {
 				string msg = "Webservice_10 (runProcessDefinition)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
 
@@ -3781,7 +3781,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
                 string msg = "Webservice_10 (sendProcessInstanceSignal)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
 
@@ -3790,7 +3790,7 @@ namespace com.quasato.ws.ws10 {
                 return copy(workFlowService.sendProcessInstanceSignal(token, piId, transName));
 			} catch (Exception e) {
 				string msg = "Webservice_10 (sendProcessInstanceSignal)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
 
@@ -3809,7 +3809,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
                 string msg = "Webservice_10 (endProcessInstance)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
 
@@ -3818,7 +3818,7 @@ namespace com.quasato.ws.ws10 {
                 workFlowService.endProcessInstance(token, piId);
 			} catch (Exception e) {
 				string msg = "Webservice_10 (endProcessInstance)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
 
@@ -3837,7 +3837,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
                 string msg = "Webservice_10 (deleteProcessInstance)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
 
@@ -3846,7 +3846,7 @@ namespace com.quasato.ws.ws10 {
                 workFlowService.deleteProcessInstance(token, piId);
 			} catch (Exception e) {
 				string msg = "Webservice_10 (deleteProcessInstance)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
 
@@ -3866,7 +3866,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
                 string msg = "Webservice_10 (findProcessInstances)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
 
@@ -3875,7 +3875,7 @@ namespace com.quasato.ws.ws10 {
                 return copyArray(workFlowService.findProcessInstances(token, piId));
 			} catch (Exception e) {
 				string msg = "Webservice_10 (findProcessInstances)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
 
@@ -3895,7 +3895,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
                 string msg = "Webservice_10 (findAllProcessDefinitions)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
 
@@ -3904,7 +3904,7 @@ namespace com.quasato.ws.ws10 {
                 return copyArray(workFlowService.findAllProcessDefinitions(token));
 			} catch (Exception e) {
 				string msg = "Webservice_10 (findAllProcessDefinitions)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
 
@@ -3924,7 +3924,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
                 string msg = "Webservice_10 (findLatestProcessDefinitions)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
         
@@ -3933,7 +3933,7 @@ namespace com.quasato.ws.ws10 {
                 return copyArray(workFlowService.findLatestProcessDefinitions(token));
 			} catch (Exception e) {
 				string msg = "Webservice_10 (findLatestProcessDefinitions)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
 
@@ -3953,7 +3953,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
                 string msg = "Webservice_10 (getProcessInstance)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
 
@@ -3962,7 +3962,7 @@ namespace com.quasato.ws.ws10 {
                 return copy(workFlowService.getProcessInstance(token, piId));
 			} catch (Exception e) {
 				string msg = "Webservice_10 (getProcessInstance)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
 
@@ -3981,7 +3981,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
                 string msg = "Webservice_10 (suspendProcessInstance)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
 
@@ -3990,7 +3990,7 @@ namespace com.quasato.ws.ws10 {
                 workFlowService.suspendProcessInstance(token, piId);
 			} catch (Exception e) {
 				string msg = "Webservice_10 (suspendProcessInstance)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 
@@ -4009,7 +4009,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
                 string msg = "Webservice_10 (resumeProcessInstance)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
 
@@ -4018,7 +4018,7 @@ namespace com.quasato.ws.ws10 {
                 workFlowService.resumeProcessInstance(token, piId);
 			} catch (Exception e) {
 				string msg = "Webservice_10 (resumeProcessInstance)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
 
@@ -4038,7 +4038,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
                 string msg = "Webservice_10 (findUserTaskInstances)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
 
@@ -4047,7 +4047,7 @@ namespace com.quasato.ws.ws10 {
                 return copyArray(workFlowService.findUserTaskInstances(token));
 			} catch (Exception e) {
 				string msg = "Webservice_10 (findUserTaskInstances)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
 
@@ -4067,7 +4067,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
                 string msg = "Webservice_10 (findPooledTaskInstances)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
 
@@ -4076,7 +4076,7 @@ namespace com.quasato.ws.ws10 {
                 return copyArray(workFlowService.findPooledTaskInstances(token));
 			} catch (Exception e) {
 				string msg = "Webservice_10 (findPooledTaskInstances)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
 
@@ -4096,7 +4096,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
                 string msg = "Webservice_10 (findTaskInstances)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
 
@@ -4105,7 +4105,7 @@ namespace com.quasato.ws.ws10 {
                 return copyArray(workFlowService.findTaskInstances(token, piId));
 			} catch (Exception e) {
 				string msg = "Webservice_10 (findTaskInstances)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
 
@@ -4124,7 +4124,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
                 string msg = "Webservice_10 (setTaskInstanceValues)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
 
@@ -4134,7 +4134,7 @@ namespace com.quasato.ws.ws10 {
                 workFlowService.setTaskInstanceValues(token, piId, transName, copyArray(values));
 			} catch (Exception e) {
 				string msg = "Webservice_10 (setTaskInstanceValues)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
 
@@ -4154,7 +4154,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
                 string msg = "Webservice_10 (getTaskInstance)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
 
@@ -4163,7 +4163,7 @@ namespace com.quasato.ws.ws10 {
                 return copy(workFlowService.getTaskInstance(token, tiId));
 			} catch (Exception e) {
 				string msg = "Webservice_10 (getTaskInstance)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
 
@@ -4182,7 +4182,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
                 string msg = "Webservice_10 (setTaskInstanceActorId)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
 
@@ -4191,7 +4191,7 @@ namespace com.quasato.ws.ws10 {
                 workFlowService.setTaskInstanceActorId(token, tiId, actorId);
 			} catch (Exception e) {
 				string msg = "Webservice_10 (setTaskInstanceActorId)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
 
@@ -4210,7 +4210,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
                 string msg = "Webservice_10 (startTaskInstance)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
 
@@ -4219,7 +4219,7 @@ namespace com.quasato.ws.ws10 {
                 workFlowService.startTaskInstance(token, tiId);
 			} catch (Exception e) {
 				string msg = "Webservice_10 (startTaskInstance)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
 
@@ -4238,7 +4238,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
                 string msg = "Webservice_10 (endTaskInstance)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
 
@@ -4247,7 +4247,7 @@ namespace com.quasato.ws.ws10 {
                 workFlowService.endTaskInstance(token, tiId, transName);
 			} catch (Exception e) {
 				string msg = "Webservice_10 (endTaskInstance)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
 
@@ -4267,7 +4267,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
                 string msg = "Webservice_10 (getToken)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
 
@@ -4276,7 +4276,7 @@ namespace com.quasato.ws.ws10 {
                 return copy(workFlowService.getToken(token, tkId));
 			} catch (Exception e) {
 				string msg = "Webservice_10 (getToken)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
 
@@ -4296,7 +4296,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
                 string msg = "Webservice_10 (sendTokenSignal)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
 
@@ -4305,7 +4305,7 @@ namespace com.quasato.ws.ws10 {
                 return copy(workFlowService.sendTokenSignal(token, tkId, transName));
 			} catch (Exception e) {
 				string msg = "Webservice_10 (sendTokenSignal)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
         
@@ -4326,7 +4326,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
 				string msg = "Webservice_10 (getUserCheckedOutDocuments)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 
@@ -4335,7 +4335,7 @@ namespace com.quasato.ws.ws10 {
                 return copyArray(dashBoardService.getUserCheckedOutDocuments(token));
 			} catch (Exception e) {
 				string msg = "Webservice_10 (getUserCheckedOutDocuments)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 
@@ -4355,7 +4355,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
 				string msg = "Webservice_10 (getUserLastModifiedDocuments)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 
@@ -4364,7 +4364,7 @@ namespace com.quasato.ws.ws10 {
                 return copyArray(dashBoardService.getUserLastModifiedDocuments(token));
 			} catch (Exception e) {
 				string msg = "Webservice_10 (getUserLastModifiedDocuments)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -4384,7 +4384,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
 				string msg = "Webservice_10 (getUserLockedDocuments)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 
@@ -4393,7 +4393,7 @@ namespace com.quasato.ws.ws10 {
                 return copyArray(dashBoardService.getUserLockedDocuments(token));
 			} catch (Exception e) {
 				string msg = "Webservice_10 (getUserLockedDocuments)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 
@@ -4413,7 +4413,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
 				string msg = "Webservice_10 (getUserSubscribedDocuments)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 
@@ -4422,7 +4422,7 @@ namespace com.quasato.ws.ws10 {
                 return copyArray(dashBoardService.getUserSubscribedDocuments(token));
 			} catch (Exception e) {
 				string msg = "Webservice_10 (getUserSubscribedDocuments)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 
@@ -4442,7 +4442,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
 				string msg = "Webservice_10 (getUserSubscribedFolders)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 
@@ -4451,7 +4451,7 @@ namespace com.quasato.ws.ws10 {
                 return copyArray(dashBoardService.getUserSubscribedFolders(token));
 			} catch (Exception e) {
 				string msg = "Webservice_10 (getUserSubscribedFolders)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -4471,7 +4471,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
 				string msg = "Webservice_10 (getUserLastDownloadedDocuments)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 
@@ -4480,7 +4480,7 @@ namespace com.quasato.ws.ws10 {
                 return copyArray(dashBoardService.getUserLastDownloadedDocuments(token));
 			} catch (Exception e) {
 				string msg = "Webservice_10 (getUserLastDownloadedDocuments)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -4500,7 +4500,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
 				string msg = "Webservice_10 (getUserLastImportedMailAttachments)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 
@@ -4509,7 +4509,7 @@ namespace com.quasato.ws.ws10 {
                 return copyArray(dashBoardService.getUserLastImportedMailAttachments(token));
 			} catch (Exception e) {
 				string msg = "Webservice_10 (getUserLastImportedMailAttachments)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 
@@ -4529,7 +4529,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
 				string msg = "Webservice_10 (getUserLastImportedMails)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 
@@ -4538,7 +4538,7 @@ namespace com.quasato.ws.ws10 {
                 return copyArray(dashBoardService.getUserLastImportedMails(token));
 			} catch (Exception e) {
 				string msg = "Webservice_10 (getUserLastImportedMails)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
         
@@ -4558,7 +4558,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
                 string msg = "Webservice_10 (getUserDocumentsSize)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
         
@@ -4567,7 +4567,7 @@ namespace com.quasato.ws.ws10 {
                 return dashBoardService.getUserDocumentsSize(token);
 			} catch (Exception e) {
 				string msg = "Webservice_10 (getUserDocumentsSize)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
 
@@ -4587,7 +4587,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
                 string msg = "Webservice_10 (getUserSearchs)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
 
@@ -4596,7 +4596,7 @@ namespace com.quasato.ws.ws10 {
                 return copyArray(dashBoardService.getUserSearchs(token));
 			} catch (Exception e) {
 				string msg = "Webservice_10 (getUserSearchs)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
 
@@ -4616,7 +4616,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
                 string msg = "Webservice_10 (find)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
 
@@ -4625,7 +4625,7 @@ namespace com.quasato.ws.ws10 {
                 return copyArray(dashBoardService.find(token, qpId));
 			} catch (Exception e) {
 				string msg = "Webservice_10 (find)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
 
@@ -4645,7 +4645,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
                 string msg = "Webservice_10 (getLastWeekTopDownloadedDocuments)\n" + e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
 			}
         }
 
@@ -4654,7 +4654,7 @@ namespace com.quasato.ws.ws10 {
                 return copyArray(dashBoardService.getLastWeekTopDownloadedDocuments(token));
 			} catch (Exception e) {
 				string msg = "Webservice_10 (getLastWeekTopDownloadedDocuments)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
 
@@ -4675,7 +4675,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
                 string msg = "Webservice_10 (getLastMonthTopDownloadedDocuments)\n" + e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
 			}
         }
 
@@ -4684,7 +4684,7 @@ namespace com.quasato.ws.ws10 {
                 return copyArray(dashBoardService.getLastMonthTopDownloadedDocuments(token));
 			} catch (Exception e) {
 				string msg = "Webservice_10 (getLastMonthTopDownloadedDocuments)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
 
@@ -4704,7 +4704,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
                 string msg = "Webservice_10 (getLastWeekTopModifiedDocuments)\n" + e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
 			}
         }
 
@@ -4713,7 +4713,7 @@ namespace com.quasato.ws.ws10 {
                 return copyArray(dashBoardService.getLastWeekTopModifiedDocuments(token));
 			} catch (Exception e) {
 				string msg = "Webservice_10 (getLastWeekTopModifiedDocuments)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
 
@@ -4734,7 +4734,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
                 string msg = "Webservice_10 (getLastMonthTopModifiedDocuments)\n" + e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
 			}
         }
 
@@ -4743,7 +4743,7 @@ namespace com.quasato.ws.ws10 {
                 return copyArray(dashBoardService.getLastMonthTopModifiedDocuments(token));
 			} catch (Exception e) {
 				string msg = "Webservice_10 (getLastMonthTopModifiedDocuments)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
 
@@ -4763,7 +4763,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
                 string msg = "Webservice_10 (getLastModifiedDocuments)\n" + e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
 			}
         }
 
@@ -4772,7 +4772,7 @@ namespace com.quasato.ws.ws10 {
                 return copyArray(dashBoardService.getLastModifiedDocuments(token));
 			} catch (Exception e) {
 				string msg = "Webservice_10 (getLastModifiedDocuments)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
 
@@ -4795,7 +4795,7 @@ namespace com.quasato.ws.ws10 {
 				}
 
                 string msg = "Webservice_10 (visiteNode)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
 
@@ -4804,7 +4804,7 @@ namespace com.quasato.ws.ws10 {
                 dashBoardService.visiteNode(token, source, node, date, dateSpecified);
 			} catch (Exception e) {
 				string msg = "Webservice_10 (visiteNode)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
         }
 

@@ -1,8 +1,8 @@
 namespace com.quasato.ws.professional {
 	/**
-	 * SelviFen
+	 * Webservice
 	 */
-	partial class SelviFen_646 : SelviFen {
+	partial class Webservice_646 : Webservice {
 		/// <summary>
 		/// Converts each task instance with copy, keeping the order; a null input array gives null,
 		/// not an empty array, so callers can tell a missing array from an empty one.

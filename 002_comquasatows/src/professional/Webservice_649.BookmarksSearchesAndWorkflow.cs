@@ -6,14 +6,14 @@ using com.quasato.ws.bean;
 using System.Web.Services.Protocols;
 
 namespace com.quasato.ws.professional {
-	partial class SelviFen_649 : SelviFen {
+	partial class Webservice_649 : Webservice {
 
 		/**
 		 * Find documents by content.
 		 * 
 		 * @param content The content to search.
 		 * @return Found documents.
-		 * @see SelviFen#findByContent(string)
+		 * @see Webservice#findByContent(string)
 		 */
 		public NORMETORQueryResultBean[] findByContent(string content) {
 			// This overload opens and closes its own session on every call. Callers making several
@@ -40,10 +40,10 @@ namespace com.quasato.ws.professional {
 					logout(token); token = "";
 				}
 				
-				// The inner overload already wraps its failures in a SelviFenException with the
+				// The inner overload already wraps its failures in a WebserviceException with the
 				// same prefix, so a failing call reports the method label twice, once per layer.
 				string info = "SelviFen_649 (findByContent)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(info);
+				throw new WebserviceException(info);
 			}
 		}
 		
@@ -53,7 +53,7 @@ namespace com.quasato.ws.professional {
 		 * @param token The session token.
 		 * @param content The content to search.
 		 * @return Found documents.
-		 * @see SelviFen#findByContent(string, string)
+		 * @see Webservice#findByContent(string, string)
 		 */
 		public NORMETORQueryResultBean[] findByContent(string token, string content) {
 			try {
@@ -61,11 +61,11 @@ namespace com.quasato.ws.professional {
 				// NORMETORQueryResultBean values instead of the service's own types.
 				return copyArray(searchService.findByContent(token, content));
 			} catch (Exception e) {
-				// Every failure, including one that was already a SelviFenException, is rethrown as
-				// a new SelviFenException carrying only text. The original exception object is not
+				// Every failure, including one that was already a WebserviceException, is rethrown as
+				// a new WebserviceException carrying only text. The original exception object is not
 				// kept, so its type and inner exception are lost to callers.
 				string info = "SelviFen_649 (findByContent)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(info);
+				throw new WebserviceException(info);
 			}
 		}
 		
@@ -74,7 +74,7 @@ namespace com.quasato.ws.professional {
 		 * 
 		 * @param keywords The keywords.
 		 * @return Found documents.
-		 * @see SelviFen#findByKeywords(string[])
+		 * @see Webservice#findByKeywords(string[])
 		 */
 		public NORMETORQueryResultBean[] findByKeywords(string[] keywords) {
 			string token = "";
@@ -91,7 +91,7 @@ namespace com.quasato.ws.professional {
 				}
 				
 				string info = "SelviFen_649 (findByKeywords)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(info);
+				throw new WebserviceException(info);
 			}
 		}
 		
@@ -101,14 +101,14 @@ namespace com.quasato.ws.professional {
 		 * @param token The session token.
 		 * @param keywords The keywords.
 		 * @return Found documents.
-		 * @see SelviFen#findByKeywords(string, string[])
+		 * @see Webservice#findByKeywords(string, string[])
 		 */
 		public NORMETORQueryResultBean[] findByKeywords(string token, string[] keywords) {
 			try {
 				return copyArray(searchService.findByKeywords(token, keywords));
 			} catch (Exception e) {
 				string info = "SelviFen_649 (findByKeywords)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(info);
+				throw new WebserviceException(info);
 			}
 		}
 		
@@ -117,7 +117,7 @@ namespace com.quasato.ws.professional {
 		 * 
 		 * @param categoryId The category Id.
 		 * @return Found documents.
-		 * @see SelviFen#getCategorizedDocuments(string)
+		 * @see Webservice#getCategorizedDocuments(string)
 		 */
 		public NORMETORDocumentBean[] getCategorizedDocuments(string categoryId) {
 			string token = "";
@@ -134,7 +134,7 @@ namespace com.quasato.ws.professional {
 				}
 				
 				string info = "SelviFen_649 (getCategorizedDocuments)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(info);
+				throw new WebserviceException(info);
 			}
 		}
 		
@@ -144,14 +144,14 @@ namespace com.quasato.ws.professional {
 		 * @param token The session token.
 		 * @param categoryId The category Id.
 		 * @return Found documents.
-		 * @see SelviFen#getCategorizedDocuments(string, string)
+		 * @see Webservice#getCategorizedDocuments(string, string)
 		 */
 		public NORMETORDocumentBean[] getCategorizedDocuments(string token, string categoryId) {
 			try {
 				return copyArray(searchService.getCategorizedDocuments(token, categoryId));
 			} catch (Exception e) {
 				string info = "SelviFen_649 (getCategorizedDocuments)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(info);
+				throw new WebserviceException(info);
 			}
 		}
 		
@@ -160,7 +160,7 @@ namespace com.quasato.ws.professional {
 		 * 
 		 * @param param The query parameters bean. 
 		 * @return The saved entry table ID.
-		 * @see SelviFen#saveSearch(NORMETORQueryParamsBean)
+		 * @see Webservice#saveSearch(NORMETORQueryParamsBean)
 		 */
 		public long saveSearch(NORMETORQueryParamsBean param) {
 			string token = "";
@@ -180,7 +180,7 @@ namespace com.quasato.ws.professional {
 				// trace, so the message text appears twice in the report. The search methods above
 				// use StackTrace instead.
 				string info = "SelviFen_649 (saveSearch)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(info);
+				throw new WebserviceException(info);
 			}
 		}
 		
@@ -190,7 +190,7 @@ namespace com.quasato.ws.professional {
 		 * @param token The session token.
 		 * @param param The query parameters bean. 
 		 * @return The saved entry table ID.
-		 * @see SelviFen#saveSearch(NORMETORQueryParamsBean)
+		 * @see Webservice#saveSearch(NORMETORQueryParamsBean)
 		 */
 		public long saveSearch(string token, NORMETORQueryParamsBean param) {
 			try {
@@ -199,7 +199,7 @@ namespace com.quasato.ws.professional {
 				return searchService.saveSearch(token, copy(param));
 			} catch (Exception e) {
 				string info = "SelviFen_649 (saveSearch)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(info);
+				throw new WebserviceException(info);
 			}
 		}
 		
@@ -207,7 +207,7 @@ namespace com.quasato.ws.professional {
 		 * Update a search.
 		 * 
 		 * @param param The query parameters bean. 
-		 * @see SelviFen#updateSearch(com.quasato.ws.bean.NORMETORQueryParams)
+		 * @see Webservice#updateSearch(com.quasato.ws.bean.NORMETORQueryParams)
 		 */
 		public void updateSearch(NORMETORQueryParamsBean param) {
 			string token = "";
@@ -222,7 +222,7 @@ namespace com.quasato.ws.professional {
 				}
 				
 				string info = "SelviFen_649 (updateSearch)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(info);
+				throw new WebserviceException(info);
 			}
 		}
 		
@@ -231,7 +231,7 @@ namespace com.quasato.ws.professional {
 		 * 
 		 * @param token The session token.
 		 * @param param The query parameters bean. 
-		 * @see SelviFen#updateSearch(java.lang.String, com.quasato.ws.bean.NORMETORQueryParams)
+		 * @see Webservice#updateSearch(java.lang.String, com.quasato.ws.bean.NORMETORQueryParams)
 		 */
 		public void updateSearch(string token, NORMETORQueryParamsBean param) {
 			try {
@@ -241,7 +241,7 @@ namespace com.quasato.ws.professional {
 				searchService.updateSearch(token, copy(param));
 			} catch (Exception e) {
 				string info = "SelviFen_649 (updateSearch)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(info);
+				throw new WebserviceException(info);
 			}
 		}
 		
@@ -249,7 +249,7 @@ namespace com.quasato.ws.professional {
 		 * Delete a saved search.
 		 * 
 		 * @param qpId The query param bean ID.
-		 * @see SelviFen#deleteSearch(int)
+		 * @see Webservice#deleteSearch(int)
 		 */
 		public void deleteSearch(int qpId) {
 			string token = "";
@@ -264,7 +264,7 @@ namespace com.quasato.ws.professional {
 				}
 				
 				string info = "SelviFen_649 (deleteSearch)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(info);
+				throw new WebserviceException(info);
 			}
 		}
 		
@@ -273,7 +273,7 @@ namespace com.quasato.ws.professional {
 		 * 
 		 * @param token The session token.
 		 * @param qpId The query param bean ID.
-		 * @see SelviFen#deleteSearch(java.lang.String, int)
+		 * @see Webservice#deleteSearch(java.lang.String, int)
 		 */
 		public void deleteSearch(string token, int qpId) {
 			try {
@@ -282,7 +282,7 @@ namespace com.quasato.ws.professional {
 				searchService.deleteSearch(token, qpId);
 			} catch (Exception e) {
 				string info = "SelviFen_649 (deleteSearch)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(info);
+				throw new WebserviceException(info);
 			}
 		}
 		
@@ -290,7 +290,7 @@ namespace com.quasato.ws.professional {
 		 * Get saved search.
 		 * 
 		 * @param qpId The query param bean ID.
-		 * @see SelviFen#getSearch(int)
+		 * @see Webservice#getSearch(int)
 		 */
 		public NORMETORQueryParamsBean getSearch(int qpId) {
 			string token = "";
@@ -307,7 +307,7 @@ namespace com.quasato.ws.professional {
 				}
 				
 				string info = "SelviFen_649 (getSearch)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(info);
+				throw new WebserviceException(info);
 			}
 		}
 		
@@ -316,7 +316,7 @@ namespace com.quasato.ws.professional {
 		 * 
 		 * @param token The session token.
 		 * @param qpId The query param bean ID.
-		 * @see SelviFen#getSearch(java.lang.String, int)
+		 * @see Webservice#getSearch(java.lang.String, int)
 		 */
 		public NORMETORQueryParamsBean getSearch(string token, int qpId) {
 			try {
@@ -325,7 +325,7 @@ namespace com.quasato.ws.professional {
 				return copy(searchService.getSearch(token, qpId));
 			} catch (Exception e) {
 				string info = "SelviFen_649 (findByKeywords)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(info);
+				throw new WebserviceException(info);
 			}
 		}
 		
@@ -333,7 +333,7 @@ namespace com.quasato.ws.professional {
 		 * Get all saved searchs.
 		 * 
 		 * @return The query params beans.
-		 * @see SelviFen#getAllSearchs()
+		 * @see Webservice#getAllSearchs()
 		 */
 		public NORMETORQueryParamsBean[] getAllSearchs() {
 			string token = "";
@@ -350,7 +350,7 @@ namespace com.quasato.ws.professional {
 				}
 				
 				string info = "SelviFen_649 (getAllSearchs)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(info);
+				throw new WebserviceException(info);
 			}
 		}
 		
@@ -360,7 +360,7 @@ namespace com.quasato.ws.professional {
 		 * 
 		 * @param token The session token.
 		 * @return The query params beans.
-		 * @see SelviFen#getAllSearchs(java.lang.String)
+		 * @see Webservice#getAllSearchs(java.lang.String)
 		 */
 		public NORMETORQueryParamsBean[] getAllSearchs(string token) {
 			try {
@@ -369,7 +369,7 @@ namespace com.quasato.ws.professional {
 				return copyArray(searchService.getAllSearchs(token));
 			} catch (Exception e) {
 				string info = "SelviFen_649 (getAllSearchs)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(info);
+				throw new WebserviceException(info);
 			}
 		}
 		
@@ -378,7 +378,7 @@ namespace com.quasato.ws.professional {
 		 * 
 		 * @param filter The filtered.
 		 * @return A keyword map.
-		 * @see SelviFen#getKeywordMap(string[])
+		 * @see Webservice#getKeywordMap(string[])
 		 */
 		public Dictionary<string, int> getKeywordMap(string[] filter) {
 			string token = "";
@@ -395,7 +395,7 @@ namespace com.quasato.ws.professional {
 				}
 				
 				string info = "SelviFen_649 (getKeywordMap)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(info);
+				throw new WebserviceException(info);
 			}
 		}
 		
@@ -405,7 +405,7 @@ namespace com.quasato.ws.professional {
 		 * @param token The session token.
 		 * @param filter The filtered.
 		 * @return A keyword map.
-		 * @see SelviFen#getKeywordMap(java.lang.String, string[])
+		 * @see Webservice#getKeywordMap(java.lang.String, string[])
 		 */
 		public System.Collections.Generic.Dictionary<string, int> getKeywordMap(string token, string[] filter){
 			try {
@@ -421,7 +421,7 @@ namespace com.quasato.ws.professional {
 				if (ips != null) {
 					for (int i=0; i < ips.Length; i++) {
 						// Dictionary.Add throws on a key that is already present. If the server
-						// sends the same keyword twice, the whole call fails as a SelviFenException
+						// sends the same keyword twice, the whole call fails as a WebserviceException
 						// instead of keeping one of the counts.
 						keyMap.Add(ips[i].key, ips[i].value);
 					}
@@ -430,7 +430,7 @@ namespace com.quasato.ws.professional {
 				return keyMap;
 			} catch (Exception e) {
 				string info = "SelviFen_649 (getKeywordMap)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(info);
+				throw new WebserviceException(info);
 			}
 		}
 		
@@ -440,7 +440,7 @@ namespace com.quasato.ws.professional {
 		 * @param nodePath The node path
 		 * @param name The name
 		 * @return An NORMETORBookmarkBean
-		 * @see SelviFen#bookmarkAdd(string, string)
+		 * @see Webservice#bookmarkAdd(string, string)
 		 */
 		public NORMETORBookmarkBean bookmarkAdd(string nodePath, string name) {
 			string token = "";
@@ -457,7 +457,7 @@ namespace com.quasato.ws.professional {
 				}
 				
 				string info = "SelviFen_649 (bookmarkAdd)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(info);
+				throw new WebserviceException(info);
 			}
 		}
 		
@@ -468,7 +468,7 @@ namespace com.quasato.ws.professional {
 		 * @param nodePath The node path
 		 * @param name The name
 		 * @return An NORMETORBookmarkBean
-		 * @see SelviFen#bookmarkAdd(string, string, string)
+		 * @see Webservice#bookmarkAdd(string, string, string)
 		 */
 		public NORMETORBookmarkBean bookmarkAdd(string token, string nodePath, string name) {
 			try {
@@ -477,7 +477,7 @@ namespace com.quasato.ws.professional {
 				return copy(bookmarkService.add(token, nodePath, name));
 			} catch (Exception e) {
 				string info = "SelviFen_649 (bookmarkAdd)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(info);
+				throw new WebserviceException(info);
 			}
 		}
 		
@@ -486,7 +486,7 @@ namespace com.quasato.ws.professional {
 		 * 
 		 * @param bmId The bookmark id.
 		 * @return An NORMETORBookmarkBean
-		 * @see SelviFen#bookmarkGet(int)
+		 * @see Webservice#bookmarkGet(int)
 		 */
 		public NORMETORBookmarkBean bookmarkGet(int bmId) {
 			string token = "";
@@ -503,7 +503,7 @@ namespace com.quasato.ws.professional {
 				}
 				
 				string info = "SelviFen_649 (bookmarkGet)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(info);
+				throw new WebserviceException(info);
 			}
 		}
 		
@@ -513,14 +513,14 @@ namespace com.quasato.ws.professional {
 		 * @param token The session token.
 		 * @param bmId The bookmark id.
 		 * @return An NORMETORBookmarkBean
-		 * @see SelviFen#bookmarkGet(string, int)
+		 * @see Webservice#bookmarkGet(string, int)
 		 */
 		public NORMETORBookmarkBean bookmarkGet(string token, int bmId) {
 			try {
 				return copy(bookmarkService.get(token, bmId));
 			} catch (Exception e) {
 				string info = "SelviFen_649 (bookmarkGet)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(info);
+				throw new WebserviceException(info);
 			}
 		}
 		
@@ -528,7 +528,7 @@ namespace com.quasato.ws.professional {
 		 * Bookmark remove
 		 * 
 		 * @param bmId The bookmark id.
-		 * @see SelviFen#bookmarkRemove(int)
+		 * @see Webservice#bookmarkRemove(int)
 		 */
 		public void bookmarkRemove(int bmId) {
 			string token = "";
@@ -543,7 +543,7 @@ namespace com.quasato.ws.professional {
 				}
 				
 				string info = "SelviFen_649 (bookmarkRemove)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(info);
+				throw new WebserviceException(info);
 			}
 		}
 
@@ -552,14 +552,14 @@ namespace com.quasato.ws.professional {
 		 * 
 		 * @param token The session token.
 		 * @param bmId The bookmark id.
-		 * @see SelviFen#bookmarkRemove(string, int)
+		 * @see Webservice#bookmarkRemove(string, int)
 		 */
 		public void bookmarkRemove(string token, int bmId) {
 			try {
 				bookmarkService.remove(token, bmId);
 			} catch (Exception e) {
 				string info = "SelviFen_649 (bookmarkRemove)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(info);
+				throw new WebserviceException(info);
 			}
 		}
 		
@@ -569,7 +569,7 @@ namespace com.quasato.ws.professional {
 		 * @param bmId The bookmark id.
 		 * @param newName The new name to set.
 		 * @return An NORMETORBookmarkBean
-		 * @see SelviFen#bookmarkRename(int, string)
+		 * @see Webservice#bookmarkRename(int, string)
 		 */
 		public NORMETORBookmarkBean bookmarkRename(int bmId, string newName) {
 			string token = "";
@@ -586,7 +586,7 @@ namespace com.quasato.ws.professional {
 				}
 				
 				string info = "SelviFen_649 (bookmarkRename)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(info);
+				throw new WebserviceException(info);
 			}
 		}
 		
@@ -597,7 +597,7 @@ namespace com.quasato.ws.professional {
 		 * @param bmId The bookmark id.
 		 * @param newName The new name to set.
 		 * @return An NORMETORBookmarkBean
-		 * @see SelviFen#bookmarkRename(string, int, string)
+		 * @see Webservice#bookmarkRename(string, int, string)
 		 */
 		public NORMETORBookmarkBean bookmarkRename(string token, int bmId, string newName) {
 			try {
@@ -606,7 +606,7 @@ namespace com.quasato.ws.professional {
 				return copy(bookmarkService.rename(token, bmId, newName));
 			} catch (Exception e) {
 				string info = "SelviFen_649 (bookmarkRename)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(info);
+				throw new WebserviceException(info);
 			}
 		}
 		
@@ -614,7 +614,7 @@ namespace com.quasato.ws.professional {
 		 * getAllBookmark
 		 * 
 		 * @return Array of NORMETORBookmarkBean.
-		 * @see SelviFen#getAllBookmark()
+		 * @see Webservice#getAllBookmark()
 		 */
 		public NORMETORBookmarkBean[] getAllBookmark() {
 			string token = "";
@@ -631,7 +631,7 @@ namespace com.quasato.ws.professional {
 				}
 				
 				string info = "SelviFen_649 (getAllBookmark)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(info);
+				throw new WebserviceException(info);
 			}
 		}
 		
@@ -640,7 +640,7 @@ namespace com.quasato.ws.professional {
 		 * 
 		 * @param token The session token.
 		 * @return Array of NORMETORBookmarkBean.
-		 * @see SelviFen#getAllBookmark(string)
+		 * @see Webservice#getAllBookmark(string)
 		 */
 		public NORMETORBookmarkBean[] getAllBookmark(string token) {
 			try {
@@ -649,7 +649,7 @@ namespace com.quasato.ws.professional {
 				return copyArray(bookmarkService.getAll(token));
 			} catch (Exception e) {
 				string info = "SelviFen_649 (getAllBookmark)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(info);
+				throw new WebserviceException(info);
 			}
 		}
 		
@@ -657,7 +657,7 @@ namespace com.quasato.ws.professional {
 		 * Register a new process definition.
 		 * 
 		 * @param pda The process definition archive content.
-		 * @see SelviFen#registerProcessDefinition(byte[])
+		 * @see Webservice#registerProcessDefinition(byte[])
 		 */
 		public void registerProcessDefinition(byte[] pda) {
 			string token = "";
@@ -672,7 +672,7 @@ namespace com.quasato.ws.professional {
 				}
 				
 				string info = "SelviFen_649 (registerProcessDefinition)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(info);
+				throw new WebserviceException(info);
 			}
 		}
 		
@@ -681,7 +681,7 @@ namespace com.quasato.ws.professional {
 		 * 
 		 * @param token The session token.
 		 * @param pda The process definition archive content.
-		 * @see SelviFen#registerProcessDefinition(string, byte[])
+		 * @see Webservice#registerProcessDefinition(string, byte[])
 		 */
 		public void registerProcessDefinition(string token, byte[] pda) {
 			try {
@@ -690,7 +690,7 @@ namespace com.quasato.ws.professional {
 				workFlowService.registerProcessDefinition(token, pda);
 			} catch (Exception e) {
 				string info = "SelviFen_649 (registerProcessDefinition)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(info);
+				throw new WebserviceException(info);
 			}
 		}
 		
@@ -698,7 +698,7 @@ namespace com.quasato.ws.professional {
 		 * Delete a process definition
 		 * 
 		 * @param pdId The process definition id.
-		 * @see SelviFen#deleteProcessDefinition(long)
+		 * @see Webservice#deleteProcessDefinition(long)
 		 */
 		public void deleteProcessDefinition(long pdId) {
 			string token = "";
@@ -713,7 +713,7 @@ namespace com.quasato.ws.professional {
 				}
 				
 				string info = "SelviFen_649 (deleteProcessDefinition)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(info);
+				throw new WebserviceException(info);
 			}
 		}
 		
@@ -722,14 +722,14 @@ namespace com.quasato.ws.professional {
 		 * 
 		 * @param token The session token.
 		 * @param pdId The process definition id.
-		 * @see SelviFen#deleteProcessDefinition(string, long)
+		 * @see Webservice#deleteProcessDefinition(string, long)
 		 */
 		public void deleteProcessDefinition(string token, long pdId) {
 			try {
 				workFlowService.deleteProcessDefinition(token, pdId);
 			} catch (Exception e) {
 				string info = "SelviFen_649 (deleteProcessDefinition)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(info);
+				throw new WebserviceException(info);
 			}
 		}
 
@@ -737,7 +737,7 @@ namespace com.quasato.ws.professional {
 		 * Get process definition from process definition ID
 		 * @param pdId The process definition id.
 		 * @return The process definition bean.
-		 * @see SelviFen#getProcessDefinition(long)
+		 * @see Webservice#getProcessDefinition(long)
 		 */
 		public NORMETORProcessDefinitionBean getProcessDefinition(long pdId) {
 			string token = "";
@@ -754,7 +754,7 @@ namespace com.quasato.ws.professional {
 				}
 				
 				string info = "SelviFen_649 (getProcessDefinition)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(info);
+				throw new WebserviceException(info);
 			}
 		}
 		
@@ -764,7 +764,7 @@ namespace com.quasato.ws.professional {
 		 * @param token The session token.
 		 * @param pdId The process definition id.
 		 * @return The process definition bean.
-		 * @see SelviFen#getProcessDefinition(string, long)
+		 * @see Webservice#getProcessDefinition(string, long)
 		 */
 		public NORMETORProcessDefinitionBean getProcessDefinition(string token, long pdId) {
 			try {
@@ -773,7 +773,7 @@ namespace com.quasato.ws.professional {
 				return copy(workFlowService.getProcessDefinition(token, pdId));
 			} catch (Exception e) {
 				string info = "SelviFen_649 (getProcessDefinition)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(info);
+				throw new WebserviceException(info);
 			}
 		}
 		
@@ -782,7 +782,7 @@ namespace com.quasato.ws.professional {
 		 * @param pdId The process definition id.
 		 * @param node The node id (optional, can be null)
 		 * @return The image content.
-		 * @see SelviFen#getProcessDefinitionImage(long, string)
+		 * @see Webservice#getProcessDefinitionImage(long, string)
 		 */
 		public byte[] getProcessDefinitionImage(long pdId, string node) {
 			string token = "";
@@ -799,7 +799,7 @@ namespace com.quasato.ws.professional {
 				}
 				
 				string info = "SelviFen_649 (getProcessDefinitionImage)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(info);
+				throw new WebserviceException(info);
 			}
 		}
 		
@@ -809,7 +809,7 @@ namespace com.quasato.ws.professional {
 		 * @param pdId The process definition id.
 		 * @param node The node id (optional, can be null)
 		 * @return The image content.
-		 * @see SelviFen#getProcessDefinitionImage(string, long, string)
+		 * @see Webservice#getProcessDefinitionImage(string, long, string)
 		 */
 		public byte[] getProcessDefinitionImage(string token, long pdId, string node) {
 			try {
@@ -818,7 +818,7 @@ namespace com.quasato.ws.professional {
 				return workFlowService.getProcessDefinitionImage(token, pdId, node);
 			} catch (Exception e) {
 				string info = "SelviFen_649 (getProcessDefinitionImage)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(info);
+				throw new WebserviceException(info);
 			}
 		}
 		
@@ -829,7 +829,7 @@ namespace com.quasato.ws.professional {
 		 * @param uuId The node id from document
 		 * @param values The form element array
 		 * return NORMETORProcessInstaceBean
-		 * @see SelviFen#runProcessDefinition(long, string, NORMETORFormElementBean[])
+		 * @see Webservice#runProcessDefinition(long, string, NORMETORFormElementBean[])
 		 */
 		public NORMETORProcessInstanceBean runProcessDefinition(long pdId, string uuId, NORMETORFormElementBean[] values) {
 			string token = "";
@@ -846,7 +846,7 @@ namespace com.quasato.ws.professional {
 				}
 				
 				string info = "SelviFen_649 (runProcessDefinition)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(info);
+				throw new WebserviceException(info);
 			}
 		}
 		
@@ -858,7 +858,7 @@ namespace com.quasato.ws.professional {
 		 * @param uuId The node id from document
 		 * @param values The form element array
 		 * return NORMETORProcessInstaceBean
-		 * @see SelviFen#runProcessDefinition(java.lang.String, long, string, NORMETORFormElementBean[])
+		 * @see Webservice#runProcessDefinition(java.lang.String, long, string, NORMETORFormElementBean[])
 		 */
 		public NORMETORProcessInstanceBean runProcessDefinition(string token, long pdId, string uuId, NORMETORFormElementBean[] values) {
 			try {
@@ -868,7 +868,7 @@ namespace com.quasato.ws.professional {
 				return copy(workFlowService.runProcessDefinition(token, pdId, uuId, copyArray(values)));
 			} catch (Exception e) {
 				string info = "SelviFen_649 (runProcessDefinition)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(info);
+				throw new WebserviceException(info);
 			}
 		}
 		
@@ -877,7 +877,7 @@ namespace com.quasato.ws.professional {
 		 * 
 		 * @param piId The process instance ID.
 		 * @param transName The transition name (Optional)
-		 * @see SelviFen#sendProcessInstanceSignal(long, string)
+		 * @see Webservice#sendProcessInstanceSignal(long, string)
 		 */
 		public NORMETORProcessInstanceBean sendProcessInstanceSignal(long piId, string transName) {
 			string token = "";
@@ -896,7 +896,7 @@ namespace com.quasato.ws.professional {
 				}
 				
 				string info = "SelviFen_649 (sendProcessInstanceSignal)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(info);
+				throw new WebserviceException(info);
 			}
 		}
 		
@@ -906,7 +906,7 @@ namespace com.quasato.ws.professional {
 		 * @param token The session token.
 		 * @param piId The process instance ID.
 		 * @param transName The transition name (Optional)
-		 * @see SelviFen#sendProcessInstanceSignal(java.lang.String, long, string)
+		 * @see Webservice#sendProcessInstanceSignal(java.lang.String, long, string)
 		 */
 		public NORMETORProcessInstanceBean sendProcessInstanceSignal(string token, long piId, string transName) {
 			try {
@@ -915,7 +915,7 @@ namespace com.quasato.ws.professional {
 				return copy(workFlowService.sendProcessInstanceSignal(token, piId, transName));
 			} catch (Exception e) {
 				string info = "SelviFen_649 (sendProcessInstanceSignal)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(info);
+				throw new WebserviceException(info);
 			}
 		}
 		
@@ -923,7 +923,7 @@ namespace com.quasato.ws.professional {
 		 * End a process instance of a process definition.
 		 * 
 		 * @param piId The process instance ID.
-		 * @see SelviFen#endProcessInstance(long)
+		 * @see Webservice#endProcessInstance(long)
 		 */
 		public void endProcessInstance(long piId) {
 			string token = "";
@@ -938,7 +938,7 @@ namespace com.quasato.ws.professional {
 				}
 				
 				string info = "SelviFen_649 (endProcessInstance)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(info);
+				throw new WebserviceException(info);
 			}
 		}
 		
@@ -947,16 +947,16 @@ namespace com.quasato.ws.professional {
 		 * 
 		 * @param token The session token.
 		 * @param piId The process instance ID.
-		 * @see SelviFen#endProcessInstance(java.lang.String, long)
+		 * @see Webservice#endProcessInstance(java.lang.String, long)
 		 */
 		public void endProcessInstance(string token, long piId) {
 			try {
 				// Void workflow calls return nothing, so only an exception signals failure. It
-				// reaches callers as a SelviFenException.
+				// reaches callers as a WebserviceException.
 				workFlowService.endProcessInstance(token, piId);
 			} catch (Exception e) {
 				string info = "SelviFen_649 (endProcessInstance)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(info);
+				throw new WebserviceException(info);
 			}
 		}
 		
@@ -964,7 +964,7 @@ namespace com.quasato.ws.professional {
 		 * Delete a process instance bean associated with a process.
 		 * 
 		 * @param piId The process instance ID.
-		 * @see SelviFen#deleteProcessInstance(long)
+		 * @see Webservice#deleteProcessInstance(long)
 		 */
 		public void deleteProcessInstance(long piId) {
 			string token = "";
@@ -979,7 +979,7 @@ namespace com.quasato.ws.professional {
 				}
 				
 				string info = "SelviFen_649 (deleteProcessInstance)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(info);
+				throw new WebserviceException(info);
 			}
 		}
 		
@@ -988,7 +988,7 @@ namespace com.quasato.ws.professional {
 		 * 
 		 * @param token The session token.
 		 * @param piId The process instance ID.
-		 * @see SelviFen#deleteProcessInstance(string, long)
+		 * @see Webservice#deleteProcessInstance(string, long)
 		 */
 		public void deleteProcessInstance(string token, long piId) {
 			try {
@@ -997,7 +997,7 @@ namespace com.quasato.ws.professional {
 				workFlowService.deleteProcessInstance(token, piId);
 			} catch (Exception e) {
 				string info = "SelviFen_649 (deleteProcessInstance)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(info);
+				throw new WebserviceException(info);
 			}
 		}
 		
@@ -1006,7 +1006,7 @@ namespace com.quasato.ws.professional {
 		 * 
 		 * @param piId The process instance ID.
 		 * @return The process instances.
-		 * @see SelviFen#findProcessInstances(long)
+		 * @see Webservice#findProcessInstances(long)
 		 */
 		public NORMETORProcessInstanceBean[] findProcessInstances(long piId) {
 			string token = "";
@@ -1023,7 +1023,7 @@ namespace com.quasato.ws.professional {
 				}
 				
 				string info = "SelviFen_649 (findProcessInstances)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(info);
+				throw new WebserviceException(info);
 			}
 		}
 		
@@ -1033,7 +1033,7 @@ namespace com.quasato.ws.professional {
 		 * @param token The session token.
 		 * @param piId The process instance ID.
 		 * @return The process instances.
-		 * @see SelviFen#findProcessInstances(string, long)
+		 * @see Webservice#findProcessInstances(string, long)
 		 */
 		public NORMETORProcessInstanceBean[] findProcessInstances(string token, long piId) {
 			try {
@@ -1042,7 +1042,7 @@ namespace com.quasato.ws.professional {
 				return copyArray(workFlowService.findProcessInstances(token, piId));
 			} catch (Exception e) {
 				string info = "SelviFen_649 (findProcessInstances)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(info);
+				throw new WebserviceException(info);
 			}
 		}
 		
@@ -1050,7 +1050,7 @@ namespace com.quasato.ws.professional {
 		 * Find all process definitions
 		 * 
 		 * @return The process instances.
-		 * @see SelviFen#findAllProcessDefinitions()
+		 * @see Webservice#findAllProcessDefinitions()
 		 */
 		public NORMETORProcessDefinitionBean[] findAllProcessDefinitions() {
 			string token = "";
@@ -1067,7 +1067,7 @@ namespace com.quasato.ws.professional {
 				}
 				
 				string info = "SelviFen_649 (findAllProcessDefinitions)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(info);
+				throw new WebserviceException(info);
 			}
 		}
 		
@@ -1076,7 +1076,7 @@ namespace com.quasato.ws.professional {
 		 * 
 		 * @param token The session token.
 		 * @return The process instances.
-		 * @see SelviFen#findAllProcessDefinitions(string)
+		 * @see Webservice#findAllProcessDefinitions(string)
 		 */
 		public NORMETORProcessDefinitionBean[] findAllProcessDefinitions(string token) {
 			try {
@@ -1085,7 +1085,7 @@ namespace com.quasato.ws.professional {
 				return copyArray(workFlowService.findAllProcessDefinitions(token));
 			} catch (Exception e) {
 				string info = "SelviFen_649 (findAllProcessDefinitions)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(info);
+				throw new WebserviceException(info);
 			}
 		}
 		
@@ -1093,7 +1093,7 @@ namespace com.quasato.ws.professional {
 		 * Find latest process definitions
 		 * 
 		 * @return The process definitions.
-		 * @see SelviFen#findLatestProcessDefinitions()
+		 * @see Webservice#findLatestProcessDefinitions()
 		 */
 		public NORMETORProcessDefinitionBean[] findLatestProcessDefinitions() {
 			string token = "";
@@ -1110,7 +1110,7 @@ namespace com.quasato.ws.professional {
 				}
 				
 				string info = "SelviFen_649 (findLatestProcessDefinitions)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(info);
+				throw new WebserviceException(info);
 			}
 		}
 		
@@ -1119,7 +1119,7 @@ namespace com.quasato.ws.professional {
 		 * 
 		 * @param token The session token.
 		 * @return The process definitions.
-		 * @see SelviFen#findLatestProcessDefinitions(string)
+		 * @see Webservice#findLatestProcessDefinitions(string)
 		 */
 		public NORMETORProcessDefinitionBean[] findLatestProcessDefinitions(string token) {
 			try {
@@ -1128,7 +1128,7 @@ namespace com.quasato.ws.professional {
 				return copyArray(workFlowService.findLatestProcessDefinitions(token));
 			} catch (Exception e) {
 				string info = "SelviFen_649 (findLatestProcessDefinitions)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(info);
+				throw new WebserviceException(info);
 			}
 		}
 		
@@ -1137,7 +1137,7 @@ namespace com.quasato.ws.professional {
 		 * 
 		 * @param piId The process instance ID.
 		 * @return The process instance.
-		 * @see SelviFen#getProcessInstance(long)
+		 * @see Webservice#getProcessInstance(long)
 		 */
 		public NORMETORProcessInstanceBean getProcessInstance(long piId) {
 			string token = "";
@@ -1154,7 +1154,7 @@ namespace com.quasato.ws.professional {
 				}
 				
 				string info = "SelviFen_649 (getProcessInstance)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(info);
+				throw new WebserviceException(info);
 			}
 		}
 		
@@ -1164,7 +1164,7 @@ namespace com.quasato.ws.professional {
 		 * @param token The session token.
 		 * @param piId The process instance ID.
 		 * @return The process instance.
-		 * @see SelviFen#getProcessInstance(string, long)
+		 * @see Webservice#getProcessInstance(string, long)
 		 */
 		public NORMETORProcessInstanceBean getProcessInstance(string token, long piId) {
 			try {
@@ -1173,7 +1173,7 @@ namespace com.quasato.ws.professional {
 				return copy(workFlowService.getProcessInstance(token, piId));
 			} catch (Exception e) {
 				string info = "SelviFen_649 (getProcessInstance)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(info);
+				throw new WebserviceException(info);
 			}
 		}
 		
@@ -1181,7 +1181,7 @@ namespace com.quasato.ws.professional {
 		 * Suspend a process instance of a process definition.
 		 * 
 		 * @param piId The process instance ID.
-		 * @see SelviFen#suspendProcessInstance(long)
+		 * @see Webservice#suspendProcessInstance(long)
 		 */
 		public void suspendProcessInstance(long piId) {
 			string token = "";
@@ -1196,7 +1196,7 @@ namespace com.quasato.ws.professional {
 				}
 				
 				string info = "SelviFen_649 (suspendProcessInstance)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(info);
+				throw new WebserviceException(info);
 			}
 		}
 		
@@ -1205,7 +1205,7 @@ namespace com.quasato.ws.professional {
 		 * 
 		 * @param token The session token.
 		 * @param piId The process instance ID.
-		 * @see SelviFen#suspendProcessInstance(string, long)
+		 * @see Webservice#suspendProcessInstance(string, long)
 		 */
 		public void suspendProcessInstance(string token, long piId) {
 			try {
@@ -1214,7 +1214,7 @@ namespace com.quasato.ws.professional {
 				workFlowService.suspendProcessInstance(token, piId);
 			} catch (Exception e) {
 				string info = "SelviFen_649 (suspendProcessInstance)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(info);
+				throw new WebserviceException(info);
 			}
 		}
 		
@@ -1222,7 +1222,7 @@ namespace com.quasato.ws.professional {
 		 * Resume a process instance of a process definition.
 		 * 
 		 * @param piId The process instance ID.
-		 * @see SelviFen#resumeProcessInstance(long)
+		 * @see Webservice#resumeProcessInstance(long)
 		 */
 		public void resumeProcessInstance(long piId) {
 			string token = "";
@@ -1237,7 +1237,7 @@ namespace com.quasato.ws.professional {
 				}
 				
 				string info = "SelviFen_649 (resumeProcessInstance)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(info);
+				throw new WebserviceException(info);
 			}
 		}
 		
@@ -1246,14 +1246,14 @@ namespace com.quasato.ws.professional {
 		 * 
 		 * @param token The session token.
 		 * @param piId The process instance ID.
-		 * @see SelviFen#resumeProcessInstance(string, long)
+		 * @see Webservice#resumeProcessInstance(string, long)
 		 */
 		public void resumeProcessInstance(string token, long piId) {
 			try {
 				workFlowService.resumeProcessInstance(token, piId);
 			} catch (Exception e) {
 				string info = "SelviFen_649 (resumeProcessInstance)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(info);
+				throw new WebserviceException(info);
 			}
 		}
 		
@@ -1261,7 +1261,7 @@ namespace com.quasato.ws.professional {
 		 * Find user task instances for a user.
 		 * 
 		 * @return The task instances.
-		 * @see SelviFen#findUserTaskInstances()
+		 * @see Webservice#findUserTaskInstances()
 		 */
 		public NORMETORTaskInstanceBean[] findUserTaskInstances() {
 			string token = "";
@@ -1278,7 +1278,7 @@ namespace com.quasato.ws.professional {
 				}
 				
 				string info = "SelviFen_649 (findUserTaskInstances)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(info);
+				throw new WebserviceException(info);
 			}
 		}
 		
@@ -1287,7 +1287,7 @@ namespace com.quasato.ws.professional {
 		 * 
 		 * @param token The session token.
 		 * @return The task instances.
-		 * @see SelviFen#findUserTaskInstances(string)
+		 * @see Webservice#findUserTaskInstances(string)
 		 */
 		public NORMETORTaskInstanceBean[] findUserTaskInstances(string token) {
 			try {
@@ -1295,7 +1295,7 @@ namespace com.quasato.ws.professional {
 				return copyArray(workFlowService.findUserTaskInstances(token));
 			} catch (Exception e) {
 				string info = "SelviFen_649 (findUserTaskInstances)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(info);
+				throw new WebserviceException(info);
 			}
 		}
 		
@@ -1303,7 +1303,7 @@ namespace com.quasato.ws.professional {
 		 * Find pooled task instances for current user.
 		 * 
 		 * @return The task instances.
-		 * @see SelviFen#findPooledTaskInstances()
+		 * @see Webservice#findPooledTaskInstances()
 		 */
 		public NORMETORTaskInstanceBean[] findPooledTaskInstances() {
 			string token = "";
@@ -1320,7 +1320,7 @@ namespace com.quasato.ws.professional {
 				}
 				
 				string info = "SelviFen_649 (findPooledTaskInstances)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(info);
+				throw new WebserviceException(info);
 			}
 		}
 		
@@ -1329,7 +1329,7 @@ namespace com.quasato.ws.professional {
 		 * 
 		 * @param token The session token.
 		 * @return The task instances.
-		 * @see SelviFen#findPooledTaskInstances(string)
+		 * @see Webservice#findPooledTaskInstances(string)
 		 */
 		public NORMETORTaskInstanceBean[] findPooledTaskInstances(string token) {
 			try {
@@ -1338,7 +1338,7 @@ namespace com.quasato.ws.professional {
 				return copyArray(workFlowService.findPooledTaskInstances(token));
 			} catch (Exception e) {
 				string info = "SelviFen_649 (findPooledTaskInstances)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(info);
+				throw new WebserviceException(info);
 			}
 		}
 		
@@ -1347,7 +1347,7 @@ namespace com.quasato.ws.professional {
 		 * 
 		 * @param piId The process instance ID.
 		 * @return The task instances.
-		 * @see SelviFen#findTaskInstances(long)
+		 * @see Webservice#findTaskInstances(long)
 		 */
 		public NORMETORTaskInstanceBean[] findTaskInstances(long piId) {
 			string token = "";
@@ -1364,7 +1364,7 @@ namespace com.quasato.ws.professional {
 				}
 				
 				string info = "SelviFen_649 (findTaskInstances)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(info);
+				throw new WebserviceException(info);
 			}
 		}
 		
@@ -1374,7 +1374,7 @@ namespace com.quasato.ws.professional {
 		 * @param token The session token.
 		 * @param piId The process instance ID.
 		 * @return The task instances.
-		 * @see SelviFen#findTaskInstances(string, long)
+		 * @see Webservice#findTaskInstances(string, long)
 		 */
 		public NORMETORTaskInstanceBean[] findTaskInstances(string token, long piId) {
 			try {
@@ -1383,7 +1383,7 @@ namespace com.quasato.ws.professional {
 				return copyArray(workFlowService.findTaskInstances(token, piId));
 			} catch (Exception e) {
 				string info = "SelviFen_649 (findTaskInstances)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(info);
+				throw new WebserviceException(info);
 			}
 		}
 		
@@ -1393,7 +1393,7 @@ namespace com.quasato.ws.professional {
 		 * @param piId The process instance ID.
 		 * @param transName The task transition name.
 		 * @param values Values to set (optional, can be null)
-		 * @see SelviFen#setTaskInstanceValues(long, string, NORMETORFormElementBean[])
+		 * @see Webservice#setTaskInstanceValues(long, string, NORMETORFormElementBean[])
 		 */
 		public void setTaskInstanceValues(long piId, string transName, NORMETORFormElementBean[] values) {
 			string token = "";
@@ -1408,7 +1408,7 @@ namespace com.quasato.ws.professional {
 				}
 				
 				string info = "SelviFen_649 (setTaskInstanceValues)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(info);
+				throw new WebserviceException(info);
 			}
 		}
 		
@@ -1419,7 +1419,7 @@ namespace com.quasato.ws.professional {
 		 * @param piId The process instance ID.
 		 * @param transName The task transition name.
 		 * @param values Values to set (optional, can be null)
-		 * @see SelviFen#setTaskInstanceValues(java.lang.String, long, string, NORMETORFormElementBean[])
+		 * @see Webservice#setTaskInstanceValues(java.lang.String, long, string, NORMETORFormElementBean[])
 		 */
 		public void setTaskInstanceValues(string token, long piId, string transName, NORMETORFormElementBean[] values) {
 			try {
@@ -1428,7 +1428,7 @@ namespace com.quasato.ws.professional {
 				workFlowService.setTaskInstanceValues(token, piId, transName, copyArray(values));
 			} catch (Exception e) {
 				string info = "SelviFen_649 (setTaskInstanceValues)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(info);
+				throw new WebserviceException(info);
 			}
 		}
 		
@@ -1437,7 +1437,7 @@ namespace com.quasato.ws.professional {
 		 * 
 		 * @param tiId The task instance ID.
 		 * @return The task instance.
-		 * @see SelviFen#getTaskInstance(long)
+		 * @see Webservice#getTaskInstance(long)
 		 */
 		public NORMETORTaskInstanceBean getTaskInstance(long tiId) {
 			string token = "";
@@ -1454,7 +1454,7 @@ namespace com.quasato.ws.professional {
 				}
 				
 				string info = "SelviFen_649 (getTaskInstance)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(info);
+				throw new WebserviceException(info);
 			}
 		}
 		
@@ -1464,7 +1464,7 @@ namespace com.quasato.ws.professional {
 		 * @param token The session token.
 		 * @param tiId The task instance ID.
 		 * @return The task instance.
-		 * @see SelviFen#getTaskInstance(string, long)
+		 * @see Webservice#getTaskInstance(string, long)
 		 */
 		public NORMETORTaskInstanceBean getTaskInstance(string token, long tiId) {
 			try {
@@ -1473,7 +1473,7 @@ namespace com.quasato.ws.professional {
 				return copy(workFlowService.getTaskInstance(token, tiId));
 			} catch (Exception e) {
 				string info = "SelviFen_649 (getTaskInstance)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(info);
+				throw new WebserviceException(info);
 			}
 		}
 		
@@ -1485,7 +1485,7 @@ namespace com.quasato.ws.professional {
 		 * 
 		 * @param tiId The task instance ID.
 		 * @param actorId The new actor ID.
-		 * @see SelviFen#setTaskInstanceActorId(long, string)
+		 * @see Webservice#setTaskInstanceActorId(long, string)
 		 */
 		public void setTaskInstanceActorId(long tiId, string actorId) {
 			string token = "";
@@ -1500,7 +1500,7 @@ namespace com.quasato.ws.professional {
 				}
 				
 				string info = "SelviFen_649 (setTaskInstanceActorId)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(info);
+				throw new WebserviceException(info);
 			}
 		}
 		
@@ -1513,7 +1513,7 @@ namespace com.quasato.ws.professional {
 		 * @param token The session token.
 		 * @param tiId The task instance ID.
 		 * @param actorId The new actor ID.
-		 * @see SelviFen#setTaskInstanceActorId(string, long, string)
+		 * @see Webservice#setTaskInstanceActorId(string, long, string)
 		 */
 		public void setTaskInstanceActorId(string token, long tiId, string actorId) {
 			try {
@@ -1522,7 +1522,7 @@ namespace com.quasato.ws.professional {
 				workFlowService.setTaskInstanceActorId(token, tiId, actorId);
 			} catch (Exception e) {
 				string info = "SelviFen_649 (setTaskInstanceActorId)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(info);
+				throw new WebserviceException(info);
 			}
 		}
 	}

@@ -2,7 +2,7 @@ using com.quasato.ws.professional.ws649;
 using com.quasato.ws.bean;
 
 namespace com.quasato.ws.professional {
-	partial class SelviFen_649 : SelviFen {
+	partial class Webservice_649 : Webservice {
 
 		#region Copy complex types
 		/**

@@ -5,7 +5,7 @@ using com.quasato.ws.professional.ws64;
 
 namespace com.quasato.ws.professional
 {
-	internal partial class SelviFen_64 : SelviFen
+	internal partial class Webservice_64 : Webservice
 	{	
 		// --------------------------------------------------- PROPERTY GROUP -----------------------------
 		// --------------------------------------------------- PROPERTY GROUP -----------------------------
@@ -34,8 +34,8 @@ namespace com.quasato.ws.professional
 					token = "";
 				}
 				// The token overload already wraps its own errors, so this message nests one
-				// SelviFenException text inside another.
-				throw new SelviFenException("SelviFen_64 (getGroups)\n" + ex.Message + "\n\n" + ex.ToString());
+				// WebserviceException text inside another.
+				throw new WebserviceException("SelviFen_64 (getGroups)\n" + ex.Message + "\n\n" + ex.ToString());
 			}
 		}
 		
@@ -63,7 +63,7 @@ namespace com.quasato.ws.professional
 				
 				return groups;
 			} catch(Exception e){
-				throw new SelviFenException("SelviFen_64 (getGroups)\n" + e.Message + "\n\n" + e.StackTrace);
+				throw new WebserviceException("SelviFen_64 (getGroups)\n" + e.Message + "\n\n" + e.StackTrace);
 			}
 		}
 		
@@ -81,7 +81,7 @@ namespace com.quasato.ws.professional
 					logout(token);
 					token = "";
 				}
-				throw new SelviFenException("SelviFen_64 (getAllGroups)\n" + ex.Message + "\n\n" + ex.ToString());
+				throw new WebserviceException("SelviFen_64 (getAllGroups)\n" + ex.Message + "\n\n" + ex.ToString());
 			}
 		}
 		
@@ -105,7 +105,7 @@ namespace com.quasato.ws.professional
 				
 				return groups;
 			} catch(Exception e){
-				throw new SelviFenException("SelviFen_64 (getAllGroups)\n" + e.Message + "\n\n" + e.StackTrace);
+				throw new WebserviceException("SelviFen_64 (getAllGroups)\n" + e.Message + "\n\n" + e.StackTrace);
 			}
 		}
 		
@@ -126,7 +126,7 @@ namespace com.quasato.ws.professional
 					logout(token);
 					token = "";
 				}
-				throw new SelviFenException("SelviFen_64 (hasGroup)\n" + ex.Message + "\n\n" + ex.StackTrace);
+				throw new WebserviceException("SelviFen_64 (hasGroup)\n" + ex.Message + "\n\n" + ex.StackTrace);
 			}
 		}
 		
@@ -138,7 +138,7 @@ namespace com.quasato.ws.professional
 				bool exists = propertyGroupService.hasGroup(token, nodePath, grpName);
 				return exists;
 			} catch(Exception e){
-				throw new SelviFenException("SelviFen_64 (hasGroup)\n" + e.Message + "\n\n" + e.StackTrace);
+				throw new WebserviceException("SelviFen_64 (hasGroup)\n" + e.Message + "\n\n" + e.StackTrace);
 			}
 		}
 		
@@ -156,7 +156,7 @@ namespace com.quasato.ws.professional
 					logout(token);
 					token = "";
 				}
-				throw new SelviFenException("SelviFen_64 (getProperties)\n" + ex.Message + "\n\n" + ex.ToString());
+				throw new WebserviceException("SelviFen_64 (getProperties)\n" + ex.Message + "\n\n" + ex.ToString());
 			}
 		}
 		
@@ -177,7 +177,7 @@ namespace com.quasato.ws.professional
 				}
 				return listFormElementBean;
 			} catch(Exception e){
-				throw new SelviFenException("SelviFen_64 (getAllGroups)\n" + e.Message + "\n\n" + e.StackTrace);
+				throw new WebserviceException("SelviFen_64 (getAllGroups)\n" + e.Message + "\n\n" + e.StackTrace);
 			}
 		}
 		
@@ -185,14 +185,14 @@ namespace com.quasato.ws.professional
 		/// This always throws, whatever grpName is, and never contacts the server.
 		/// </summary>
 		public NORMETORFormElementBean[] getPropertyGroupForm(string grpName) {
-			throw new SelviFenException("Webservices not supported");
+			throw new WebserviceException("Webservices not supported");
 		}
 		
 		/// <summary>
 		/// This always throws. The token is neither used nor checked.
 		/// </summary>
 		public NORMETORFormElementBean[] getPropertyGroupForm(string token, string grpName) {
-			throw new SelviFenException("Webservices not supported");
+			throw new WebserviceException("Webservices not supported");
 		}
 		
 		/// <summary>
@@ -211,7 +211,7 @@ namespace com.quasato.ws.professional
 					logout(token);
 					token = "";
 				}
-				throw new SelviFenException("SelviFen_64 (setProperties)\n" + ex.Message + "\n\n" + ex.StackTrace);
+				throw new WebserviceException("SelviFen_64 (setProperties)\n" + ex.Message + "\n\n" + ex.StackTrace);
 			}
 		}
 		
@@ -233,7 +233,7 @@ namespace com.quasato.ws.professional
 					propertyGroupService.setProperties(token, nodePath, grpName, complex);
 				}
 			}catch(Exception e) {
-				throw new SelviFenException("SelviFen_64 (setProperties)\n" + e.Message + "\n\n" + e.StackTrace);
+				throw new WebserviceException("SelviFen_64 (setProperties)\n" + e.Message + "\n\n" + e.StackTrace);
 			}
 		}
 		
@@ -255,7 +255,7 @@ namespace com.quasato.ws.professional
 					logout(token);
 					token = "";
 				}
-				throw new SelviFenException("SelviFen_64 (create)\n" + ex.Message + "\n\n" + ex.ToString());
+				throw new WebserviceException("SelviFen_64 (create)\n" + ex.Message + "\n\n" + ex.ToString());
 			}
 		}
 		
@@ -267,7 +267,7 @@ namespace com.quasato.ws.professional
 			try { 
 				return copy(mailService.create(token, copy(mailBean)));
 			} catch(Exception e){
-				throw new SelviFenException("SelviFen_64 (create)\n" + e.Message + "\n\n" + e.ToString());
+				throw new WebserviceException("SelviFen_64 (create)\n" + e.Message + "\n\n" + e.ToString());
 			}
 		}
 
@@ -285,7 +285,7 @@ namespace com.quasato.ws.professional
 					logout(token);
 					token = "";
 				}
-				throw new SelviFenException("SelviFen_64 (getMailProperties)\n" + ex.Message + "\n\n" + ex.ToString());
+				throw new WebserviceException("SelviFen_64 (getMailProperties)\n" + ex.Message + "\n\n" + ex.ToString());
 			} 
 		}
 		
@@ -298,7 +298,7 @@ namespace com.quasato.ws.professional
 				NORMETORMailBean ret = copy(mailService.getProperties(token, mailPath));
 				return ret;
 			} catch(Exception e) {
-				throw new SelviFenException("SelviFen_64 (getMailProperties)\n" + e.Message + "\n\n" + e.ToString());
+				throw new WebserviceException("SelviFen_64 (getMailProperties)\n" + e.Message + "\n\n" + e.ToString());
 			}
 		}
 		
@@ -315,7 +315,7 @@ namespace com.quasato.ws.professional
 					logout(token);
 					token = "";
 				}
-				throw new SelviFenException("SelviFen_64 (mailDelete)\n" + ex.Message + "\n\n" + ex.StackTrace);
+				throw new WebserviceException("SelviFen_64 (mailDelete)\n" + ex.Message + "\n\n" + ex.StackTrace);
 			}
 		}
 		
@@ -327,7 +327,7 @@ namespace com.quasato.ws.professional
 			try { 
 				mailService.delete(token, mailPath);
 			} catch(Exception e){
-				throw new SelviFenException("SelviFen_64 (mailDelete)\n" + e.Message + "\n\n" + e.StackTrace);
+				throw new WebserviceException("SelviFen_64 (mailDelete)\n" + e.Message + "\n\n" + e.StackTrace);
 			}
 		}
 
@@ -344,7 +344,7 @@ namespace com.quasato.ws.professional
 					logout(token);
 					token = "";
 				}
-				throw new SelviFenException("SelviFen_64 (mailRename)\n" + ex.Message + "\n\n" + ex.ToString());
+				throw new WebserviceException("SelviFen_64 (mailRename)\n" + ex.Message + "\n\n" + ex.ToString());
 			} 
 		}
 		
@@ -352,7 +352,7 @@ namespace com.quasato.ws.professional
 			try {
 				mailService.rename(token, mailPath, newName);
 			} catch(Exception e) {
-				throw new SelviFenException("SelviFen_64 (mailRename)\n" + e.Message + "\n\n" + e.ToString());
+				throw new WebserviceException("SelviFen_64 (mailRename)\n" + e.Message + "\n\n" + e.ToString());
 			}
 		}
 
@@ -369,7 +369,7 @@ namespace com.quasato.ws.professional
 					logout(token);
 					token = "";
 				}
-				throw new SelviFenException("SelviFen_64 (mailMove)\n" + ex.Message + "\n\n" + ex.StackTrace);
+				throw new WebserviceException("SelviFen_64 (mailMove)\n" + ex.Message + "\n\n" + ex.StackTrace);
 			}
 		}
 		
@@ -377,7 +377,7 @@ namespace com.quasato.ws.professional
 			try {
 				mailService.move(token, mailPath, dstPath);
 			} catch(Exception e) {
-				throw new SelviFenException("SelviFen_64 (mailMove)\n" + e.Message + "\n\n" + e.StackTrace);
+				throw new WebserviceException("SelviFen_64 (mailMove)\n" + e.Message + "\n\n" + e.StackTrace);
 			}
 		}
 		
@@ -395,7 +395,7 @@ namespace com.quasato.ws.professional
 					logout(token);
 					token = "";
 				}
-				throw new SelviFenException("SelviFen_64 (getMailChilds)\n" + ex.Message + "\n\n" + ex.ToString());
+				throw new WebserviceException("SelviFen_64 (getMailChilds)\n" + ex.Message + "\n\n" + ex.ToString());
 			}
 		}
 		
@@ -418,7 +418,7 @@ namespace com.quasato.ws.professional
 				
 				return mails;
 			} catch(Exception e){
-				throw new SelviFenException("SelviFen_64 (getMailChilds)\n" + e.Message + "\n\n" + e.StackTrace);
+				throw new WebserviceException("SelviFen_64 (getMailChilds)\n" + e.Message + "\n\n" + e.StackTrace);
 			}
 		}
 
@@ -436,7 +436,7 @@ namespace com.quasato.ws.professional
 					logout(token);
 					token = "";
 				}
-				throw new SelviFenException("SelviFen_64 (getMailChildren)\n" + ex.Message + "\n\n" + ex.ToString());
+				throw new WebserviceException("SelviFen_64 (getMailChildren)\n" + ex.Message + "\n\n" + ex.ToString());
 			}
 		}
 
@@ -459,7 +459,7 @@ namespace com.quasato.ws.professional
 				
 				return mails;
 			} catch(Exception e){
-				throw new SelviFenException("SelviFen_64 (getMailChildren)\n" + e.Message + "\n\n" + e.StackTrace);
+				throw new WebserviceException("SelviFen_64 (getMailChildren)\n" + e.Message + "\n\n" + e.StackTrace);
 			}
 		}
 
@@ -482,7 +482,7 @@ namespace com.quasato.ws.professional
 					logout(token);
 					token = "";
 				}
-				throw new SelviFenException("SelviFen_64 (mailExists)\n" + ex.Message + "\n\n" + ex.StackTrace);
+				throw new WebserviceException("SelviFen_64 (mailExists)\n" + ex.Message + "\n\n" + ex.StackTrace);
 			}
 		}
 		
@@ -499,7 +499,7 @@ namespace com.quasato.ws.professional
 				}
 				return ret;
 			} catch(Exception e){
-				throw new SelviFenException("SelviFen_64 (mailExists)\n" + e.Message + "\n\n" + e.StackTrace);
+				throw new WebserviceException("SelviFen_64 (mailExists)\n" + e.Message + "\n\n" + e.StackTrace);
 			}
 		}
 
@@ -520,7 +520,7 @@ namespace com.quasato.ws.professional
 					logout(token);
 					token = "";
 				}
-				throw new SelviFenException("SelviFen_64 (getMailPath)\n" + ex.Message + "\n\n" + ex.ToString());
+				throw new WebserviceException("SelviFen_64 (getMailPath)\n" + ex.Message + "\n\n" + ex.ToString());
 			}
 		}
 		
@@ -531,7 +531,7 @@ namespace com.quasato.ws.professional
 			try {
 				return mailService.getPath(token, uuid);
 			} catch(Exception e) {
-				throw new SelviFenException("SelviFen_64 (getMailPath)\n" + e.Message + "\n\n" + e.ToString());
+				throw new WebserviceException("SelviFen_64 (getMailPath)\n" + e.Message + "\n\n" + e.ToString());
 			}
 		}
 		
@@ -552,7 +552,7 @@ namespace com.quasato.ws.professional
 					logout(token);
 					token = "";
 				}
-				throw new SelviFenException("SelviFen_64 (add)\n" + ex.Message + "\n\n" + ex.ToString());
+				throw new WebserviceException("SelviFen_64 (add)\n" + ex.Message + "\n\n" + ex.ToString());
 			}
 		}
 		
@@ -563,7 +563,7 @@ namespace com.quasato.ws.professional
 			try {
 				return copy(noteService.add(token, nodePath, text));
 			} catch(Exception e) {
-				throw new SelviFenException("SelviFen_64 (add)\n" + e.Message + "\n\n" + e.ToString());
+				throw new WebserviceException("SelviFen_64 (add)\n" + e.Message + "\n\n" + e.ToString());
 			}
 		}
 		
@@ -581,7 +581,7 @@ namespace com.quasato.ws.professional
 					logout(token);
 					token = "";
 				}
-				throw new SelviFenException("SelviFen_64 (get)\n" + ex.Message + "\n\n" + ex.ToString());
+				throw new WebserviceException("SelviFen_64 (get)\n" + ex.Message + "\n\n" + ex.ToString());
 			} 
 		}
 		
@@ -592,7 +592,7 @@ namespace com.quasato.ws.professional
 			try {
 				return copy(noteService.get(token, notePath));
 			} catch(Exception e) {
-				throw new SelviFenException("SelviFen_64 (get)\n" + e.Message + "\n\n" + e.ToString());
+				throw new WebserviceException("SelviFen_64 (get)\n" + e.Message + "\n\n" + e.ToString());
 			}
 		}
 		
@@ -609,7 +609,7 @@ namespace com.quasato.ws.professional
 					logout(token);
 					token = "";
 				}
-				throw new SelviFenException("SelviFen_64 (delete)\n" + ex.Message + "\n\n" + ex.ToString());
+				throw new WebserviceException("SelviFen_64 (delete)\n" + ex.Message + "\n\n" + ex.ToString());
 			}
 		}
 		
@@ -620,7 +620,7 @@ namespace com.quasato.ws.professional
 			try {
 				noteService.delete(token, notePath);
 			} catch(Exception e) {
-				throw new SelviFenException("SelviFen_64 (delete)\n" + e.Message + "\n\n" + e.ToString());
+				throw new WebserviceException("SelviFen_64 (delete)\n" + e.Message + "\n\n" + e.ToString());
 			}
 		}
 		
@@ -637,7 +637,7 @@ namespace com.quasato.ws.professional
 					logout(token);
 					token = "";
 				}
-				throw new SelviFenException("SelviFen_64 (set)\n" + ex.Message + "\n\n" + ex.ToString());
+				throw new WebserviceException("SelviFen_64 (set)\n" + ex.Message + "\n\n" + ex.ToString());
 			}
 		}
 		
@@ -648,7 +648,7 @@ namespace com.quasato.ws.professional
 			try {
 				noteService.set(token, notePath, text);
 			} catch(Exception e) {
-				throw new SelviFenException("SelviFen_64 (set)\n" + e.Message + "\n\n" + e.ToString());
+				throw new WebserviceException("SelviFen_64 (set)\n" + e.Message + "\n\n" + e.ToString());
 			}
 		}
 		
@@ -666,7 +666,7 @@ namespace com.quasato.ws.professional
 					logout(token);
 					token = "";
 				}
-				throw new SelviFenException("SelviFen_64 (list)\n" + ex.Message + "\n\n" + ex.ToString());
+				throw new WebserviceException("SelviFen_64 (list)\n" + ex.Message + "\n\n" + ex.ToString());
 			}
 		}
 		
@@ -677,7 +677,7 @@ namespace com.quasato.ws.professional
 			try { 
 				return copyArray(noteService.list(token, nodePath));
 			} catch(Exception e){
-				throw new SelviFenException("SelviFen_64 (list)\n" + e.Message + "\n\n" + e.StackTrace);
+				throw new WebserviceException("SelviFen_64 (list)\n" + e.Message + "\n\n" + e.StackTrace);
 			}
 		}
 		
@@ -698,7 +698,7 @@ namespace com.quasato.ws.professional
 					logout(token);
 					token = "";
 				}
-				throw new SelviFenException("SelviFen_64 (subscribe)\n" + ex.Message + "\n\n" + ex.ToString());
+				throw new WebserviceException("SelviFen_64 (subscribe)\n" + ex.Message + "\n\n" + ex.ToString());
 			} 
 		}
 
@@ -709,7 +709,7 @@ namespace com.quasato.ws.professional
 			try {
 				notificationService.subscribe(token, nodePath);
 			} catch(Exception e) {
-				throw new SelviFenException("SelviFen_64 (subscribe)\n" + e.Message + "\n\n" + e.ToString());
+				throw new WebserviceException("SelviFen_64 (subscribe)\n" + e.Message + "\n\n" + e.ToString());
 			}
 		}
 
@@ -726,7 +726,7 @@ namespace com.quasato.ws.professional
 					logout(token);
 					token = "";
 				}
-				throw new SelviFenException("SelviFen_64 (unsubscribe)\n" + ex.Message + "\n\n" + ex.ToString());
+				throw new WebserviceException("SelviFen_64 (unsubscribe)\n" + ex.Message + "\n\n" + ex.ToString());
 			} 
 		}
 
@@ -734,7 +734,7 @@ namespace com.quasato.ws.professional
 			try {
 				notificationService.unsubscribe(token, nodePath);
 			} catch(Exception e) {
-				throw new SelviFenException("SelviFen_64 (unsubscribe)\n" + e.Message + "\n\n" + e.ToString());
+				throw new WebserviceException("SelviFen_64 (unsubscribe)\n" + e.Message + "\n\n" + e.ToString());
 			}
 		}
 		
@@ -752,7 +752,7 @@ namespace com.quasato.ws.professional
 					logout(token);
 					token = "";
 				}
-				throw new SelviFenException("SelviFen_64 (getSubscriptors)\n" + ex.Message + "\n\n" + ex.StackTrace);
+				throw new WebserviceException("SelviFen_64 (getSubscriptors)\n" + ex.Message + "\n\n" + ex.StackTrace);
 			}
 		}
 
@@ -763,7 +763,7 @@ namespace com.quasato.ws.professional
 			try {
 				return notificationService.getSubscriptors(token, nodePath);
 			} catch(Exception e) {
-				throw new SelviFenException("SelviFen_64 (getSubscriptors)\n" + e.Message + "\n\n" + e.StackTrace);
+				throw new WebserviceException("SelviFen_64 (getSubscriptors)\n" + e.Message + "\n\n" + e.StackTrace);
 			}
 		}
 
@@ -780,7 +780,7 @@ namespace com.quasato.ws.professional
 					logout(token);
 					token = "";
 				}
-				throw new SelviFenException("SelviFen_64 (notify)\n" + ex.Message + "\n\n" + ex.ToString());
+				throw new WebserviceException("SelviFen_64 (notify)\n" + ex.Message + "\n\n" + ex.ToString());
 			} 
 		}
 
@@ -791,7 +791,7 @@ namespace com.quasato.ws.professional
 			try {
 				notificationService.notify(token, nodePath, users, mails, message, attachment);
 			} catch(Exception e) {
-				throw new SelviFenException("SelviFen_64 (unsubscribe)\n" + e.Message + "\n\n" + e.ToString());
+				throw new WebserviceException("SelviFen_64 (unsubscribe)\n" + e.Message + "\n\n" + e.ToString());
 			}
 		}
 		
@@ -812,7 +812,7 @@ namespace com.quasato.ws.professional
 					logout(token);
 					token = "";
 				}
-				throw new SelviFenException("SelviFen_64 (addCategory)\n" + ex.Message + "\n\n" + ex.ToString());
+				throw new WebserviceException("SelviFen_64 (addCategory)\n" + ex.Message + "\n\n" + ex.ToString());
 			}
 		}
 		
@@ -823,7 +823,7 @@ namespace com.quasato.ws.professional
 			try {
 				propertyService.addCategory(token, nodePath, catId);
 			} catch(Exception e) {
-				throw new SelviFenException("SelviFen_64 (addCategory)\n" + e.Message + "\n\n" + e.ToString());
+				throw new WebserviceException("SelviFen_64 (addCategory)\n" + e.Message + "\n\n" + e.ToString());
 			}
 		}
 		
@@ -840,7 +840,7 @@ namespace com.quasato.ws.professional
 					logout(token);
 					token = "";
 				}
-				throw new SelviFenException("SelviFen_64 (removeCategory)\n" + ex.Message + "\n\n" + ex.ToString());
+				throw new WebserviceException("SelviFen_64 (removeCategory)\n" + ex.Message + "\n\n" + ex.ToString());
 			}
 		}
 		
@@ -848,7 +848,7 @@ namespace com.quasato.ws.professional
 			try {
 				propertyService.removeCategory(token, nodePath, catId);
 			} catch(Exception e) {
-				throw new SelviFenException("SelviFen_64 (removeCategory)\n" + e.Message + "\n\n" + e.ToString());
+				throw new WebserviceException("SelviFen_64 (removeCategory)\n" + e.Message + "\n\n" + e.ToString());
 			}
 		}
 		
@@ -866,7 +866,7 @@ namespace com.quasato.ws.professional
 					logout(token);
 					token = "";
 				}
-				throw new SelviFenException("SelviFen_64 (addKeyword)\n" + ex.Message + "\n\n" + ex.ToString());
+				throw new WebserviceException("SelviFen_64 (addKeyword)\n" + ex.Message + "\n\n" + ex.ToString());
 			}
 		}
 		
@@ -877,7 +877,7 @@ namespace com.quasato.ws.professional
 			try {
 				return propertyService.addKeyword(token, nodePath, keyword);
 			} catch(Exception e) {
-				throw new SelviFenException("SelviFen_64 (addKeyword)\n" + e.Message + "\n\n" + e.ToString());
+				throw new WebserviceException("SelviFen_64 (addKeyword)\n" + e.Message + "\n\n" + e.ToString());
 			}
 		}
 		
@@ -894,7 +894,7 @@ namespace com.quasato.ws.professional
 					logout(token);
 					token = "";
 				}
-				throw new SelviFenException("SelviFen_64 (removeKeyword)\n" + ex.Message + "\n\n" + ex.ToString());
+				throw new WebserviceException("SelviFen_64 (removeKeyword)\n" + ex.Message + "\n\n" + ex.ToString());
 			}
 		}
 		
@@ -902,7 +902,7 @@ namespace com.quasato.ws.professional
 			try {
 				propertyService.removeKeyword(token, nodePath, keyword);
 			} catch(Exception e) {
-				throw new SelviFenException("SelviFen_64 (removeKeyword)\n" + e.Message + "\n\n" + e.ToString());
+				throw new WebserviceException("SelviFen_64 (removeKeyword)\n" + e.Message + "\n\n" + e.ToString());
 			}
 		}
 		
@@ -919,7 +919,7 @@ namespace com.quasato.ws.professional
 					logout(token);
 					token = "";
 				}
-				throw new SelviFenException("SelviFen_64 (setEncryption)\n" + ex.Message + "\n\n" + ex.ToString());
+				throw new WebserviceException("SelviFen_64 (setEncryption)\n" + ex.Message + "\n\n" + ex.ToString());
 			}
 		}
 		
@@ -930,7 +930,7 @@ namespace com.quasato.ws.professional
 			try {
 				propertyService.setEncryption(token, nodePath, cipherName);
 			} catch(Exception e) {
-				throw new SelviFenException("SelviFen_64 (setEncryption)\n" + e.Message + "\n\n" + e.ToString());
+				throw new WebserviceException("SelviFen_64 (setEncryption)\n" + e.Message + "\n\n" + e.ToString());
 			}
 		}
 		
@@ -947,7 +947,7 @@ namespace com.quasato.ws.professional
 					logout(token);
 					token = "";
 				}
-				throw new SelviFenException("SelviFen_64 (unsetEncryption)\n" + ex.Message + "\n\n" + ex.ToString());
+				throw new WebserviceException("SelviFen_64 (unsetEncryption)\n" + ex.Message + "\n\n" + ex.ToString());
 			}
 		}
 		
@@ -958,7 +958,7 @@ namespace com.quasato.ws.professional
 			try {
 				propertyService.unsetEncryption(token, nodePath);
 			} catch(Exception e) {
-				throw new SelviFenException("SelviFen_64 (unsetEncryption)\n" + e.Message + "\n\n" + e.ToString());
+				throw new WebserviceException("SelviFen_64 (unsetEncryption)\n" + e.Message + "\n\n" + e.ToString());
 			}
 		}
 		
@@ -975,7 +975,7 @@ namespace com.quasato.ws.professional
 					logout(token);
 					token = "";
 				}
-				throw new SelviFenException("SelviFen_64 (setSigned)\n" + ex.Message + "\n\n" + ex.ToString());
+				throw new WebserviceException("SelviFen_64 (setSigned)\n" + ex.Message + "\n\n" + ex.ToString());
 			}
 		}
 		
@@ -986,7 +986,7 @@ namespace com.quasato.ws.professional
 			try {
 				propertyService.setSigned(token, nodePath, signed);
 			} catch(Exception e) {
-				throw new SelviFenException("SelviFen_64 (setSigned)\n" + e.Message + "\n\n" + e.ToString());
+				throw new WebserviceException("SelviFen_64 (setSigned)\n" + e.Message + "\n\n" + e.ToString());
 			}
 		}
 
@@ -1007,7 +1007,7 @@ namespace com.quasato.ws.professional
 					logout(token);
 					token = "";
 				}
-				throw new SelviFenException("SelviFen_64 (findByName)\n" + ex.Message + "\n\n" + ex.StackTrace);
+				throw new WebserviceException("SelviFen_64 (findByName)\n" + ex.Message + "\n\n" + ex.StackTrace);
 			}
 		}
 		
@@ -1018,7 +1018,7 @@ namespace com.quasato.ws.professional
 			try {
 				return copyArray(searchService.findByName(token, name));
 			} catch(Exception e) {
-				throw new SelviFenException("SelviFen_64 (findByName)\n" + e.Message + "\n\n" + e.StackTrace);
+				throw new WebserviceException("SelviFen_64 (findByName)\n" + e.Message + "\n\n" + e.StackTrace);
 			}
 		}
 		
@@ -1036,7 +1036,7 @@ namespace com.quasato.ws.professional
 					logout(token);
 					token = "";
 				}
-				throw new SelviFenException("SelviFen_64 (findByContent)\n" + ex.Message + "\n\n" + ex.StackTrace);
+				throw new WebserviceException("SelviFen_64 (findByContent)\n" + ex.Message + "\n\n" + ex.StackTrace);
 			}
 		}
 		
@@ -1047,7 +1047,7 @@ namespace com.quasato.ws.professional
 			try {
 				return copyArray(searchService.findByContent(token, content));
 			} catch(Exception e) {
-				throw new SelviFenException("SelviFen_64 (findByContent)\n" + e.Message + "\n\n" + e.StackTrace);
+				throw new WebserviceException("SelviFen_64 (findByContent)\n" + e.Message + "\n\n" + e.StackTrace);
 			}
 		}
 		
@@ -1069,7 +1069,7 @@ namespace com.quasato.ws.professional
 					logout(token);
 					token = "";
 				}
-				throw new SelviFenException("SelviFen_64 (findByKeywords)\n" + ex.Message + "\n\n" + ex.StackTrace);
+				throw new WebserviceException("SelviFen_64 (findByKeywords)\n" + ex.Message + "\n\n" + ex.StackTrace);
 			}
 		}
 	}

@@ -4,7 +4,7 @@ using com.quasato.ws.professional;
 using com.quasato.ws.professional.ws64;
 
 namespace com.quasato.ws.professional {
-	partial class SelviFen_64 : SelviFen {
+	partial class Webservice_64 : Webservice {
 		
 		//-----------------------------------------------------------
 		//  Workflow
@@ -28,14 +28,14 @@ namespace com.quasato.ws.professional {
 			} catch (Exception e) {
 				// Logout runs before the exception is wrapped, so the session is released even
 				// when the inner call fails. If this logout itself throws, that exception escapes
-				// in place of the SelviFenException below.
+				// in place of the WebserviceException below.
 				if (!token.Equals("")) { logout(token); token = ""; }
 				
 				// The message carries the method name, the inner message and the full exception
-				// text with its stack, since only the string reaches SelviFenException and the
+				// text with its stack, since only the string reaches WebserviceException and the
 				// original exception is not chained.
 				String msg = "SelviFen_64 (getToken)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -50,7 +50,7 @@ namespace com.quasato.ws.professional {
 				return copy(workFlowService.getToken(token, tkId));
 			} catch (Exception e) {
 				String msg = "SelviFen_64 (getToken)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -72,7 +72,7 @@ namespace com.quasato.ws.professional {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				
 				String msg = "SelviFen_64 (sendTokenSignal)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -87,7 +87,7 @@ namespace com.quasato.ws.professional {
 				return copy(workFlowService.sendTokenSignal(token, tkId, transName));
 			} catch (Exception e) {
 				String msg = "SelviFen_64 (sendTokenSignal)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -111,7 +111,7 @@ namespace com.quasato.ws.professional {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				
 				String msg = "SelviFen_64 (getUserCheckedOutDocuments)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -126,7 +126,7 @@ namespace com.quasato.ws.professional {
 				return copyArray(dashBoardService.getUserCheckedOutDocuments(token));
 			} catch (Exception e) {
 				String msg = "SelviFen_64 (getUserCheckedOutDocuments)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -146,7 +146,7 @@ namespace com.quasato.ws.professional {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				
 				String msg = "SelviFen_64 (getUserLastModifiedDocuments)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -159,7 +159,7 @@ namespace com.quasato.ws.professional {
 				return copyArray(dashBoardService.getUserLastModifiedDocuments(token));
 			} catch (Exception e) {
 				String msg = "SelviFen_64 (getUserLastModifiedDocuments)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -179,7 +179,7 @@ namespace com.quasato.ws.professional {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				
 				String msg = "SelviFen_64 (getUserLockedDocuments)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -194,7 +194,7 @@ namespace com.quasato.ws.professional {
 				return copyArray(dashBoardService.getUserLockedDocuments(token));
 			} catch (Exception e) {
 				String msg = "SelviFen_64 (getUserLockedDocuments)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -214,7 +214,7 @@ namespace com.quasato.ws.professional {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				
 				String msg = "SelviFen_64 (getUserSubscribedDocuments)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -227,7 +227,7 @@ namespace com.quasato.ws.professional {
 				return copyArray(dashBoardService.getUserSubscribedDocuments(token));
 			} catch (Exception e) {
 				String msg = "SelviFen_64 (getUserSubscribedDocuments)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -247,7 +247,7 @@ namespace com.quasato.ws.professional {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				
 				String msg = "SelviFen_64 (getUserSubscribedFolders)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -260,7 +260,7 @@ namespace com.quasato.ws.professional {
 				return copyArray(dashBoardService.getUserSubscribedFolders(token));
 			} catch (Exception e) {
 				String msg = "SelviFen_64 (getUserSubscribedFolders)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -280,7 +280,7 @@ namespace com.quasato.ws.professional {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				
 				String msg = "SelviFen_64 (getUserLastDownloadedDocuments)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -293,7 +293,7 @@ namespace com.quasato.ws.professional {
 				return copyArray(dashBoardService.getUserLastDownloadedDocuments(token));
 			} catch (Exception e) {
 				String msg = "SelviFen_64 (getUserLastDownloadedDocuments)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -313,7 +313,7 @@ namespace com.quasato.ws.professional {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				
 				String msg = "SelviFen_64 (getUserLastImportedMailAttachments)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -326,7 +326,7 @@ namespace com.quasato.ws.professional {
 				return copyArray(dashBoardService.getUserLastImportedMailAttachments(token));
 			} catch (Exception e) {
 				String msg = "SelviFen_64 (getUserLastImportedMailAttachments)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -346,7 +346,7 @@ namespace com.quasato.ws.professional {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				
 				String msg = "SelviFen_64 (getUserLastImportedMails)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -359,7 +359,7 @@ namespace com.quasato.ws.professional {
 				return copyArray(dashBoardService.getUserLastImportedMails(token));
 			} catch (Exception e) {
 				String msg = "SelviFen_64 (getUserLastImportedMails)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -379,7 +379,7 @@ namespace com.quasato.ws.professional {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				
 				String msg = "SelviFen_64 (getUserDocumentsSize)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -394,7 +394,7 @@ namespace com.quasato.ws.professional {
 				return dashBoardService.getUserDocumentsSize(token);
 			} catch (Exception e) {
 				String msg = "SelviFen_64 (getUserDocumentsSize)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -414,7 +414,7 @@ namespace com.quasato.ws.professional {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				
 				String msg = "SelviFen_64 (getUserSearchs)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -427,7 +427,7 @@ namespace com.quasato.ws.professional {
 				return copyArray(dashBoardService.getUserSearchs(token));
 			} catch (Exception e) {
 				String msg = "SelviFen_64 (getUserSearchs)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -447,7 +447,7 @@ namespace com.quasato.ws.professional {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				
 				String msg = "SelviFen_64 (find)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -462,7 +462,7 @@ namespace com.quasato.ws.professional {
 				return copyArray(dashBoardService.find(token, qpId));
 			} catch (Exception e) {
 				String msg = "SelviFen_64 (find)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -482,7 +482,7 @@ namespace com.quasato.ws.professional {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				
 				String msg = "SelviFen_64 (getLastWeekTopDownloadedDocuments)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -495,7 +495,7 @@ namespace com.quasato.ws.professional {
 				return copyArray(dashBoardService.getLastWeekTopDownloadedDocuments(token));
 			} catch (Exception e) {
 				String msg = "SelviFen_64 (getLastWeekTopDownloadedDocuments)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -515,7 +515,7 @@ namespace com.quasato.ws.professional {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				
 				String msg = "SelviFen_64 (getLastMonthTopDownloadedDocuments)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -528,7 +528,7 @@ namespace com.quasato.ws.professional {
 				return copyArray(dashBoardService.getLastMonthTopDownloadedDocuments(token));
 			} catch (Exception e) {
 				String msg = "SelviFen_64 (getLastMonthTopDownloadedDocuments)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -548,7 +548,7 @@ namespace com.quasato.ws.professional {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				
 				String msg = "SelviFen_64 (getLastWeekTopModifiedDocuments)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -561,7 +561,7 @@ namespace com.quasato.ws.professional {
 				return copyArray(dashBoardService.getLastWeekTopModifiedDocuments(token));
 			} catch (Exception e) {
 				String msg = "SelviFen_64 (getLastWeekTopModifiedDocuments)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -581,7 +581,7 @@ namespace com.quasato.ws.professional {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				
 				String msg = "SelviFen_64 (getLastMonthTopModifiedDocuments)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -594,7 +594,7 @@ namespace com.quasato.ws.professional {
 				return copyArray(dashBoardService.getLastMonthTopModifiedDocuments(token));
 			} catch (Exception e) {
 				String msg = "SelviFen_64 (getLastMonthTopModifiedDocuments)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -614,7 +614,7 @@ namespace com.quasato.ws.professional {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				
 				String msg = "SelviFen_64 (getLastModifiedDocuments)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -627,7 +627,7 @@ namespace com.quasato.ws.professional {
 				return copyArray(dashBoardService.getLastModifiedDocuments(token));
 			} catch (Exception e) {
 				String msg = "SelviFen_64 (getLastModifiedDocuments)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -648,7 +648,7 @@ namespace com.quasato.ws.professional {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				
 				String msg = "SelviFen_64 (visiteNode)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -664,7 +664,7 @@ namespace com.quasato.ws.professional {
 				dashBoardService.visiteNode(token, source, node, date, dateSpecified);
 			} catch (Exception e) {
 				String msg = "SelviFen_64 (visiteNode)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		

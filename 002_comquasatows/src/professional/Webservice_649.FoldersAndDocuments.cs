@@ -7,7 +7,7 @@ using com.quasato.ws.professional;
 
 namespace com.quasato.ws.professional
 {
-    partial class SelviFen_649 : SelviFen
+    partial class Webservice_649 : Webservice
     {
         /// <summary>
         /// Inherit docs
@@ -24,7 +24,7 @@ namespace com.quasato.ws.professional
             catch (System.Exception e)
             {
                 string msg = "SelviFen_649 (getContent)\n" +e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
 
@@ -58,9 +58,9 @@ namespace com.quasato.ws.professional
                 }
 
                 // Every failure, whether from login, the remote call or logout, reaches the caller
-                // as a SelviFenException carrying the message and the full exception text.
+                // as a WebserviceException carrying the message and the full exception text.
                 string msg = "SelviFen_649 (getContentByVersion)\n" +e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
 
@@ -77,7 +77,7 @@ namespace com.quasato.ws.professional
             catch (System.Exception e)
             {
                 string msg = "SelviFen_649 (getContent)\n" +e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
 
@@ -103,7 +103,7 @@ namespace com.quasato.ws.professional
                     token = "";
                 }
                 string msg = "SelviFen_649 (getChilds)\n" +e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
 
@@ -140,7 +140,7 @@ namespace com.quasato.ws.professional
             catch (System.Exception e)
             {
                 string msg = "SelviFen_649 (getChilds)\n" +e.Message + "\n\n" + e.StackTrace;
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
 
@@ -166,7 +166,7 @@ namespace com.quasato.ws.professional
                     token = "";
                 }
                 string msg = "SelviFen_649 (getChildren)\n" + e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
 
@@ -199,7 +199,7 @@ namespace com.quasato.ws.professional
             catch (System.Exception e)
             {
                 string msg = "SelviFen_649 (getChildren)\n" +e.Message + "\n\n" + e.StackTrace;
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
 
@@ -224,7 +224,7 @@ namespace com.quasato.ws.professional
                     token = "";
                 }
                 string msg = "SelviFen_649 (renameDocument)\n" +e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
 
@@ -240,7 +240,7 @@ namespace com.quasato.ws.professional
             catch (System.Exception e)
             {
                 string msg = "SelviFen_649 (renameDocument)\n" + e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
 
@@ -265,7 +265,7 @@ namespace com.quasato.ws.professional
                     token = "";
                 }
                 string msg = "SelviFen_649 (setProperties)\n" +e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
 
@@ -283,7 +283,7 @@ namespace com.quasato.ws.professional
             catch (System.Exception e)
             {
                 string msg = "SelviFen_649 (setProperties)\n" +e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
 
@@ -308,7 +308,7 @@ namespace com.quasato.ws.professional
                     token = "";
                 }
                 string msg = "SelviFen_649 (forceCancelCheckout)\n" +e.Message + "\n\n" + e.StackTrace;
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
 
@@ -326,7 +326,7 @@ namespace com.quasato.ws.professional
             catch (System.Exception e)
             {
                 string msg = "SelviFen_649 (forceCancelCheckout)\n" +e.Message + "\n\n" + e.StackTrace;
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
 
@@ -352,7 +352,7 @@ namespace com.quasato.ws.professional
                     token = "";
                 }
                 string msg = "SelviFen_649 (getVersionHistory)\n" +e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
 
@@ -385,7 +385,7 @@ namespace com.quasato.ws.professional
             catch (System.Exception e)
             {
                 string msg = "SelviFen_649 (getVersionHistory)\n" +e.Message + "\n\n" + e.StackTrace;
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
 
@@ -410,7 +410,7 @@ namespace com.quasato.ws.professional
                     token = "";
                 }
                 string msg = "SelviFen_649 (unlock)\n" +e.Message + "\n\n" + e.StackTrace;
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
 
@@ -426,7 +426,7 @@ namespace com.quasato.ws.professional
             catch (System.Exception e)
             {
                 string msg = "SelviFen_649 (unlock)\n" +e.Message + "\n\n" + e.StackTrace;
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
 
@@ -451,7 +451,7 @@ namespace com.quasato.ws.professional
                     token = "";
                 }
                 string msg = "SelviFen_649 (forceUnlock)\n" +e.Message + "\n\n" + e.StackTrace;
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
 
@@ -467,7 +467,7 @@ namespace com.quasato.ws.professional
             catch (System.Exception e)
             {
                 string msg = "SelviFen_649 (forceUnlock)\n" +e.Message + "\n\n" + e.StackTrace;
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
 
@@ -492,7 +492,7 @@ namespace com.quasato.ws.professional
                     token = "";
                 }
                 string msg = "SelviFen_649 (purge)\n" +e.Message + "\n\n" + e.StackTrace;
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
 
@@ -510,7 +510,7 @@ namespace com.quasato.ws.professional
             catch (System.Exception e)
             {
                 string msg = "SelviFen_649 (purge)\n" +e.Message + "\n\n" + e.StackTrace;
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
 
@@ -535,7 +535,7 @@ namespace com.quasato.ws.professional
                     token = "";
                 }
                 string msg = "SelviFen_649 (move)\n" +e.Message + "\n\n" + e.StackTrace;
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
 
@@ -553,7 +553,7 @@ namespace com.quasato.ws.professional
             catch (System.Exception e)
             {
                 string msg = "SelviFen_649 (move)\n" +e.Message + "\n\n" + e.StackTrace;
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
 
@@ -578,7 +578,7 @@ namespace com.quasato.ws.professional
                     token = "";
                 }
                 string msg = "SelviFen_649 (restoreVersion)\n" +e.Message + "\n\n" + e.StackTrace;
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
 
@@ -596,7 +596,7 @@ namespace com.quasato.ws.professional
             catch (System.Exception e)
             {
                 string msg = "SelviFen_649 (restoreVersion)\n" +e.Message + "\n\n" + e.StackTrace;
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
 
@@ -621,7 +621,7 @@ namespace com.quasato.ws.professional
                     token = "";
                 }
                 string msg = "SelviFen_649 (purgeVersionHistory)\n" +e.Message + "\n\n" + e.StackTrace;
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
 
@@ -639,7 +639,7 @@ namespace com.quasato.ws.professional
             catch (System.Exception e)
             {
                 string msg = "SelviFen_649 (purgeVersionHistory)\n" +e.Message + "\n\n" + e.StackTrace;
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
 
@@ -665,7 +665,7 @@ namespace com.quasato.ws.professional
                     token = "";
                 }
                 string msg = "SelviFen_649 (getVersionHistorySize)\n" +e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
 
@@ -684,7 +684,7 @@ namespace com.quasato.ws.professional
             catch (System.Exception e)
             {
                 string msg = "SelviFen_649 (getVersionHistorySize)\n" +e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
 
@@ -710,7 +710,7 @@ namespace com.quasato.ws.professional
                     token = "";
                 }
                 string msg = "SelviFen_649 (isValid)\n" +e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
 
@@ -727,7 +727,7 @@ namespace com.quasato.ws.professional
             catch (System.Exception e)
             {
                 string msg = "SelviFen_649 (isValid)\n" +e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
 
@@ -753,7 +753,7 @@ namespace com.quasato.ws.professional
                     token = "";
                 }
                 string msg = "SelviFen_649 (getPath)\n" +e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
 
@@ -770,7 +770,7 @@ namespace com.quasato.ws.professional
             catch (System.Exception e)
             {
                 string msg = "SelviFen_649 (getPath)\n" +e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
 
@@ -796,7 +796,7 @@ namespace com.quasato.ws.professional
                     token = "";
                 }
                 string msg = "SelviFen_649 (lock)\n" +e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
 
@@ -815,7 +815,7 @@ namespace com.quasato.ws.professional
             catch (System.Exception e)
             {
                 string msg = "SelviFen_649 (lock)\n" +e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
 
@@ -841,7 +841,7 @@ namespace com.quasato.ws.professional
                     token = "";
                 }
                 string msg = "SelviFen_649 (getChildren)\n" +e.Message + "\n\n" + e.StackTrace;
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
 
@@ -874,7 +874,7 @@ namespace com.quasato.ws.professional
             catch (System.Exception e)
             {
                 string msg = "SelviFen_649 (getChildren)\n" +e.Message + "\n\n" + e.StackTrace;
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
 
@@ -900,7 +900,7 @@ namespace com.quasato.ws.professional
                     token = "";
                 }
                 string msg = "SelviFen_649 (find)\n" +e.Message + "\n\n" + e.StackTrace;
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
 
@@ -934,7 +934,7 @@ namespace com.quasato.ws.professional
             catch (System.Exception e)
             {
                 string msg = "SelviFen_649 (find)\n" +e.Message + "\n\n" + e.StackTrace;
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
 
@@ -960,7 +960,7 @@ namespace com.quasato.ws.professional
                     token = "";
                 }
                 string msg = "SelviFen_649 (create)\n" +e.Message + "\n\n" + e.StackTrace;
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
 
@@ -979,7 +979,7 @@ namespace com.quasato.ws.professional
             catch (System.Exception e)
             {
                 string msg = "SelviFen_649 (create)\n" +e.Message + "\n\n" + e.StackTrace;
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
 
@@ -1004,7 +1004,7 @@ namespace com.quasato.ws.professional
                     token = "";
                 }
                 string msg = "SelviFen_649 (rename)\n" +e.Message + "\n\n" + e.StackTrace;
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
 
@@ -1021,7 +1021,7 @@ namespace com.quasato.ws.professional
             catch (System.Exception e)
             {
                 string msg = "SelviFen_649 (rename)\n" +e.Message + "\n\n" + e.StackTrace;
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
 
@@ -1046,7 +1046,7 @@ namespace com.quasato.ws.professional
                     token = "";
                 }
                 string msg = "SelviFen_649 (delete)\n" +e.Message + "\n\n" + e.StackTrace;
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
 
@@ -1064,7 +1064,7 @@ namespace com.quasato.ws.professional
             catch (System.Exception e)
             {
                 string msg = "SelviFen_649 (delete)\n" +e.Message + "\n\n" + e.StackTrace;
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
 
@@ -1090,7 +1090,7 @@ namespace com.quasato.ws.professional
                     token = "";
                 }
                 string msg = "SelviFen_649 (createSimple)\n" +e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
 
@@ -1111,7 +1111,7 @@ namespace com.quasato.ws.professional
             catch (System.Exception e)
             {
                 string msg = "SelviFen_649 (createSimple)\n" +e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
 
@@ -1137,7 +1137,7 @@ namespace com.quasato.ws.professional
                     token = "";
                 }
                 string msg = "SelviFen_649 (getFolderChilds)\n" +e.Message + "\n\n" + e.StackTrace;
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
 
@@ -1170,7 +1170,7 @@ namespace com.quasato.ws.professional
             catch (System.Exception e)
             {
                 string msg = "SelviFen_649 (getFolderChilds)\n" +e.Message + "\n\n" + e.StackTrace;
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
 
@@ -1197,7 +1197,7 @@ namespace com.quasato.ws.professional
                     token = "";
                 }
                 string msg = "SelviFen_649 (folderExist)\n" +e.Message + "\n\n" + e.StackTrace;
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
 
@@ -1224,7 +1224,7 @@ namespace com.quasato.ws.professional
             catch (System.Exception e)
             {
                 string msg = "SelviFen_649 (folderExists)\n" +e.Message + "\n\n" + e.StackTrace;
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
 
@@ -1250,7 +1250,7 @@ namespace com.quasato.ws.professional
                     token = "";
                 }
                 string msg = "SelviFen_649 (getFolderPath)\n" +e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
 
@@ -1268,7 +1268,7 @@ namespace com.quasato.ws.professional
             catch (System.Exception e)
             {
                 string msg = "SelviFen_649 (getFolderPath)\n" +e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
 
@@ -1293,7 +1293,7 @@ namespace com.quasato.ws.professional
                     token = "";
                 }
                 string msg = "SelviFen_649 (folderMove)\n" +e.Message + "\n\n" + e.StackTrace;
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
 
@@ -1310,7 +1310,7 @@ namespace com.quasato.ws.professional
             catch (System.Exception e)
             {
                 string msg = "SelviFen_649 (folderMove)\n" +e.Message + "\n\n" + e.StackTrace;
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
 
@@ -1336,7 +1336,7 @@ namespace com.quasato.ws.professional
                     token = "";
                 }
                 string msg = "SelviFen_649 (getFolderProperties)\n" +e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
 
@@ -1355,7 +1355,7 @@ namespace com.quasato.ws.professional
             catch (System.Exception e)
             {
                 string msg = "SelviFen_649 (getFolderProperties)\n" +e.Message + "\n\n" + e.ToString();
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
 
@@ -1380,7 +1380,7 @@ namespace com.quasato.ws.professional
                     token = "";
                 }
                 string msg = "SelviFen_649 (addGroup)\n" +e.Message + "\n\n" + e.StackTrace;
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
 
@@ -1398,7 +1398,7 @@ namespace com.quasato.ws.professional
             catch (System.Exception e)
             {
                 string msg = "SelviFen_649 (addGroup)\n" +e.Message + "\n\n" + e.StackTrace;
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
 
@@ -1423,7 +1423,7 @@ namespace com.quasato.ws.professional
                     token = "";
                 }
                 string msg = "SelviFen_649 (setPropertiesSimple)\n" +e.Message + "\n\n" + e.StackTrace;
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
 
@@ -1435,7 +1435,7 @@ namespace com.quasato.ws.professional
             try
             {
                 // An empty map makes no remote call at all. A null map throws here and reaches the
-                // caller as a SelviFenException.
+                // caller as a WebserviceException.
                 if (propertiesMap.Count > 0)
                 {
                     // The array is sized to the number of entries in the map, and each key/value
@@ -1462,7 +1462,7 @@ namespace com.quasato.ws.professional
             catch (System.Exception e)
             {
                 string msg = "SelviFen_649 (setPropertiesSimple)\n" +e.Message + "\n\n" + e.StackTrace;
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
 
@@ -1487,7 +1487,7 @@ namespace com.quasato.ws.professional
                     token = "";
                 }
                 string msg = "SelviFen_649 (removeGroup)\n" +e.Message + "\n\n" + e.StackTrace;
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
 
@@ -1499,13 +1499,13 @@ namespace com.quasato.ws.professional
             try
             {
                 // The group is removed within the caller's session, and any failure from the
-                // service is wrapped in a SelviFenException.
+                // service is wrapped in a WebserviceException.
                 propertyGroupService.removeGroup(token, nodePath, grpName);
             }
             catch (System.Exception e)
             {
                 string msg = "SelviFen_649 (removeGroup)\n" +e.Message + "\n\n" + e.StackTrace;
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
     }

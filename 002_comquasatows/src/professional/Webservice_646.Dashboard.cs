@@ -3,15 +3,15 @@ using com.quasato.ws.professional.ws646;
 
 namespace com.quasato.ws.professional {
     /// <summary>
-    /// SelviFen Implementation
+    /// Webservice Implementation
     /// </summary>
-    internal partial class SelviFen_646 : SelviFen {
+    internal partial class Webservice_646 : Webservice {
 
         /// <summary>
         /// Opens a session, runs the token overload, then closes the session, so each call costs
         /// one login and one logout. Every parameterless member below follows the same pattern.
         /// These members are declared with "new", so they hide the base members instead of
-        /// overriding them. A call made through a SelviFen-typed reference reaches the base member,
+        /// overriding them. A call made through a Webservice-typed reference reaches the base member,
         /// not this one.
         /// </summary>
         public new NORMETORTokenBean getToken(long tkId) {
@@ -36,15 +36,15 @@ namespace com.quasato.ws.professional {
                 }
                 // The message holds the class and method name, the caught message, and the full
                 // exception text including the stack trace. Only this string goes into
-                // SelviFenException; the caught exception is not passed along as an object.
+                // WebserviceException; the caught exception is not passed along as an object.
                 string msg = "SelviFen_646 (getToken)\n"+e.Message+"\n\n"+e.ToString();
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
         
         /// <summary>
         /// This is the token-taking overload, so the caller owns the session: nothing here logs in
-        /// or out. Any failure, including one from the copy, is rethrown as SelviFenException.
+        /// or out. Any failure, including one from the copy, is rethrown as WebserviceException.
         /// </summary>
         public new NORMETORTokenBean getToken(string token, long tkId) {
             try {
@@ -53,7 +53,7 @@ namespace com.quasato.ws.professional {
                 return copy(workFlowService.getToken(token, tkId));
             } catch (System.Exception e) {
                 string msg = "SelviFen_646 (getToken)\n"+e.Message+"\n\n"+e.ToString();
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
         
@@ -75,7 +75,7 @@ namespace com.quasato.ws.professional {
                     token = "";
                 }
                 string msg = "SelviFen_646 (sendTokenSignal)\n"+e.Message+"\n\n"+e.ToString();
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
         
@@ -88,7 +88,7 @@ namespace com.quasato.ws.professional {
                 return copy(workFlowService.sendTokenSignal(token, tkId, transName));
             } catch (System.Exception e) {
                 string msg = "SelviFen_646 (sendTokenSignal)\n"+e.Message+"\n\n"+e.ToString();
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
         
@@ -106,7 +106,7 @@ namespace com.quasato.ws.professional {
                     token = "";
                 }
                 string msg = "SelviFen_646 (getUserCheckedOutDocuments)\n"+e.Message+"\n\n"+e.ToString();
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
         
@@ -119,7 +119,7 @@ namespace com.quasato.ws.professional {
                 return copyArray(dashBoardService.getUserCheckedOutDocuments(token));
             } catch (System.Exception e) {
                 string msg = "SelviFen_646 (getUserCheckedOutDocuments)\n"+e.Message+"\n\n"+e.ToString();
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
 
@@ -137,7 +137,7 @@ namespace com.quasato.ws.professional {
                     token = "";
                 }
                 string msg = "SelviFen_646 (getUserLastModifiedDocuments)\n"+e.Message+"\n\n"+e.ToString();
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
         
@@ -146,7 +146,7 @@ namespace com.quasato.ws.professional {
                 return copyArray(dashBoardService.getUserLastModifiedDocuments(token));
             } catch (System.Exception e) {
                 string msg = "SelviFen_646 (getUserLastModifiedDocuments)\n"+e.Message+"\n\n"+e.ToString();
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
 
@@ -164,7 +164,7 @@ namespace com.quasato.ws.professional {
                     token = "";
                 }
                 string msg = "SelviFen_646 (getUserLockedDocuments)\n"+e.Message+"\n\n"+e.ToString();
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
         
@@ -173,7 +173,7 @@ namespace com.quasato.ws.professional {
                 return copyArray(dashBoardService.getUserLockedDocuments(token));
             } catch (System.Exception e) {
                 string msg = "SelviFen_646 (getUserLockedDocuments)\n"+e.Message+"\n\n"+e.ToString();
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
         
@@ -191,7 +191,7 @@ namespace com.quasato.ws.professional {
                     token = "";
                 }
                 string msg = "SelviFen_646 (getUserSubscribedDocuments)\n"+e.Message+"\n\n"+e.ToString();
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
         
@@ -200,7 +200,7 @@ namespace com.quasato.ws.professional {
                 return copyArray(dashBoardService.getUserSubscribedDocuments(token));
             } catch (System.Exception e) {
                 string msg = "SelviFen_646 (getUserSubscribedDocuments)\n"+e.Message+"\n\n"+e.ToString();
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
         
@@ -218,7 +218,7 @@ namespace com.quasato.ws.professional {
                     token = "";
                 }
                 string msg = "SelviFen_646 (getUserSubscribedFolders)\n"+e.Message+"\n\n"+e.ToString();
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
         
@@ -227,7 +227,7 @@ namespace com.quasato.ws.professional {
                 return copyArray(dashBoardService.getUserSubscribedFolders(token));
             } catch (System.Exception e) {
                 string msg = "SelviFen_646 (getUserSubscribedFolders)\n"+e.Message+"\n\n"+e.ToString();
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
         
@@ -245,7 +245,7 @@ namespace com.quasato.ws.professional {
                     token = "";
                 }
                 string msg = "SelviFen_646 (getUserLastDownloadedDocuments)\n"+e.Message+"\n\n"+e.ToString();
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
         
@@ -254,7 +254,7 @@ namespace com.quasato.ws.professional {
                 return copyArray(dashBoardService.getUserLastDownloadedDocuments(token));
             } catch (System.Exception e) {
                 string msg = "SelviFen_646 (getUserLastDownloadedDocuments)\n"+e.Message+"\n\n"+e.ToString();
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
         
@@ -272,7 +272,7 @@ namespace com.quasato.ws.professional {
                     token = "";
                 }
                 string msg = "SelviFen_646 (getUserLastImportedMailAttachments)\n"+e.Message+"\n\n"+e.ToString();
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
         
@@ -281,7 +281,7 @@ namespace com.quasato.ws.professional {
                 return copyArray(dashBoardService.getUserLastImportedMailAttachments(token));
             } catch (System.Exception e) {
                 string msg = "SelviFen_646 (getUserLastImportedMailAttachments)\n"+e.Message+"\n\n"+e.ToString();
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
         
@@ -299,7 +299,7 @@ namespace com.quasato.ws.professional {
                     token = "";
                 }
                 string msg = "SelviFen_646 (getUserLastImportedMails)\n"+e.Message+"\n\n"+e.ToString();
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
         
@@ -308,7 +308,7 @@ namespace com.quasato.ws.professional {
                 return copyArray(dashBoardService.getUserLastImportedMails(token));
             } catch (System.Exception e) {
                 string msg = "SelviFen_646 (getUserLastImportedMails)\n"+e.Message+"\n\n"+e.ToString();
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
         
@@ -330,7 +330,7 @@ namespace com.quasato.ws.professional {
                     token = "";
                 }
                 string msg = "SelviFen_646 (getUserDocumentsSize)\n"+e.Message+"\n\n"+e.ToString();
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
         
@@ -340,7 +340,7 @@ namespace com.quasato.ws.professional {
                 return dashBoardService.getUserDocumentsSize(token);
             } catch (System.Exception e) {
                 string msg = "SelviFen_646 (getUserDocumentsSize)\n"+e.Message+"\n\n"+e.ToString();
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
         
@@ -361,7 +361,7 @@ namespace com.quasato.ws.professional {
                     token = "";
                 }
                 string msg = "SelviFen_646 (getUserSearchs)\n"+e.Message+"\n\n"+e.ToString();
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
         
@@ -370,7 +370,7 @@ namespace com.quasato.ws.professional {
                 return copyArray(dashBoardService.getUserSearchs(token));
             } catch (System.Exception e) {
                 string msg = "SelviFen_646 (getUserSearchs)\n"+e.Message+"\n\n"+e.ToString();
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
 
@@ -392,7 +392,7 @@ namespace com.quasato.ws.professional {
                     token = "";
                 }
                 string msg = "SelviFen_646 (find)\n"+e.Message+"\n\n"+e.ToString();
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
 
@@ -401,7 +401,7 @@ namespace com.quasato.ws.professional {
                 return copyArray(dashBoardService.find(token, qpId));
             } catch (System.Exception e) {
                 string msg = "SelviFen_646 (find)\n"+e.Message+"\n\n"+e.ToString();
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
         
@@ -419,7 +419,7 @@ namespace com.quasato.ws.professional {
                     token = "";
                 }
                 string msg = "SelviFen_646 (getLastWeekTopDownloadedDocuments)\n"+e.Message+"\n\n"+e.ToString();
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
         
@@ -428,7 +428,7 @@ namespace com.quasato.ws.professional {
                 return copyArray(dashBoardService.getLastWeekTopDownloadedDocuments(token));
             } catch (System.Exception e) {
                 string msg = "SelviFen_646 (getLastWeekTopDownloadedDocuments)\n"+e.Message+"\n\n"+e.ToString();
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
 
@@ -446,7 +446,7 @@ namespace com.quasato.ws.professional {
                     token = "";
                 }
                 string msg = "SelviFen_646 (getLastMonthTopDownloadedDocuments)\n"+e.Message+"\n\n"+e.ToString();
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
         
@@ -455,7 +455,7 @@ namespace com.quasato.ws.professional {
                 return copyArray(dashBoardService.getLastMonthTopDownloadedDocuments(token));
             } catch (System.Exception e) {
                 string msg = "SelviFen_646 (getLastMonthTopDownloadedDocuments)\n"+e.Message+"\n\n"+e.ToString();
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
         
@@ -473,7 +473,7 @@ namespace com.quasato.ws.professional {
                     token = "";
                 }
                 string msg = "SelviFen_646 (getLastWeekTopModifiedDocuments)\n"+e.Message+"\n\n"+e.ToString();
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
         
@@ -482,7 +482,7 @@ namespace com.quasato.ws.professional {
                 return copyArray(dashBoardService.getLastWeekTopModifiedDocuments(token));
             } catch (System.Exception e) {
                 string msg = "SelviFen_646 (getLastWeekTopModifiedDocuments)\n"+e.Message+"\n\n"+e.ToString();
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
         
@@ -500,7 +500,7 @@ namespace com.quasato.ws.professional {
                     token = "";
                 }
                 string msg = "SelviFen_646 (getLastMonthTopModifiedDocuments)\n"+e.Message+"\n\n"+e.ToString();
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
         
@@ -509,7 +509,7 @@ namespace com.quasato.ws.professional {
                 return copyArray(dashBoardService.getLastMonthTopModifiedDocuments(token));
             } catch (System.Exception e) {
                 string msg = "SelviFen_646 (getLastMonthTopModifiedDocuments)\n"+e.Message+"\n\n"+e.ToString();
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
         
@@ -527,7 +527,7 @@ namespace com.quasato.ws.professional {
                     token = "";
                 }
                 string msg = "SelviFen_646 (getLastModifiedDocuments)\n"+e.Message+"\n\n"+e.ToString();
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
         
@@ -536,7 +536,7 @@ namespace com.quasato.ws.professional {
                 return copyArray(dashBoardService.getLastModifiedDocuments(token));
             } catch (System.Exception e) {
                 string msg = "SelviFen_646 (getLastModifiedDocuments)\n"+e.Message+"\n\n"+e.ToString();
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
 
@@ -557,20 +557,20 @@ namespace com.quasato.ws.professional {
                     token = "";
                 }
                 string msg = "SelviFen_646 (visiteNode)\n"+e.Message+"\n\n"+e.ToString();
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
         
         /// <summary>
         /// Uses the caller's session. Nothing is returned; a service failure only surfaces as
-        /// SelviFenException.
+        /// WebserviceException.
         /// </summary>
         public new void visiteNode(string token, string source, string node, System.DateTime date, bool dateSpecified) {
             try {
                 dashBoardService.visiteNode(token, source, node, date, dateSpecified);
             } catch (System.Exception e) {
                 string msg = "SelviFen_646 (visiteNode)\n"+e.Message+"\n\n"+e.ToString();
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
 

@@ -1,5 +1,5 @@
 namespace com.quasato.ws.professional {
-    internal partial class SelviFen_649 : SelviFen {
+    internal partial class Webservice_649 : Webservice {
 
         /// <summary>
         /// Opens a session, runs the token overload, then closes the session. A token left at ""
@@ -23,15 +23,15 @@ namespace com.quasato.ws.professional {
                 }
                 // The message carries the operation name, the cause's message and the cause's full
                 // ToString() text, including its stack trace. The cause is passed as text only,
-                // not as an inner exception, so callers can catch only SelviFenException.
+                // not as an inner exception, so callers can catch only WebserviceException.
                 string msg = "SelviFen_649 (startTaskInstance)\n" + e.Message + "\n\n" + e;
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
 
         /// <summary>
         /// Token overload: the caller owns the session and must log in and log out around it. Any
-        /// service failure is rethrown as SelviFenException under the same operation name as
+        /// service failure is rethrown as WebserviceException under the same operation name as
         /// the session-managing overload.
         /// </summary>
         public void startTaskInstance(string token, long tiId) {
@@ -39,7 +39,7 @@ namespace com.quasato.ws.professional {
                 workFlowService.startTaskInstance(token, tiId);
             } catch (System.Exception e) {
                 string msg = "SelviFen_649 (startTaskInstance)\n" + e.Message + "\n\n" + e;
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
 
@@ -59,7 +59,7 @@ namespace com.quasato.ws.professional {
                     token = "";
                 }
                 string msg = "SelviFen_649 (endTaskInstance)\n" + e.Message + "\n\n" + e;
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
 
@@ -68,7 +68,7 @@ namespace com.quasato.ws.professional {
                 workFlowService.endTaskInstance(token, tiId, transName);
             } catch (System.Exception e) {
                 string msg = "SelviFen_649 (endTaskInstance)\n" + e.Message + "\n\n" + e;
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
 
@@ -89,7 +89,7 @@ namespace com.quasato.ws.professional {
                     token = "";
                 }
                 string msg = "SelviFen_649 (getToken)\n" + e.Message + "\n\n" + e;
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
 
@@ -102,7 +102,7 @@ namespace com.quasato.ws.professional {
                 return copy(workFlowService.getToken(token, tkId));
             } catch (System.Exception e) {
                 string msg = "SelviFen_649 (getToken)\n" + e.Message + "\n\n" + e;
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
 
@@ -124,7 +124,7 @@ namespace com.quasato.ws.professional {
                     token = "";
                 }
                 string msg = "SelviFen_649 (sendTokenSignal)\n" + e.Message + "\n\n" + e;
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
 
@@ -133,7 +133,7 @@ namespace com.quasato.ws.professional {
                 return copy(workFlowService.sendTokenSignal(token, tkId, transName));
             } catch (System.Exception e) {
                 string msg = "SelviFen_649 (sendTokenSignal)\n" + e.Message + "\n\n" + e;
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
 
@@ -156,7 +156,7 @@ namespace com.quasato.ws.professional {
                     token = "";
                 }
                 string msg = "SelviFen_649 (getUserCheckedOutDocuments)\n" + e.Message + "\n\n" + e;
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
 
@@ -167,7 +167,7 @@ namespace com.quasato.ws.professional {
                 return copyArray(dashBoardService.getUserCheckedOutDocuments(token));
             } catch (System.Exception e) {
                 string msg = "SelviFen_649 (getUserCheckedOutDocuments)\n" + e.Message + "\n\n" + e;
-                throw new SelviFenException(msg);
+                throw new WebserviceException(msg);
             }
         }
 		
@@ -185,7 +185,7 @@ namespace com.quasato.ws.professional {
 					token = "";
 				}
 				string msg = "SelviFen_649 (getUserLastModifiedDocuments)\n" + e.Message + "\n\n" + e;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -194,7 +194,7 @@ namespace com.quasato.ws.professional {
 				return copyArray(dashBoardService.getUserLastModifiedDocuments(token));
 			} catch (System.Exception e) {
 				string msg = "SelviFen_649 (getUserLastModifiedDocuments)\n" + e.Message + "\n\n" + e;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -212,7 +212,7 @@ namespace com.quasato.ws.professional {
 					token = "";
 				}
 				string msg = "SelviFen_649 (getUserLockedDocuments)\n" + e.Message + "\n\n" + e;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -221,7 +221,7 @@ namespace com.quasato.ws.professional {
 				return copyArray(dashBoardService.getUserLockedDocuments(token));
 			} catch (System.Exception e) {
 				string msg = "SelviFen_649 (getUserLockedDocuments)\n" + e.Message + "\n\n" + e;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -239,7 +239,7 @@ namespace com.quasato.ws.professional {
 					token = "";
 				}
 				string msg = "SelviFen_649 (getUserSubscribedDocuments)\n" + e.Message + "\n\n" + e;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -248,7 +248,7 @@ namespace com.quasato.ws.professional {
 				return copyArray(dashBoardService.getUserSubscribedDocuments(token));
 			} catch (System.Exception e) {
 				string msg = "SelviFen_649 (getUserSubscribedDocuments)\n" + e.Message + "\n\n" + e;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -266,7 +266,7 @@ namespace com.quasato.ws.professional {
 					token = "";
 				}
 				string msg = "SelviFen_649 (getUserSubscribedFolders)\n" + e.Message + "\n\n" + e;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -275,7 +275,7 @@ namespace com.quasato.ws.professional {
 				return copyArray(dashBoardService.getUserSubscribedFolders(token));
 			} catch (System.Exception e) {
 				string msg = "SelviFen_649 (getUserSubscribedFolders)\n" + e.Message + "\n\n" + e;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -293,7 +293,7 @@ namespace com.quasato.ws.professional {
 					token = "";
 				}
 				string msg = "SelviFen_649 (getUserLastDownloadedDocuments)\n" + e.Message + "\n\n" + e;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -302,7 +302,7 @@ namespace com.quasato.ws.professional {
 				return copyArray(dashBoardService.getUserLastDownloadedDocuments(token));
 			} catch (System.Exception e) {
 				string msg = "SelviFen_649 (getUserLastDownloadedDocuments)\n" + e.Message + "\n\n" + e;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -320,7 +320,7 @@ namespace com.quasato.ws.professional {
 					token = "";
 				}
 				string msg = "SelviFen_649 (getUserLastImportedMailAttachments)\n" + e.Message + "\n\n" + e;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -329,7 +329,7 @@ namespace com.quasato.ws.professional {
 				return copyArray(dashBoardService.getUserLastImportedMailAttachments(token));
 			} catch (System.Exception e) {
 				string msg = "SelviFen_649 (getUserLastImportedMailAttachments)\n" + e.Message + "\n\n" + e;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -347,7 +347,7 @@ namespace com.quasato.ws.professional {
 					token = "";
 				}
 				string msg = "SelviFen_649 (getUserLastImportedMails)\n" + e.Message + "\n\n" + e;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -356,7 +356,7 @@ namespace com.quasato.ws.professional {
 				return copyArray(dashBoardService.getUserLastImportedMails(token));
 			} catch (System.Exception e) {
 				string msg = "SelviFen_649 (getUserLastImportedMails)\n" + e.Message + "\n\n" + e;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -377,7 +377,7 @@ namespace com.quasato.ws.professional {
 					token = "";
 				}
 				string msg = "SelviFen_649 (getUserDocumentsSize)\n" + e.Message + "\n\n" + e;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -386,7 +386,7 @@ namespace com.quasato.ws.professional {
 				return dashBoardService.getUserDocumentsSize(token);
 			} catch (System.Exception e) {
 				string msg = "SelviFen_649 (getUserDocumentsSize)\n" + e.Message + "\n\n" + e;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -404,7 +404,7 @@ namespace com.quasato.ws.professional {
 					token = "";
 				}
 				string msg = "SelviFen_649 (getUserSearchs)\n" + e.Message + "\n\n" + e;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -413,7 +413,7 @@ namespace com.quasato.ws.professional {
 				return copyArray(dashBoardService.getUserSearchs(token));
 			} catch (System.Exception e) {
 				string msg = "SelviFen_649 (getUserSearchs)\n" + e.Message + "\n\n" + e;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -435,7 +435,7 @@ namespace com.quasato.ws.professional {
 					token = "";
 				}
 				string msg = "SelviFen_649 (find)\n" + e.Message + "\n\n" + e;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -444,7 +444,7 @@ namespace com.quasato.ws.professional {
 				return copyArray(dashBoardService.find(token, qpId));
 			} catch (System.Exception e) {
 				string msg = "SelviFen_649 (find)\n" + e.Message + "\n\n" + e;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -462,7 +462,7 @@ namespace com.quasato.ws.professional {
 					token = "";
 				}
 				string msg = "SelviFen_649 (getLastWeekTopDownloadedDocuments)\n" + e.Message + "\n\n" + e;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -471,7 +471,7 @@ namespace com.quasato.ws.professional {
 				return copyArray(dashBoardService.getLastWeekTopDownloadedDocuments(token));
 			} catch (System.Exception e) {
 				string msg = "SelviFen_649 (getLastWeekTopDownloadedDocuments)\n" + e.Message + "\n\n" + e;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -489,7 +489,7 @@ namespace com.quasato.ws.professional {
 					token = "";
 				}
 				string msg = "SelviFen_649 (getLastMonthTopDownloadedDocuments)\n" + e.Message + "\n\n" + e;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -498,7 +498,7 @@ namespace com.quasato.ws.professional {
 				return copyArray(dashBoardService.getLastMonthTopDownloadedDocuments(token));
 			} catch (System.Exception e) {
 				string msg = "SelviFen_649 (getLastMonthTopDownloadedDocuments)\n" + e.Message + "\n\n" + e;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -516,7 +516,7 @@ namespace com.quasato.ws.professional {
 					token = "";
 				}
 				string msg = "SelviFen_649 (getLastWeekTopModifiedDocuments)\n" + e.Message + "\n\n" + e;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -525,7 +525,7 @@ namespace com.quasato.ws.professional {
 				return copyArray(dashBoardService.getLastWeekTopModifiedDocuments(token));
 			} catch (System.Exception e) {
 				string msg = "SelviFen_649 (getLastWeekTopModifiedDocuments)\n" + e.Message + "\n\n" + e;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -543,7 +543,7 @@ namespace com.quasato.ws.professional {
 					token = "";
 				}
 				string msg = "SelviFen_649 (getLastMonthTopModifiedDocuments)\n" + e.Message + "\n\n" + e;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -552,7 +552,7 @@ namespace com.quasato.ws.professional {
 				return copyArray(dashBoardService.getLastMonthTopModifiedDocuments(token));
 			} catch (System.Exception e) {
 				string msg = "SelviFen_649 (getLastMonthTopModifiedDocuments)\n" + e.Message + "\n\n" + e;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -570,7 +570,7 @@ namespace com.quasato.ws.professional {
 					token = "";
 				}
 				string msg = "SelviFen_649 (getLastModifiedDocuments)\n" + e.Message + "\n\n" + e;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -579,7 +579,7 @@ namespace com.quasato.ws.professional {
 				return copyArray(dashBoardService.getLastModifiedDocuments(token));
 			} catch (System.Exception e) {
 				string msg = "SelviFen_649 (getLastModifiedDocuments)\n" + e.Message + "\n\n" + e;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -600,7 +600,7 @@ namespace com.quasato.ws.professional {
 					token = "";
 				}
 				string msg = "SelviFen_649 (visiteNode)\n" + e.Message + "\n\n" + e;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -612,7 +612,7 @@ namespace com.quasato.ws.professional {
 				dashBoardService.visiteNode(token, source, node, date, dateSpecified);
 			} catch (System.Exception e) {
 				string msg = "SelviFen_649 (visiteNode)\n" + e.Message + "\n\n" + e;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 

@@ -10,7 +10,7 @@ namespace com.quasato.ws.professional
 	/// <summary>
 	/// QuasaTo Professional Edition 646 Webservices implementation
 	/// </summary>
-	partial class SelviFen_646 : SelviFen
+	partial class Webservice_646 : Webservice
 	{
 		/**
 		 * Get available field groups on a node
@@ -48,7 +48,7 @@ namespace com.quasato.ws.professional
 				// message text appears twice.
 				string errMsg = "SelviFen_646 (getGroups)\n" +
 					e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(errMsg);
+				throw new WebserviceException(errMsg);
 			}
 		}
 		
@@ -89,7 +89,7 @@ namespace com.quasato.ws.professional
 				// overload, which uses e.ToString().
 				string errMsg = "SelviFen_646 (getGroups)\n" +
 					e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(errMsg);
+				throw new WebserviceException(errMsg);
 			}
 		}
 		
@@ -116,7 +116,7 @@ namespace com.quasato.ws.professional
     			
 				string errMsg = "SelviFen_646 (getAllGroups)\n" +
 					e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(errMsg);
+				throw new WebserviceException(errMsg);
 			}
 		}
 		
@@ -149,7 +149,7 @@ namespace com.quasato.ws.professional
 			{
 				string errMsg = "SelviFen_646 (getAllGroups)\n" +
 					e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(errMsg);
+				throw new WebserviceException(errMsg);
 			}
 		}
 		
@@ -178,7 +178,7 @@ namespace com.quasato.ws.professional
     			
 				string errMsg = "SelviFen_646 (hasGroup)\n" +
 					e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(errMsg);
+				throw new WebserviceException(errMsg);
 			}
 		}
 		
@@ -198,7 +198,7 @@ namespace com.quasato.ws.professional
 			{
 				string errMsg = "SelviFen_646 (hasGroup)\n" +
 					e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(errMsg);
+				throw new WebserviceException(errMsg);
 			}
 		}
 		
@@ -225,7 +225,7 @@ namespace com.quasato.ws.professional
     			
 				string errMsg = "SelviFen_646 (getProperties)\n" +
 					e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(errMsg);
+				throw new WebserviceException(errMsg);
 			}
 		}
 		
@@ -261,7 +261,7 @@ namespace com.quasato.ws.professional
 			{
 				string errMsg = "SelviFen_646 (getProperties)\n" +
 					e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(errMsg);
+				throw new WebserviceException(errMsg);
 			}
 		}
 
@@ -270,7 +270,7 @@ namespace com.quasato.ws.professional
 		 */
 		public NORMETORFormElementBean[] getPropertyGroupForm(string grpName)
 		{
-			throw new SelviFenException("Webservices not supported");
+			throw new WebserviceException("Webservices not supported");
 		}
 		
 		/**
@@ -278,7 +278,7 @@ namespace com.quasato.ws.professional
 		 */
 		public NORMETORFormElementBean[] getPropertyGroupForm(string token, string grpName)
 		{
-			throw new SelviFenException("Webservices not supported");
+			throw new WebserviceException("Webservices not supported");
 		}
 
 		/**
@@ -304,7 +304,7 @@ namespace com.quasato.ws.professional
     			
 				string errMsg = "SelviFen_646 (setProperties)\n" +
 					e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(errMsg);
+				throw new WebserviceException(errMsg);
 			}
 		}
 		
@@ -339,7 +339,7 @@ namespace com.quasato.ws.professional
 			{
 				string errMsg = "SelviFen_646 (setProperties)\n" +
 					e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(errMsg);
+				throw new WebserviceException(errMsg);
 			}
 		}
 
@@ -368,7 +368,7 @@ namespace com.quasato.ws.professional
 				
 				string errMsg = "SelviFen_646 (create)\n" +
 					e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(errMsg);
+				throw new WebserviceException(errMsg);
 			}
 		}
 		
@@ -387,7 +387,7 @@ namespace com.quasato.ws.professional
 			{
 				string errMsg = "SelviFen_646 (create)\n" +
 					e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(errMsg);
+				throw new WebserviceException(errMsg);
 			}
 		}
 		
@@ -414,7 +414,7 @@ namespace com.quasato.ws.professional
     			
 				string errMsg = "SelviFen_646 (getMailProperties)\n" +
 					e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(errMsg);
+				throw new WebserviceException(errMsg);
 			}
 		}
 		
@@ -434,7 +434,7 @@ namespace com.quasato.ws.professional
 			{
 				string errMsg = "SelviFen_646 (getMailProperties)\n" +
 					e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(errMsg);
+				throw new WebserviceException(errMsg);
 			}
 		}
 		
@@ -460,7 +460,7 @@ namespace com.quasato.ws.professional
     			
 				string errMsg = "SelviFen_646 (mailDelete)\n" +
 					e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(errMsg);
+				throw new WebserviceException(errMsg);
 			}
 		}
 		
@@ -478,7 +478,7 @@ namespace com.quasato.ws.professional
 			{
 				string errMsg = "SelviFen_646 (mailDelete)\n" +
 					e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(errMsg);
+				throw new WebserviceException(errMsg);
 			}
 		}
 		
@@ -504,7 +504,7 @@ namespace com.quasato.ws.professional
     			
 				string errMsg = "SelviFen_646 (mailRename)\n" +
 					e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(errMsg);
+				throw new WebserviceException(errMsg);
 			}
 		}
 
@@ -523,7 +523,7 @@ namespace com.quasato.ws.professional
 			{
 				string errMsg = "SelviFen_646 (mailRename)\n" +
 					e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(errMsg);
+				throw new WebserviceException(errMsg);
 			}
 		}
 		
@@ -549,7 +549,7 @@ namespace com.quasato.ws.professional
 				
 				string errMsg = "SelviFen_646 (mailMove)\n" +
 					e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(errMsg);
+				throw new WebserviceException(errMsg);
 			}
 		}
 		
@@ -567,7 +567,7 @@ namespace com.quasato.ws.professional
 			{
 				string errMsg = "SelviFen_646 (mailMove)\n" +
 					e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(errMsg);
+				throw new WebserviceException(errMsg);
 			}
 		}
 		
@@ -596,7 +596,7 @@ namespace com.quasato.ws.professional
 				
 				string errMsg = "SelviFen_646 (getMailChilds)\n" +
 					e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(errMsg);
+				throw new WebserviceException(errMsg);
 			}
 		}
 		
@@ -630,7 +630,7 @@ namespace com.quasato.ws.professional
 			{
 				string errMsg = "SelviFen_646 (getMailChilds)\n" +
 					e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(errMsg);
+				throw new WebserviceException(errMsg);
 			}
 		}
 		
@@ -657,7 +657,7 @@ namespace com.quasato.ws.professional
 				
 				string errMsg = "SelviFen_646 (getMailChildren)\n" +
 					e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(errMsg);
+				throw new WebserviceException(errMsg);
 			}
 		}
 		
@@ -690,7 +690,7 @@ namespace com.quasato.ws.professional
 			{
 				string errMsg = "SelviFen_646 (getMailChildren)\n" +
 					e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(errMsg);
+				throw new WebserviceException(errMsg);
 			}		
 		}
 
@@ -720,7 +720,7 @@ namespace com.quasato.ws.professional
     			
 				string errMsg = "SelviFen_646 (mailExists)\n" +
 					e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(errMsg);
+				throw new WebserviceException(errMsg);
 			}
 		}
 		
@@ -748,7 +748,7 @@ namespace com.quasato.ws.professional
 			{
 				string errMsg = "SelviFen_646 (mailExists)\n" +
 					e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(errMsg);
+				throw new WebserviceException(errMsg);
 			}
 		}
 		
@@ -775,7 +775,7 @@ namespace com.quasato.ws.professional
     			
 				string errMsg = "SelviFen_646 (getMailPath)\n" +
 					e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(errMsg);
+				throw new WebserviceException(errMsg);
 			}
 		}
 		
@@ -794,7 +794,7 @@ namespace com.quasato.ws.professional
 			{
 				string errMsg = "SelviFen_646 (getMailPath)\n" +
 					e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(errMsg);
+				throw new WebserviceException(errMsg);
 			}
 		}
 		
@@ -821,7 +821,7 @@ namespace com.quasato.ws.professional
 				
 				string errMsg = "SelviFen_646 (add)\n" +
 					e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(errMsg);
+				throw new WebserviceException(errMsg);
 			}
 		}
 		
@@ -840,7 +840,7 @@ namespace com.quasato.ws.professional
 			{
 				string errMsg = "SelviFen_646 (add)\n" +
 					e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(errMsg);
+				throw new WebserviceException(errMsg);
 			}
 		}
 		
@@ -867,7 +867,7 @@ namespace com.quasato.ws.professional
     			
 				string errMsg = "SelviFen_646 (get)\n" +
 					e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(errMsg);
+				throw new WebserviceException(errMsg);
 			}
 		}
 		
@@ -885,7 +885,7 @@ namespace com.quasato.ws.professional
 			{
 				string errMsg = "SelviFen_646 (get)\n" +
 					e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(errMsg);
+				throw new WebserviceException(errMsg);
 			}
 		}
 		
@@ -911,7 +911,7 @@ namespace com.quasato.ws.professional
     			
 				string errMsg = "SelviFen_646 (delete)\n" +
 					e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(errMsg);
+				throw new WebserviceException(errMsg);
 			}
 		}
 		
@@ -929,7 +929,7 @@ namespace com.quasato.ws.professional
 			{
 				string errMsg = "SelviFen_646 (delete)\n" +
 					e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(errMsg);
+				throw new WebserviceException(errMsg);
 			}
 		}
 		
@@ -955,7 +955,7 @@ namespace com.quasato.ws.professional
     			
 				string errMsg = "SelviFen_646 (set)\n" +
 					e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(errMsg);
+				throw new WebserviceException(errMsg);
 			}
 		}
 		
@@ -973,7 +973,7 @@ namespace com.quasato.ws.professional
 			{
 				string errMsg = "SelviFen_646 (set)\n" +
 					e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(errMsg);
+				throw new WebserviceException(errMsg);
 			}
 		}
 		
@@ -1000,7 +1000,7 @@ namespace com.quasato.ws.professional
     			
 				string errMsg = "SelviFen_646 (list)\n" +
 					e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(errMsg);
+				throw new WebserviceException(errMsg);
 			}		
 		}
 		
@@ -1019,7 +1019,7 @@ namespace com.quasato.ws.professional
 			{
 				string errMsg = "SelviFen_646 (list)\n" +
 					e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(errMsg);
+				throw new WebserviceException(errMsg);
 			}
 		}
 		
@@ -1045,7 +1045,7 @@ namespace com.quasato.ws.professional
 				
 				string errMsg = "SelviFen_646 (subscribe)\n" +
 					e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(errMsg);
+				throw new WebserviceException(errMsg);
 			}
 		}
 		
@@ -1063,7 +1063,7 @@ namespace com.quasato.ws.professional
 			{
 				string errMsg = "SelviFen_646 (subscribe)\n" +
 					e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(errMsg);
+				throw new WebserviceException(errMsg);
 			}
 		}
 		
@@ -1089,7 +1089,7 @@ namespace com.quasato.ws.professional
 				
 				string errMsg = "SelviFen_646 (unsubscribe)\n" +
 					e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(errMsg);
+				throw new WebserviceException(errMsg);
 			}
 		}
 		
@@ -1107,7 +1107,7 @@ namespace com.quasato.ws.professional
 			{
 				string errMsg = "SelviFen_646 (unsubscribe)\n" +
 					e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(errMsg);
+				throw new WebserviceException(errMsg);
 			}
 		}
 		
@@ -1134,7 +1134,7 @@ namespace com.quasato.ws.professional
 				
 				string errMsg = "SelviFen_646 (getSubscriptors)\n" +
 					e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(errMsg);
+				throw new WebserviceException(errMsg);
 			}
 		}
 		
@@ -1152,7 +1152,7 @@ namespace com.quasato.ws.professional
 			{
 				string errMsg = "SelviFen_646 (getSubscriptors)\n" +
 					e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(errMsg);
+				throw new WebserviceException(errMsg);
 			}
 		}
 		
@@ -1180,7 +1180,7 @@ namespace com.quasato.ws.professional
 				
 				string errMsg = "SelviFen_646 (notify)\n" +
 					e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(errMsg);
+				throw new WebserviceException(errMsg);
 			}
 		}
 		
@@ -1199,7 +1199,7 @@ namespace com.quasato.ws.professional
 			{
 				string errMsg = "SelviFen_646 (notify)\n" +
 					e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(errMsg);
+				throw new WebserviceException(errMsg);
 			}
 		}
 		
@@ -1225,7 +1225,7 @@ namespace com.quasato.ws.professional
 				
 				string errMsg = "SelviFen_646 (addCategory)\n" +
 					e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(errMsg);
+				throw new WebserviceException(errMsg);
 			}
 		}
 		
@@ -1243,7 +1243,7 @@ namespace com.quasato.ws.professional
 			{
 				string errMsg = "SelviFen_646 (addCategory)\n" +
 					e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(errMsg);
+				throw new WebserviceException(errMsg);
 			}
 		}
 		
@@ -1269,7 +1269,7 @@ namespace com.quasato.ws.professional
 				
 				string errMsg = "SelviFen_646 (removeCategory)\n" +
 					e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(errMsg);
+				throw new WebserviceException(errMsg);
 			}
 		}
 		
@@ -1287,7 +1287,7 @@ namespace com.quasato.ws.professional
 			{
 				string errMsg = "SelviFen_646 (removeCategory)\n" +
 					e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(errMsg);
+				throw new WebserviceException(errMsg);
 			}
 		}
 		
@@ -1314,7 +1314,7 @@ namespace com.quasato.ws.professional
 				
 				string errMsg = "SelviFen_646 (addKeyword)\n" +
 					e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(errMsg);
+				throw new WebserviceException(errMsg);
 			}
 		}
 		
@@ -1332,7 +1332,7 @@ namespace com.quasato.ws.professional
 			{
 				string errMsg = "SelviFen_646 (addKeyword)\n" +
 					e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(errMsg);
+				throw new WebserviceException(errMsg);
 			}
 		}
 		
@@ -1358,7 +1358,7 @@ namespace com.quasato.ws.professional
 				
 				string errMsg = "SelviFen_646 (removeKeyword)\n" +
 					e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(errMsg);
+				throw new WebserviceException(errMsg);
 			}
 		}
 		
@@ -1376,7 +1376,7 @@ namespace com.quasato.ws.professional
 			{
 				string errMsg = "SelviFen_646 (removeKeyword)\n" +
 					e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(errMsg);
+				throw new WebserviceException(errMsg);
 			}
 		}
 
@@ -1402,7 +1402,7 @@ namespace com.quasato.ws.professional
 				
 				string errMsg = "SelviFen_646 (setEncryption)\n" +
 					e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(errMsg);
+				throw new WebserviceException(errMsg);
 			}
 		}
 		
@@ -1421,7 +1421,7 @@ namespace com.quasato.ws.professional
 			{
 				string errMsg = "SelviFen_646 (setEncryption)\n" +
 					e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(errMsg);
+				throw new WebserviceException(errMsg);
 			}
 		}
 		
@@ -1447,7 +1447,7 @@ namespace com.quasato.ws.professional
 				
 				string errMsg = "SelviFen_646 (unsetEncryption)\n" +
 					e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(errMsg);
+				throw new WebserviceException(errMsg);
 			}
 		}
 		
@@ -1465,7 +1465,7 @@ namespace com.quasato.ws.professional
 			{
 				string errMsg = "SelviFen_646 (unsetEncryption)\n" +
 					e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(errMsg);
+				throw new WebserviceException(errMsg);
 			}
 		}
 		
@@ -1491,7 +1491,7 @@ namespace com.quasato.ws.professional
 				
 				string errMsg = "SelviFen_646 (setSigned)\n" +
 					e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(errMsg);
+				throw new WebserviceException(errMsg);
 			}
 		}
 		
@@ -1509,7 +1509,7 @@ namespace com.quasato.ws.professional
 			{
 				string errMsg = "SelviFen_646 (setSigned)\n" +
 					e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(errMsg);
+				throw new WebserviceException(errMsg);
 			}
 		}
 
@@ -1536,7 +1536,7 @@ namespace com.quasato.ws.professional
     			
 				string errMsg = "SelviFen_646 (findByName)\n" +
 					e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(errMsg);
+				throw new WebserviceException(errMsg);
 			}
 		}
 		
@@ -1555,7 +1555,7 @@ namespace com.quasato.ws.professional
 			{
 				string errMsg = "SelviFen_646 (findByName)\n" +
 					e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(errMsg);
+				throw new WebserviceException(errMsg);
 			}
 		}
 
@@ -1582,7 +1582,7 @@ namespace com.quasato.ws.professional
     			
 				string errMsg = "SelviFen_646 (findByContent)\n" +
 					e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(errMsg);
+				throw new WebserviceException(errMsg);
 			}
 		}
 		
@@ -1600,7 +1600,7 @@ namespace com.quasato.ws.professional
 			{
 				string errMsg = "SelviFen_646 (findByContent)\n" +
 					e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(errMsg);
+				throw new WebserviceException(errMsg);
 			}
 		}
 		
@@ -1628,7 +1628,7 @@ namespace com.quasato.ws.professional
 				
 				string errMsg = "SelviFen_646 (findByKeywords)\n" +
 					e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(errMsg);
+				throw new WebserviceException(errMsg);
 			}
 		}
 	}

@@ -11,7 +11,7 @@ namespace com.quasato.ws.ws20 {
 	/// Facilita la autenticacion de forma transparente en cada llamada y elimina la
 	/// posibilidad de lanzar peticiones con un token caducado.
 	/// </summary>
-	internal class SelviFen_20 : SelviFen {
+	internal class Webservice_20 : Webservice {
 						
 		// Servicios web
 		private NORMETORAuth authService = null;
@@ -34,7 +34,7 @@ namespace com.quasato.ws.ws20 {
 		private bool repositoryValidated = false;
 		
 		/// <summary>
-		/// SelviFen_20 constructor.
+		/// Webservice_20 constructor.
 		/// </summary>
 		/// <param name="host">
 		/// QuasaTo host. 
@@ -45,7 +45,7 @@ namespace com.quasato.ws.ws20 {
 		/// <param name="password">
 		/// QuasaTo user password.
 		/// </param>
-		public SelviFen_20(String host, String username, String password) : base() {
+		public Webservice_20(String host, String username, String password) : base() {
 			// The constructor only stores settings. No connection is made until the first call
 			// signs in.
 			refreshConfiguration(host, username, password);
@@ -98,7 +98,7 @@ namespace com.quasato.ws.ws20 {
 					// containing "professional" passes. A null extension throws and the login
 					// fails.
 					if (!appVer.extension.ToLower().Contains("professional")) {
-						throw new SelviFenException("Only works with QuasaTo Professional Version");
+						throw new WebserviceException("Only works with QuasaTo Professional Version");
 					}
 					
 					// Set only after the check passes, so a failed check is repeated on the next
@@ -109,7 +109,7 @@ namespace com.quasato.ws.ws20 {
 				return token;
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (login)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -121,7 +121,7 @@ namespace com.quasato.ws.ws20 {
 				authService.logout(token);
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (logout)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}		
 				
@@ -142,7 +142,7 @@ namespace com.quasato.ws.ws20 {
 				// from inside the catch.
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (getGrantedRoles)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -158,7 +158,7 @@ namespace com.quasato.ws.ws20 {
 				if (roles != null) {
 					for (int i=0; i<roles.Length; i++) {
 						// Dictionary.Add throws on a repeated key. That comes back as
-						// SelviFenException and discards the whole map.
+						// WebserviceException and discards the whole map.
 						map.Add(roles[i].key, roles[i].value);
 					}
 				}
@@ -166,7 +166,7 @@ namespace com.quasato.ws.ws20 {
 				return map;
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (getGrantedRoles)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -183,7 +183,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (getGrantedUsers)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -206,7 +206,7 @@ namespace com.quasato.ws.ws20 {
 				return map;
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (getGrantedUsers)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -223,7 +223,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (getRoles)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -235,7 +235,7 @@ namespace com.quasato.ws.ws20 {
 				return authService.getRoles(token);
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (getRoles)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -252,7 +252,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (getUsers)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -264,7 +264,7 @@ namespace com.quasato.ws.ws20 {
 				return authService.getUsers(token);
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (getUsers)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -280,7 +280,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (grantRole)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -292,7 +292,7 @@ namespace com.quasato.ws.ws20 {
 				authService.grantRole(token, nodePath, role, permission, recursive);
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (grantRole)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -308,7 +308,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (grantUser)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -320,7 +320,7 @@ namespace com.quasato.ws.ws20 {
 				authService.grantUser(token, nodePath, user, permission, recursive);
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (grantUser)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -336,7 +336,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (revokeRole)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -348,7 +348,7 @@ namespace com.quasato.ws.ws20 {
 				authService.revokeRole(token, nodePath, role, permission, recursive);
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (revokeRole)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -364,7 +364,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (revokeUser)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -376,7 +376,7 @@ namespace com.quasato.ws.ws20 {
 				authService.revokeUser(token, nodePath, user, permission, recursive);
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (revokeUser)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -393,7 +393,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (getRolesByUser)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -405,7 +405,7 @@ namespace com.quasato.ws.ws20 {
 				return authService.getRolesByUser(token, user);
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (getRolesByUser)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -422,7 +422,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (getUsersByRole)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -434,7 +434,7 @@ namespace com.quasato.ws.ws20 {
 				return authService.getUsersByRole(token, role);
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (getUsersByRole)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -451,7 +451,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (getMail)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -463,7 +463,7 @@ namespace com.quasato.ws.ws20 {
 				return authService.getMail(token, user);
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (getMail)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -480,7 +480,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (getName)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -492,7 +492,7 @@ namespace com.quasato.ws.ws20 {
 				return authService.getName(token, user);
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (getName)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}	
 		
@@ -509,7 +509,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (getTemplatesFolder)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -522,7 +522,7 @@ namespace com.quasato.ws.ws20 {
 				return copy(repositoryService.getTemplatesFolder(token));
 			} catch (System.Exception e) {	
 				String msg = "SelviFen_20 (getTemplatesFolder)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -539,7 +539,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (getPersonalFolder)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -551,7 +551,7 @@ namespace com.quasato.ws.ws20 {
 				return copy(repositoryService.getPersonalFolder(token));
 			} catch (System.Exception e) {	
 				String msg = "SelviFen_20 (getPersonalFolder)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -568,7 +568,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (getRootFolder)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -580,7 +580,7 @@ namespace com.quasato.ws.ws20 {
 				return copy(repositoryService.getRootFolder(token));
 			} catch (System.Exception e) {	
 				String msg = "SelviFen_20 (getRootFolder)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -597,7 +597,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (getTrashFolder)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -609,7 +609,7 @@ namespace com.quasato.ws.ws20 {
 				return copy(repositoryService.getTrashFolder(token));
 			} catch (System.Exception e) {	
 				String msg = "SelviFen_20 (getTrashFolder)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -626,7 +626,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (getMailFolder)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -638,7 +638,7 @@ namespace com.quasato.ws.ws20 {
 				return copy(repositoryService.getMailFolder(token));
 			} catch (System.Exception e) {	
 				String msg = "SelviFen_20 (getMailFolder)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -655,7 +655,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (getThesaurusFolder)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -667,7 +667,7 @@ namespace com.quasato.ws.ws20 {
 				return copy(repositoryService.getThesaurusFolder(token));
 			} catch (System.Exception e) {	
 				String msg = "SelviFen_20 (getThesaurusFolder)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -684,7 +684,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (getCategoriesFolder)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -696,7 +696,7 @@ namespace com.quasato.ws.ws20 {
 				return copy(repositoryService.getCategoriesFolder(token));
 			} catch (System.Exception e) {	
 				String msg = "SelviFen_20 (getCategoriesFolder)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}		
 		
@@ -712,7 +712,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (purgeTrash)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -724,7 +724,7 @@ namespace com.quasato.ws.ws20 {
 				repositoryService.purgeTrash(token);
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (purgeTrash)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -741,7 +741,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (hasNode)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -753,7 +753,7 @@ namespace com.quasato.ws.ws20 {
 				return repositoryService.hasNode(token, path);
 			} catch (System.Exception e) {	
 				String msg = "SelviFen_20 (hasNode)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -771,7 +771,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (getNodePath)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -783,7 +783,7 @@ namespace com.quasato.ws.ws20 {
 				return repositoryService.getNodePath(token, uuid);
 			} catch (System.Exception e) {		
 				String msg = "SelviFen_20 (getNodePath)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}		
 		
@@ -800,7 +800,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (getNodeUuid)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -812,7 +812,7 @@ namespace com.quasato.ws.ws20 {
 				return repositoryService.getNodeUuid(token, path);
 			} catch (System.Exception e) {		
 				String msg = "SelviFen_20 (getNodeUuid)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -829,7 +829,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (getAppVersion)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -841,7 +841,7 @@ namespace com.quasato.ws.ws20 {
 				return copy(repositoryService.getAppVersion(token));
 			} catch (System.Exception e) {		
 				String msg = "SelviFen_20 (getAppVersion)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -858,7 +858,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (create)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -872,7 +872,7 @@ namespace com.quasato.ws.ws20 {
 				return copy(documentService.create(token, doc, data));
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (create)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -888,7 +888,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (checkoutDocument)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -900,7 +900,7 @@ namespace com.quasato.ws.ws20 {
 				documentService.checkout(token, docPath);
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (checkoutDocument)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -916,7 +916,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (cancelCheckout)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -928,7 +928,7 @@ namespace com.quasato.ws.ws20 {
 				documentService.cancelCheckout(token, docPath);
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (cancelCheckout)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -944,7 +944,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (checkin)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -956,7 +956,7 @@ namespace com.quasato.ws.ws20 {
 				documentService.checkin(token, docPath, data, comment);
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (checkin)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -974,7 +974,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (documentExists)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -990,7 +990,7 @@ namespace com.quasato.ws.ws20 {
 				return isValid;
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (documentExists)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1007,7 +1007,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (createSimple)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1024,7 +1024,7 @@ namespace com.quasato.ws.ws20 {
 				return docBean;
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (createSimple)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1040,7 +1040,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (deleteDocument)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1052,7 +1052,7 @@ namespace com.quasato.ws.ws20 {
 				documentService.delete(token, docPath);
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (deleteDocument)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1069,7 +1069,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (getProperties)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1082,7 +1082,7 @@ namespace com.quasato.ws.ws20 {
 				return doc;
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (getProperties)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1099,7 +1099,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (getContent)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1112,7 +1112,7 @@ namespace com.quasato.ws.ws20 {
 				return cont;
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (getContent)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1129,7 +1129,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (getContentByVersion)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1142,7 +1142,7 @@ namespace com.quasato.ws.ws20 {
 				return cont;
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (getContent)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1159,7 +1159,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (getChilds)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1184,7 +1184,7 @@ namespace com.quasato.ws.ws20 {
 				return children;
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (getChilds)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1201,7 +1201,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (getChildren)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1225,7 +1225,7 @@ namespace com.quasato.ws.ws20 {
 				return children;
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (getChildren)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1241,7 +1241,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (renameDocument)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1253,7 +1253,7 @@ namespace com.quasato.ws.ws20 {
 				documentService.rename(token, docId, newName);
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (renameDocument)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1269,7 +1269,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (setProperties)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1283,7 +1283,7 @@ namespace com.quasato.ws.ws20 {
 				documentService.setProperties(token, copy(doc));
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (setProperties)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1299,7 +1299,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (forceCancelCheckout)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1311,7 +1311,7 @@ namespace com.quasato.ws.ws20 {
 				documentService.forceCancelCheckout(token, docPath);
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (forceCancelCheckout)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1328,7 +1328,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (getVersionHistory)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1353,7 +1353,7 @@ namespace com.quasato.ws.ws20 {
 				return versionList;
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (getVersionHistory)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1369,7 +1369,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (unlock)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1381,7 +1381,7 @@ namespace com.quasato.ws.ws20 {
 				documentService.unlock(token, docPath);
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (unlock)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1397,7 +1397,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (forceUnlock)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1409,7 +1409,7 @@ namespace com.quasato.ws.ws20 {
 				documentService.forceUnlock(token, docPath);
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (forceUnlock)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1425,7 +1425,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (purge)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1437,7 +1437,7 @@ namespace com.quasato.ws.ws20 {
 				documentService.purge(token, docPath); 
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (purge)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1453,7 +1453,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (move)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1465,7 +1465,7 @@ namespace com.quasato.ws.ws20 {
 				documentService.move(token, docPath, fldPath); 
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (move)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1481,7 +1481,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (restoreVersion)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1493,7 +1493,7 @@ namespace com.quasato.ws.ws20 {
 				documentService.restoreVersion(token, docPath, versionId);
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (restoreVersion)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1509,7 +1509,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (purgeVersionHistory)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1521,7 +1521,7 @@ namespace com.quasato.ws.ws20 {
 				documentService.purgeVersionHistory(token, docPath);
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (purgeVersionHistory)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1538,7 +1538,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (getVersionHistorySize)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1552,7 +1552,7 @@ namespace com.quasato.ws.ws20 {
 				return long_err;
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (getVersionHistorySize)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1569,7 +1569,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (isValid)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1582,7 +1582,7 @@ namespace com.quasato.ws.ws20 {
 				return valid;
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (isValid)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1599,7 +1599,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (getPath)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1609,7 +1609,7 @@ namespace com.quasato.ws.ws20 {
 				return docPath;
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (getPath)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1626,7 +1626,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (lock)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1639,7 +1639,7 @@ namespace com.quasato.ws.ws20 {
 				return lockBean;
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (lock)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1656,7 +1656,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (getChildren)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1680,7 +1680,7 @@ namespace com.quasato.ws.ws20 {
 				return children;
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (getChildren)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1697,7 +1697,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (find)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1722,7 +1722,7 @@ namespace com.quasato.ws.ws20 {
 				return queryResults;
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (find)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1739,7 +1739,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (create)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1752,7 +1752,7 @@ namespace com.quasato.ws.ws20 {
 				return copy(folderService.create(token, copy(folderBean)));
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (create)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1768,7 +1768,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (rename)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1780,7 +1780,7 @@ namespace com.quasato.ws.ws20 {
 				folderService.rename(token, fldPath, newName);
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (rename)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1796,7 +1796,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (delete)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1808,7 +1808,7 @@ namespace com.quasato.ws.ws20 {
 				folderService.delete(token, fldPath);
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (delete)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1825,7 +1825,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (createSimple)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1842,7 +1842,7 @@ namespace com.quasato.ws.ws20 {
 				return fldBean;
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (createSimple)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1859,7 +1859,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (getFolderChilds)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1883,7 +1883,7 @@ namespace com.quasato.ws.ws20 {
 				return folderChildrens;
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (getFolderChilds)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1901,7 +1901,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (folderExist)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1917,7 +1917,7 @@ namespace com.quasato.ws.ws20 {
 				return isValid;
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (folderExists)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1934,7 +1934,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (getFolderPath)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1947,7 +1947,7 @@ namespace com.quasato.ws.ws20 {
 				return fldPath;
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (getFolderPath)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1963,7 +1963,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (folderMove)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1975,7 +1975,7 @@ namespace com.quasato.ws.ws20 {
 				folderService.move(token, fldPath, dstPath);
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (folderMove)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1992,7 +1992,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (getFolderProperties)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -2005,7 +2005,7 @@ namespace com.quasato.ws.ws20 {
 				return folderBean;
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (getFolderProperties)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}		
 		
@@ -2021,7 +2021,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (addGroup)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -2033,7 +2033,7 @@ namespace com.quasato.ws.ws20 {
 				propertyGroupService.addGroup(token, nodePath, grpName);
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (addGroup)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -2049,7 +2049,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (setPropertiesSimple)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -2077,7 +2077,7 @@ namespace com.quasato.ws.ws20 {
 				}
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (setPropertiesSimple)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -2093,7 +2093,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (removeGroup)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -2105,7 +2105,7 @@ namespace com.quasato.ws.ws20 {
 				propertyGroupService.removeGroup(token, nodePath, grpName);
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (removeGroup)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -2122,7 +2122,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (getGroups)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -2146,7 +2146,7 @@ namespace com.quasato.ws.ws20 {
 				return grpBean;
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (getGroups)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -2163,7 +2163,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (getAllGroups)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -2187,7 +2187,7 @@ namespace com.quasato.ws.ws20 {
 				return grpBean;
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (getAllGroups)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -2204,7 +2204,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (hasGroup)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -2217,7 +2217,7 @@ namespace com.quasato.ws.ws20 {
 				return b;
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (hasGroup)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -2234,7 +2234,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (getProperties)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -2258,7 +2258,7 @@ namespace com.quasato.ws.ws20 {
 				return feList;
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (getAllGroups)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -2275,7 +2275,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (getPropertyGroupForm)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -2299,7 +2299,7 @@ namespace com.quasato.ws.ws20 {
 				return feList;
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (getPropertyGroupForm)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -2315,7 +2315,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (setProperties)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -2339,7 +2339,7 @@ namespace com.quasato.ws.ws20 {
 				}
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (setProperties)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -2356,7 +2356,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (create)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -2370,7 +2370,7 @@ namespace com.quasato.ws.ws20 {
 				return copy(mailService.create(token, copy(mailBean)));
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (create)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -2387,7 +2387,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (getMailProperties)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -2400,7 +2400,7 @@ namespace com.quasato.ws.ws20 {
 				return mail;
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (getMailProperties)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}	
 		
@@ -2416,7 +2416,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (mailDelete)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -2428,7 +2428,7 @@ namespace com.quasato.ws.ws20 {
 				mailService.delete(token, mailPath);
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (mailDelete)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -2444,7 +2444,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (mailRename)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -2456,7 +2456,7 @@ namespace com.quasato.ws.ws20 {
 				mailService.rename(token, mailPath, newName);
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (mailRename)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -2472,7 +2472,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (mailMove)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -2484,7 +2484,7 @@ namespace com.quasato.ws.ws20 {
 				mailService.move(token, mailPath, dstPath);
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (mailMove)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -2501,7 +2501,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (getMailChilds)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -2525,7 +2525,7 @@ namespace com.quasato.ws.ws20 {
 				return mailChildrens;
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (getMailChilds)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -2542,7 +2542,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (getMailChildren)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -2566,7 +2566,7 @@ namespace com.quasato.ws.ws20 {
 				return mailChildrens;
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (getMailChildren)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -2584,7 +2584,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (mailExists)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -2602,7 +2602,7 @@ namespace com.quasato.ws.ws20 {
 				return isValid;
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (mailExists)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -2619,7 +2619,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (getMailPath)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -2631,7 +2631,7 @@ namespace com.quasato.ws.ws20 {
 				return mailService.getPath(token, uuid);
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (getMailPath)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -2648,7 +2648,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (add)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -2660,7 +2660,7 @@ namespace com.quasato.ws.ws20 {
 				return copy(noteService.add(token, nodePath, text));
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (add)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -2677,7 +2677,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (get)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -2689,7 +2689,7 @@ namespace com.quasato.ws.ws20 {
 				return copy(noteService.get(token, notePath));
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (get)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -2705,7 +2705,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (delete)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -2717,7 +2717,7 @@ namespace com.quasato.ws.ws20 {
 				noteService.delete(token, notePath);
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (delete)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -2733,7 +2733,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (set)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -2745,7 +2745,7 @@ namespace com.quasato.ws.ws20 {
 				noteService.set(token, notePath, text);
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (set)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -2762,7 +2762,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (list)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -2775,7 +2775,7 @@ namespace com.quasato.ws.ws20 {
 				return copyArray(noteService.list(token, nodePath));
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (list)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -2791,7 +2791,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (subscribe)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -2803,7 +2803,7 @@ namespace com.quasato.ws.ws20 {
 				notificationService.subscribe(token, nodePath);
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (subscribe)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -2819,7 +2819,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (unsubscribe)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -2831,7 +2831,7 @@ namespace com.quasato.ws.ws20 {
 				notificationService.unsubscribe(token, nodePath);
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (unsubscribe)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -2848,7 +2848,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (getSubscriptors)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -2860,7 +2860,7 @@ namespace com.quasato.ws.ws20 {
 				return notificationService.getSubscriptors(token, nodePath);
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (getSubscriptors)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -2876,7 +2876,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (notify)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -2888,7 +2888,7 @@ namespace com.quasato.ws.ws20 {
 				notificationService.notify(token, nodePath, users, mails, message, attachment);
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (unsubscribe)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -2904,7 +2904,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (addCategory)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -2916,7 +2916,7 @@ namespace com.quasato.ws.ws20 {
 				propertyService.addCategory(token, nodePath, catId);
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (addCategory)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -2932,7 +2932,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (removeCategory)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -2944,7 +2944,7 @@ namespace com.quasato.ws.ws20 {
 				propertyService.removeCategory(token, nodePath, catId);
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (removeCategory)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -2961,7 +2961,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (addKeyword)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -2973,7 +2973,7 @@ namespace com.quasato.ws.ws20 {
 				return propertyService.addKeyword(token, nodePath, keyword);
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (addKeyword)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -2989,7 +2989,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (removeKeyword)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -3001,7 +3001,7 @@ namespace com.quasato.ws.ws20 {
 				propertyService.removeKeyword(token, nodePath, keyword);
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (removeKeyword)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -3017,7 +3017,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (setEncryption)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -3029,7 +3029,7 @@ namespace com.quasato.ws.ws20 {
 				propertyService.setEncryption(token, nodePath, cipherName);
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (setEncryption)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}	
 		
@@ -3045,7 +3045,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (unsetEncryption)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -3057,7 +3057,7 @@ namespace com.quasato.ws.ws20 {
 				propertyService.unsetEncryption(token, nodePath);
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (unsetEncryption)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -3073,7 +3073,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (setSigned)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -3085,7 +3085,7 @@ namespace com.quasato.ws.ws20 {
 				propertyService.setSigned(token, nodePath, signed);
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (setSigned)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -3102,7 +3102,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (findByName)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -3114,7 +3114,7 @@ namespace com.quasato.ws.ws20 {
 				return copyArray(searchService.findByName(token, name));
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (findByName)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -3131,7 +3131,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (findByContent)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -3143,7 +3143,7 @@ namespace com.quasato.ws.ws20 {
 				return copyArray(searchService.findByContent(token, content));
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (findByContent)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -3160,7 +3160,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (findByKeywords)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -3172,7 +3172,7 @@ namespace com.quasato.ws.ws20 {
 				return copyArray(searchService.findByKeywords(token, keywords));
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (findByKeywords)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -3189,7 +3189,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (getCategorizedDocuments)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -3201,7 +3201,7 @@ namespace com.quasato.ws.ws20 {
 				return copyArray(searchService.getCategorizedDocuments(token, categoryId));
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (getCategorizedDocuments)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}		
 		
@@ -3218,7 +3218,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (saveSearch)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -3231,7 +3231,7 @@ namespace com.quasato.ws.ws20 {
 				return searchService.saveSearch(token, copy(param));
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (saveSearch)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -3247,7 +3247,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (updateSearch)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -3259,7 +3259,7 @@ namespace com.quasato.ws.ws20 {
 				searchService.updateSearch(token, copy(param));
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (updateSearch)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -3275,7 +3275,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (deleteSearch)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -3287,7 +3287,7 @@ namespace com.quasato.ws.ws20 {
 				searchService.deleteSearch(token, qpId);
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (deleteSearch)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -3304,7 +3304,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (getSearch)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -3316,7 +3316,7 @@ namespace com.quasato.ws.ws20 {
 				return copy(searchService.getSearch(token, qpId));
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (findByKeywords)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -3333,7 +3333,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (getAllSearchs)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -3345,7 +3345,7 @@ namespace com.quasato.ws.ws20 {
 				return copyArray(searchService.getAllSearchs(token));
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (getAllSearchs)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -3362,7 +3362,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (getKeywordMap)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -3385,7 +3385,7 @@ namespace com.quasato.ws.ws20 {
 				return map;
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (getKeywordMap)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -3402,7 +3402,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (bookmarkAdd)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -3414,7 +3414,7 @@ namespace com.quasato.ws.ws20 {
 				return copy(bookmarkService.add(token, nodePath, name));
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (bookmarkAdd)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -3431,7 +3431,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (bookmarkGet)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -3443,7 +3443,7 @@ namespace com.quasato.ws.ws20 {
 				return copy(bookmarkService.get(token, bmId));
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (bookmarkGet)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -3459,7 +3459,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (bookmarkRemove)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -3471,7 +3471,7 @@ namespace com.quasato.ws.ws20 {
 				bookmarkService.remove(token, bmId);
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (bookmarkRemove)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -3488,7 +3488,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (bookmarkRename)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -3500,7 +3500,7 @@ namespace com.quasato.ws.ws20 {
 				return copy(bookmarkService.rename(token, bmId, newName));
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (bookmarkRename)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -3517,7 +3517,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (getAllBookmark)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -3529,7 +3529,7 @@ namespace com.quasato.ws.ws20 {
 				return copyArray(bookmarkService.getAll(token));
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (getAllBookmark)\n"+e.Message+"\n\n"+e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -3545,7 +3545,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (registerProcessDefinition)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -3557,7 +3557,7 @@ namespace com.quasato.ws.ws20 {
 				workFlowService.registerProcessDefinition(token, pda);
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (registerProcessDefinition)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -3573,7 +3573,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (deleteProcessDefinition)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -3585,7 +3585,7 @@ namespace com.quasato.ws.ws20 {
 				workFlowService.deleteProcessDefinition(token, pdId);
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (deleteProcessDefinition)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -3602,7 +3602,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (getProcessDefinition)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -3614,7 +3614,7 @@ namespace com.quasato.ws.ws20 {
 				return copy(workFlowService.getProcessDefinition(token, pdId));
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (getProcessDefinition)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -3631,7 +3631,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (getProcessDefinitionImage)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -3643,7 +3643,7 @@ namespace com.quasato.ws.ws20 {
 				return workFlowService.getProcessDefinitionImage(token, pdId, node);
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (getProcessDefinitionImage)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -3660,7 +3660,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (runProcessDefinition)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -3674,7 +3674,7 @@ namespace com.quasato.ws.ws20 {
 				return copy(workFlowService.runProcessDefinition(token, pdId, uuId, copyArray(values)));
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (runProcessDefinition)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -3691,7 +3691,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (sendProcessInstanceSignal)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -3703,7 +3703,7 @@ namespace com.quasato.ws.ws20 {
 				return copy(workFlowService.sendProcessInstanceSignal(token, piId, transName));
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (sendProcessInstanceSignal)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -3719,7 +3719,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (endProcessInstance)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -3731,7 +3731,7 @@ namespace com.quasato.ws.ws20 {
 				workFlowService.endProcessInstance(token, piId);
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (endProcessInstance)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -3747,7 +3747,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (deleteProcessInstance)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -3759,7 +3759,7 @@ namespace com.quasato.ws.ws20 {
 				workFlowService.deleteProcessInstance(token, piId);
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (deleteProcessInstance)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -3776,7 +3776,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (findProcessInstances)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -3788,7 +3788,7 @@ namespace com.quasato.ws.ws20 {
 				return copyArray(workFlowService.findProcessInstances(token, piId));
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (findProcessInstances)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 				
@@ -3805,7 +3805,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (findAllProcessDefinitions)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -3817,7 +3817,7 @@ namespace com.quasato.ws.ws20 {
 				return copyArray(workFlowService.findAllProcessDefinitions(token));
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (findAllProcessDefinitions)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -3834,7 +3834,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (findLatestProcessDefinitions)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -3846,7 +3846,7 @@ namespace com.quasato.ws.ws20 {
 				return copyArray(workFlowService.findLatestProcessDefinitions(token));
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (findLatestProcessDefinitions)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -3863,7 +3863,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (getProcessInstance)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -3875,7 +3875,7 @@ namespace com.quasato.ws.ws20 {
 				return copy(workFlowService.getProcessInstance(token, piId));
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (getProcessInstance)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -3891,7 +3891,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (suspendProcessInstance)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -3903,7 +3903,7 @@ namespace com.quasato.ws.ws20 {
 				workFlowService.suspendProcessInstance(token, piId);
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (suspendProcessInstance)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -3919,7 +3919,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (resumeProcessInstance)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -3931,7 +3931,7 @@ namespace com.quasato.ws.ws20 {
 				workFlowService.resumeProcessInstance(token, piId);
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (resumeProcessInstance)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -3948,7 +3948,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (findUserTaskInstances)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -3960,7 +3960,7 @@ namespace com.quasato.ws.ws20 {
 				return copyArray(workFlowService.findUserTaskInstances(token));
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (findUserTaskInstances)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -3977,7 +3977,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (findPooledTaskInstances)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -3989,7 +3989,7 @@ namespace com.quasato.ws.ws20 {
 				return copyArray(workFlowService.findPooledTaskInstances(token));
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (findPooledTaskInstances)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -4006,7 +4006,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (findTaskInstances)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -4018,7 +4018,7 @@ namespace com.quasato.ws.ws20 {
 				return copyArray(workFlowService.findTaskInstances(token, piId));
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (findTaskInstances)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -4034,7 +4034,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (setTaskInstanceValues)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -4047,7 +4047,7 @@ namespace com.quasato.ws.ws20 {
 				workFlowService.setTaskInstanceValues(token, piId, transName, copyArray(values));
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (setTaskInstanceValues)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -4064,7 +4064,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (getTaskInstance)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -4076,7 +4076,7 @@ namespace com.quasato.ws.ws20 {
 				return copy(workFlowService.getTaskInstance(token, tiId));
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (getTaskInstance)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -4092,7 +4092,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (setTaskInstanceActorId)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -4104,7 +4104,7 @@ namespace com.quasato.ws.ws20 {
 				workFlowService.setTaskInstanceActorId(token, tiId, actorId);
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (setTaskInstanceActorId)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -4120,7 +4120,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (startTaskInstance)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -4132,7 +4132,7 @@ namespace com.quasato.ws.ws20 {
 				workFlowService.startTaskInstance(token, tiId);
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (startTaskInstance)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -4148,7 +4148,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (endTaskInstance)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -4160,7 +4160,7 @@ namespace com.quasato.ws.ws20 {
 				workFlowService.endTaskInstance(token, tiId, transName);
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (endTaskInstance)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -4177,7 +4177,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (getToken)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -4189,7 +4189,7 @@ namespace com.quasato.ws.ws20 {
 				return copy(workFlowService.getToken(token, tkId));
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (getToken)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -4206,7 +4206,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (sendTokenSignal)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -4218,7 +4218,7 @@ namespace com.quasato.ws.ws20 {
 				return copy(workFlowService.sendTokenSignal(token, tkId, transName));
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (sendTokenSignal)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -4235,7 +4235,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (getUserCheckedOutDocuments)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -4247,7 +4247,7 @@ namespace com.quasato.ws.ws20 {
 				return copyArray(dashBoardService.getUserCheckedOutDocuments(token));
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (getUserCheckedOutDocuments)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}		
 		
@@ -4264,7 +4264,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (getUserLastModifiedDocuments)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -4276,7 +4276,7 @@ namespace com.quasato.ws.ws20 {
 				return copyArray(dashBoardService.getUserLastModifiedDocuments(token));
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (getUserLastModifiedDocuments)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -4293,7 +4293,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (getUserLockedDocuments)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -4305,7 +4305,7 @@ namespace com.quasato.ws.ws20 {
 				return copyArray(dashBoardService.getUserLockedDocuments(token));
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (getUserLockedDocuments)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -4322,7 +4322,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (getUserSubscribedDocuments)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -4334,7 +4334,7 @@ namespace com.quasato.ws.ws20 {
 				return copyArray(dashBoardService.getUserSubscribedDocuments(token));
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (getUserSubscribedDocuments)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -4351,7 +4351,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (getUserSubscribedFolders)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -4363,7 +4363,7 @@ namespace com.quasato.ws.ws20 {
 				return copyArray(dashBoardService.getUserSubscribedFolders(token));
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (getUserSubscribedFolders)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -4380,7 +4380,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (getUserLastDownloadedDocuments)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -4392,7 +4392,7 @@ namespace com.quasato.ws.ws20 {
 				return copyArray(dashBoardService.getUserLastDownloadedDocuments(token));
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (getUserLastDownloadedDocuments)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -4409,7 +4409,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (getUserLastImportedMailAttachments)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -4421,7 +4421,7 @@ namespace com.quasato.ws.ws20 {
 				return copyArray(dashBoardService.getUserLastImportedMailAttachments(token));
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (getUserLastImportedMailAttachments)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -4438,7 +4438,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (getUserLastImportedMails)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -4450,7 +4450,7 @@ namespace com.quasato.ws.ws20 {
 				return copyArray(dashBoardService.getUserLastImportedMails(token));
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (getUserLastImportedMails)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -4467,7 +4467,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (getUserDocumentsSize)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -4479,7 +4479,7 @@ namespace com.quasato.ws.ws20 {
 				return dashBoardService.getUserDocumentsSize(token);
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (getUserDocumentsSize)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -4496,7 +4496,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (getUserSearchs)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -4508,7 +4508,7 @@ namespace com.quasato.ws.ws20 {
 				return copyArray(dashBoardService.getUserSearchs(token));
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (getUserSearchs)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -4525,7 +4525,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (find)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -4537,7 +4537,7 @@ namespace com.quasato.ws.ws20 {
 				return copyArray(dashBoardService.find(token, qpId));
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (find)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -4554,7 +4554,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (getLastWeekTopDownloadedDocuments)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -4566,7 +4566,7 @@ namespace com.quasato.ws.ws20 {
 				return copyArray(dashBoardService.getLastWeekTopDownloadedDocuments(token));
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (getLastWeekTopDownloadedDocuments)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -4583,7 +4583,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (getLastMonthTopDownloadedDocuments)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -4595,7 +4595,7 @@ namespace com.quasato.ws.ws20 {
 				return copyArray(dashBoardService.getLastMonthTopDownloadedDocuments(token));
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (getLastMonthTopDownloadedDocuments)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -4612,7 +4612,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (getLastWeekTopModifiedDocuments)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -4624,7 +4624,7 @@ namespace com.quasato.ws.ws20 {
 				return copyArray(dashBoardService.getLastWeekTopModifiedDocuments(token));
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (getLastWeekTopModifiedDocuments)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -4641,7 +4641,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (getLastMonthTopModifiedDocuments)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -4653,7 +4653,7 @@ namespace com.quasato.ws.ws20 {
 				return copyArray(dashBoardService.getLastMonthTopModifiedDocuments(token));
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (getLastMonthTopModifiedDocuments)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -4670,7 +4670,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (getLastModifiedDocuments)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -4682,7 +4682,7 @@ namespace com.quasato.ws.ws20 {
 				return copyArray(dashBoardService.getLastModifiedDocuments(token));
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (getLastModifiedDocuments)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -4698,7 +4698,7 @@ namespace com.quasato.ws.ws20 {
 			} catch (System.Exception e) {
 				if (!token.Equals("")) { logout(token); token = ""; }
 				String msg = "SelviFen_20 (visiteNode)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -4712,7 +4712,7 @@ namespace com.quasato.ws.ws20 {
 				dashBoardService.visiteNode(token, source, node, date, dateSpecified);
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (visiteNode)\n"+e.Message+"\n\n"+e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -4886,7 +4886,7 @@ namespace com.quasato.ws.ws20 {
 		
 		/// <summary>
 		/// Builds the outgoing query. There is no null check, so a null bean throws and the caller
-		/// wraps it as SelviFenException.
+		/// wraps it as WebserviceException.
 		/// </summary>
 		private queryParams copy(NORMETORQueryParamsBean queryParamsBean) {
 			queryParams qp = new queryParams();
@@ -4933,7 +4933,7 @@ namespace com.quasato.ws.ws20 {
 		
 		/// <summary>
 		/// There is no null check. A null app version throws, and getAppVersion wraps that as
-		/// SelviFenException.
+		/// WebserviceException.
 		/// </summary>
 		private NORMETORAppVersionBean copy(appVersion appVer) {
 			NORMETORAppVersionBean appVerBean = new NORMETORAppVersionBean();
@@ -5205,7 +5205,7 @@ namespace com.quasato.ws.ws20 {
 		
 		/// <summary>
 		/// There is no null check. A null bookmark from the service throws, and the caller wraps
-		/// that as SelviFenException.
+		/// that as WebserviceException.
 		/// </summary>
 		private NORMETORBookmarkBean copy(bookmark bookmark) {
 			NORMETORBookmarkBean bmBean = new NORMETORBookmarkBean();

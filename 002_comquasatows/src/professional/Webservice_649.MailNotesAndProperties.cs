@@ -8,7 +8,7 @@ namespace com.quasato.ws.professional {
 	/**
 	 * QuasaTo connector
 	 */
-	internal partial class SelviFen_649 : SelviFen {
+	internal partial class Webservice_649 : Webservice {
 		
 		/******************************************************/
 		/**********         NORMETORPropertyGroup         **********/
@@ -36,10 +36,10 @@ namespace com.quasato.ws.professional {
 					logout(token);
 					token = "";
 				}
-				// The inner overload has already wrapped the failure in a SelviFenException, so
+				// The inner overload has already wrapped the failure in a WebserviceException, so
 				// this message nests that text under a second header naming the method.
 				string msg = "SelviFen_649 (getGroups)\n" + ex.Message + "\n\n" + ex.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -70,7 +70,7 @@ namespace com.quasato.ws.professional {
 			} catch(Exception e){
 				// Only the message and stack trace are kept, not the exception type.
 				string msg = "SelviFen_649 (getGroups)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 
@@ -92,7 +92,7 @@ namespace com.quasato.ws.professional {
 					token = "";
 				}
 				string msg = "SelviFen_649 (getAllGroups)\n" + ex.Message + "\n\n" + ex.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -118,7 +118,7 @@ namespace com.quasato.ws.professional {
 				return ret;
 			} catch(Exception e){
 				string msg = "SelviFen_649 (getAllGroups)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -140,7 +140,7 @@ namespace com.quasato.ws.professional {
 					token = "";
 				}
 				string msg = "SelviFen_649 (hasGroup)\n" + ex.Message + "\n\n" + ex.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -153,7 +153,7 @@ namespace com.quasato.ws.professional {
 				return ret;
 			} catch(Exception e){
 				string msg = "SelviFen_649 (hasGroup)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -175,7 +175,7 @@ namespace com.quasato.ws.professional {
 					token = "";
 				}
 				string msg = "SelviFen_649 (getProperties)\n" + ex.Message + "\n\n" + ex.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -201,7 +201,7 @@ namespace com.quasato.ws.professional {
 				return ret;
 			} catch(Exception e){
 				string msg = "SelviFen_649 (getProperties)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -223,7 +223,7 @@ namespace com.quasato.ws.professional {
 					token = "";
 				}
 				string msg = "SelviFen_649 (getPropertyGroupForm)\n" + ex.Message + "\n\n" + ex.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -248,7 +248,7 @@ namespace com.quasato.ws.professional {
 				return ret;
 			} catch(Exception e){
 				string msg = "SelviFen_649 (getPropertyGroupForm)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -269,7 +269,7 @@ namespace com.quasato.ws.professional {
 					token = "";
 				}
 				string msg = "SelviFen_649 (setProperties)\n" + ex.Message + "\n\n" + ex.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -295,7 +295,7 @@ namespace com.quasato.ws.professional {
 				}
 			} catch(Exception e){
 				string msg = "SelviFen_649 (setProperties)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -321,7 +321,7 @@ namespace com.quasato.ws.professional {
 					token = "";
 				}
 				string msg = "SelviFen_649 (create)\n" + ex.Message + "\n\n" + ex.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -335,7 +335,7 @@ namespace com.quasato.ws.professional {
 				return copy(mailService.create(token,copy(mailBean)));
 			} catch(Exception e){
 				string msg = "SelviFen_649 (create)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -357,7 +357,7 @@ namespace com.quasato.ws.professional {
 					token = "";
 				}
 				string msg = "SelviFen_649 (getMailProperties)\n" + ex.Message + "\n\n" + ex.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -371,7 +371,7 @@ namespace com.quasato.ws.professional {
 				return bean;
 			} catch(Exception e){
 				string msg = "SelviFen_649 (getMailProperties)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 				
@@ -392,7 +392,7 @@ namespace com.quasato.ws.professional {
 					token = "";
 				}
 				string msg = "SelviFen_649 (mailDelete)\n" + ex.Message + "\n\n" + ex.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -404,7 +404,7 @@ namespace com.quasato.ws.professional {
 				mailService.delete(token,mailPath);
 			} catch(Exception e){
 				string msg = "SelviFen_649 (mailDelete)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -425,7 +425,7 @@ namespace com.quasato.ws.professional {
 					token = "";
 				}
 				string msg = "SelviFen_649 (mailRename)\n" + ex.Message + "\n\n" + ex.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -437,7 +437,7 @@ namespace com.quasato.ws.professional {
 				mailService.rename(token,mailPath,newName);
 			} catch(Exception e){
 				string msg = "SelviFen_649 (mailRename)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -458,7 +458,7 @@ namespace com.quasato.ws.professional {
 					token = "";
 				}
 				string msg = "SelviFen_649 (mailMove)\n" + ex.Message + "\n\n" + ex.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -470,7 +470,7 @@ namespace com.quasato.ws.professional {
 				mailService.move(token,mailPath,dstPath);
 			} catch(Exception e){
 				string msg = "SelviFen_649 (mailMove)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -492,7 +492,7 @@ namespace com.quasato.ws.professional {
 					token = "";
 				}
 				string msg = "SelviFen_649 (getMailChilds)\n" + ex.Message + "\n\n" + ex.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -519,7 +519,7 @@ namespace com.quasato.ws.professional {
 				return ret;
 			} catch(Exception e){
 				string msg = "SelviFen_649 (getMailChilds)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -541,7 +541,7 @@ namespace com.quasato.ws.professional {
 					token = "";
 				}
 				string msg = "SelviFen_649 (getMailChildren)\n" + ex.Message + "\n\n" + ex.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -566,7 +566,7 @@ namespace com.quasato.ws.professional {
 				return ret;
 			} catch(Exception e){
 				string msg = "SelviFen_649 (getMailChildren)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -590,7 +590,7 @@ namespace com.quasato.ws.professional {
 					token = "";
 				}
 				string msg = "SelviFen_649 (mailExists)\n" + ex.Message + "\n\n" + ex.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -610,7 +610,7 @@ namespace com.quasato.ws.professional {
 				return ret;
 			} catch(Exception e){
 				string msg = "SelviFen_649 (mailExists)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -632,7 +632,7 @@ namespace com.quasato.ws.professional {
 					token = "";
 				}
 				string msg = "SelviFen_649 (getMailPath)\n" + ex.Message + "\n\n" + ex.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -645,7 +645,7 @@ namespace com.quasato.ws.professional {
 				return mailService.getPath(token,uuid);
 			} catch(Exception e){
 				string msg = "SelviFen_649 (getMailPath)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -671,7 +671,7 @@ namespace com.quasato.ws.professional {
 					token = "";
 				}
 				string msg = "SelviFen_649 (add)\n" + ex.Message + "\n\n" + ex.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -684,7 +684,7 @@ namespace com.quasato.ws.professional {
 				return copy(noteService.add(token,nodePath,text));
 			} catch(Exception e){
 				string msg = "SelviFen_649 (add)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -706,7 +706,7 @@ namespace com.quasato.ws.professional {
 					token = "";
 				}
 				string msg = "SelviFen_649 (get)\n" + ex.Message + "\n\n" + ex.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -719,7 +719,7 @@ namespace com.quasato.ws.professional {
 				return copy(noteService.get(token,notePath));
 			} catch(Exception e){
 				string msg = "SelviFen_649 (get)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -741,7 +741,7 @@ namespace com.quasato.ws.professional {
 					token = "";
 				}
 				string msg = "SelviFen_649 (delete)\n" + ex.Message + "\n\n" + ex.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -753,7 +753,7 @@ namespace com.quasato.ws.professional {
 				noteService.delete(token,notePath);
 			} catch(Exception e){
 				string msg = "SelviFen_649 (delete)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -774,7 +774,7 @@ namespace com.quasato.ws.professional {
 					token = "";
 				}
 				string msg = "SelviFen_649 (set)\n" + ex.Message + "\n\n" + ex.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -786,7 +786,7 @@ namespace com.quasato.ws.professional {
 				noteService.set(token,notePath,text);
 			} catch(Exception e){
 				string msg = "SelviFen_649 (set)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -808,7 +808,7 @@ namespace com.quasato.ws.professional {
 					token = "";
 				}
 				string msg = "SelviFen_649 (list)\n" + ex.Message + "\n\n" + ex.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -821,7 +821,7 @@ namespace com.quasato.ws.professional {
 				return copyArray(noteService.list(token,nodePath));
 			} catch(Exception e){
 				string msg = "SelviFen_649 (list)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -845,7 +845,7 @@ namespace com.quasato.ws.professional {
 					token = "";
 				}
 				string msg = "SelviFen_649 (subscribe)\n" + ex.Message + "\n\n" + ex.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -857,7 +857,7 @@ namespace com.quasato.ws.professional {
 				notificationService.subscribe(token,nodePath);
 			} catch(Exception e){
 				string msg = "SelviFen_649 (subscribe)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -878,7 +878,7 @@ namespace com.quasato.ws.professional {
 					token = "";
 				}
 				string msg = "SelviFen_649 (unsubscribe)\n" + ex.Message + "\n\n" + ex.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -891,7 +891,7 @@ namespace com.quasato.ws.professional {
 				notificationService.unsubscribe(token,nodePath);
 			} catch(Exception e){
 				string msg = "SelviFen_649 (unsubscribe)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -913,7 +913,7 @@ namespace com.quasato.ws.professional {
 					token = "";
 				}
 				string msg = "SelviFen_649 (getSubscriptors)\n" + ex.Message + "\n\n" + ex.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -927,7 +927,7 @@ namespace com.quasato.ws.professional {
 				return notificationService.getSubscriptors(token,nodePath);
 			} catch(Exception e){
 				string msg = "SelviFen_649 (getSubscriptors)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -948,7 +948,7 @@ namespace com.quasato.ws.professional {
 					token = "";
 				}
 				string msg = "SelviFen_649 (notify)\n" + ex.Message + "\n\n" + ex.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -961,7 +961,7 @@ namespace com.quasato.ws.professional {
 				notificationService.notify(token,nodePath,users,mails,message,attachment);
 			} catch(Exception e){
 				string msg = "SelviFen_649 (notify)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -985,7 +985,7 @@ namespace com.quasato.ws.professional {
 					token = "";
 				}
 				string msg = "SelviFen_649 (addCategory)\n" + ex.Message + "\n\n" + ex.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -998,7 +998,7 @@ namespace com.quasato.ws.professional {
 				propertyService.addCategory(token,nodePath,catId);
 			} catch(Exception e){
 				string msg = "SelviFen_649 (addCategory)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1019,7 +1019,7 @@ namespace com.quasato.ws.professional {
 					token = "";
 				}
 				string msg = "SelviFen_649 (removeCategory)\n" + ex.Message + "\n\n" + ex.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1031,7 +1031,7 @@ namespace com.quasato.ws.professional {
 				propertyService.removeCategory(token,nodePath,catId);
 			} catch(Exception e){
 				string msg = "SelviFen_649 (removeCategory)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 
@@ -1053,7 +1053,7 @@ namespace com.quasato.ws.professional {
 					token = "";
 				}
 				string msg = "SelviFen_649 (addKeyword)\n" + ex.Message + "\n\n" + ex.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1066,7 +1066,7 @@ namespace com.quasato.ws.professional {
 				return propertyService.addKeyword(token,nodePath,keyword);
 			} catch(Exception e){
 				string msg = "SelviFen_649 (addKeyword)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1087,7 +1087,7 @@ namespace com.quasato.ws.professional {
 					token = "";
 				}
 				string msg = "SelviFen_649 (removeKeyword)\n" + ex.Message + "\n\n" + ex.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1099,7 +1099,7 @@ namespace com.quasato.ws.professional {
 				propertyService.removeKeyword(token,nodePath,keyword);
 			} catch(Exception e){
 				string msg = "SelviFen_649 (removeKeyword)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1120,7 +1120,7 @@ namespace com.quasato.ws.professional {
 					token = "";
 				}
 				string msg = "SelviFen_649 (setEncryption)\n" + ex.Message + "\n\n" + ex.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1132,7 +1132,7 @@ namespace com.quasato.ws.professional {
 				propertyService.setEncryption(token,nodePath,cipherName);
 			} catch(Exception e){
 				string msg = "SelviFen_649 (setEncryption)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1153,7 +1153,7 @@ namespace com.quasato.ws.professional {
 					token = "";
 				}
 				string msg = "SelviFen_649 (unsetEncryption)\n" + ex.Message + "\n\n" + ex.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1165,7 +1165,7 @@ namespace com.quasato.ws.professional {
 				propertyService.unsetEncryption(token,nodePath);
 			} catch(Exception e){
 				string msg = "SelviFen_649 (unsetEncryption)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1186,7 +1186,7 @@ namespace com.quasato.ws.professional {
 					token = "";
 				}
 				string msg = "SelviFen_649 (setSigned)\n" + ex.Message + "\n\n" + ex.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1199,7 +1199,7 @@ namespace com.quasato.ws.professional {
 				propertyService.setSigned(token,nodePath,signed);
 			} catch(Exception e){
 				string msg = "SelviFen_649 (setSigned)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 
@@ -1224,7 +1224,7 @@ namespace com.quasato.ws.professional {
 					token = "";
 				}
 				string msg = "SelviFen_649 (findByName)\n" + ex.Message + "\n\n" + ex.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		
@@ -1237,7 +1237,7 @@ namespace com.quasato.ws.professional {
 				return copyArray(searchService.findByName(token,name));
 			} catch(Exception e){
 				string msg = "SelviFen_649 (findByName)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(msg);
+				throw new WebserviceException(msg);
 			}
 		}
 		

@@ -2,7 +2,7 @@ using com.quasato.ws.bean;
 
 namespace com.quasato.ws.professional
 {
-    partial class SelviFen_646 : SelviFen
+    partial class Webservice_646 : Webservice
     {
 	/// <summary>
 	/// This maps a form element from the bean to the proxy type, and only in that direction.

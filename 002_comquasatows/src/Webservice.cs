@@ -5,7 +5,7 @@ namespace com.quasato.ws {
 	/// <summary>
 	/// What the program asks of a server client, whatever the server version.
 	/// </summary>
-	public interface SelviFen {
+	public interface Webservice {
 		void refreshConfiguration(string host, string userName, string password);
 		NORMETORFolderBean getRootFolder();
 		NORMETORFolderBean getTemplatesFolder();

@@ -9,7 +9,7 @@ namespace com.quasato.ws.professional {
 /// <summary>
 /// QuasaTo web service access
 /// </summary>
-internal partial class SelviFen_649 : SelviFen {
+internal partial class Webservice_649 : Webservice {
 	/// <summary>
 	/// One SOAP proxy per server area, all built against the same host in refreshConfiguration;
 	/// every call below goes through these fields.
@@ -45,7 +45,7 @@ internal partial class SelviFen_649 : SelviFen {
 	/// <param name="host">Hostname to access on</param>
 	/// <param name="username">User credential</param>
 	/// <param name="password">Password credential</param>
-	public SelviFen_649(String host, String username, String password) {
+	public Webservice_649(String host, String username, String password) {
 		// The constructor and later reconfiguration share one path, so a rebuilt instance and a
 		// reconfigured one end up in the same state.
 		refreshConfiguration(host, username, password); 
@@ -97,7 +97,7 @@ internal partial class SelviFen_649 : SelviFen {
 				// extension text. For example, "Professional Edition" passes. A null extension
 				// throws here, and that error is wrapped like any other.
 				if (!appVersion.extension.ToLower().Contains("professional")) {
-					throw new SelviFenException("Only works with QuasaTo Professional Version");
+					throw new WebserviceException("Only works with QuasaTo Professional Version");
 				}
 					
 				// Set only after the check passes, so a server that fails the check is queried
@@ -107,11 +107,11 @@ internal partial class SelviFen_649 : SelviFen {
 
 			return token;
 		} catch (Exception exc) {
-			// Any failure, including the edition rejection, is rethrown as SelviFenException. The
+			// Any failure, including the edition rejection, is rethrown as WebserviceException. The
 			// message carries the method tag, the original message and exc.ToString(), so wrapping
 			// an already wrapped error nests the text.
 			String items = "SelviFen_649 (login)\n" + exc.Message + "\n\n" + exc.ToString();
-			throw new SelviFenException(items);
+			throw new WebserviceException(items);
 		}
 	}
 	
@@ -123,7 +123,7 @@ internal partial class SelviFen_649 : SelviFen {
 			authService.logout(token);
 		} catch (Exception exc) {
 			String xfaces = "SelviFen_649 (logout)\n" + exc.Message + "\n\n" + exc.ToString();
-			throw new SelviFenException(xfaces);
+			throw new WebserviceException(xfaces);
 		}
 	}
 
@@ -157,7 +157,7 @@ internal partial class SelviFen_649 : SelviFen {
 			// These wrappers log exc.StackTrace rather than exc.ToString(), so inner-exception
 			// details are not included in the message.
 			String msg = "SelviFen_649 (getGrantedRoles)\n" + exc.Message + "\n\n" + exc.StackTrace;
-			throw new SelviFenException(msg);
+			throw new WebserviceException(msg);
 		}
 	}
 	
@@ -176,7 +176,7 @@ internal partial class SelviFen_649 : SelviFen {
 			// A null array from the service produces an empty dictionary, not null.
 			if (roles != null) {
 				for (int i=0; i<roles.Length; i++) {
-					// Add throws on a duplicate key, and that error surfaces as SelviFenException.
+					// Add throws on a duplicate key, and that error surfaces as WebserviceException.
 					objRoles.Add(roles[i].key, roles[i].value);
 				}
 			}
@@ -184,7 +184,7 @@ internal partial class SelviFen_649 : SelviFen {
 			return objRoles;
 		} catch (Exception exc) {
 			String msg = "SelviFen_649 (getGrantedRoles)\n" + exc.Message + "\n\n" + exc.StackTrace;
-			throw new SelviFenException(msg);
+			throw new WebserviceException(msg);
 		}
 	}
 	
@@ -204,7 +204,7 @@ internal partial class SelviFen_649 : SelviFen {
 			}
 			
 			String msg = "SelviFen_649 (getGrantedUsers)\n" + exc.Message + "\n\n" + exc.StackTrace;
-			throw new SelviFenException(msg);
+			throw new WebserviceException(msg);
 		}
 	}
 
@@ -230,7 +230,7 @@ internal partial class SelviFen_649 : SelviFen {
 			return objRoles;
 		} catch (Exception exc) {
 			String msg = "SelviFen_649 (getGrantedUsers)\n" + exc.Message + "\n\n" + exc.StackTrace;
-			throw new SelviFenException(msg);
+			throw new WebserviceException(msg);
 		}
 	}
 	
@@ -253,7 +253,7 @@ internal partial class SelviFen_649 : SelviFen {
 			}
 			
 			String msg = "SelviFen_649 (getRoles)\n" + exc.Message + "\n\n" + exc.StackTrace;
-			throw new SelviFenException(msg);
+			throw new WebserviceException(msg);
 		}
 	}
 	
@@ -265,7 +265,7 @@ internal partial class SelviFen_649 : SelviFen {
 			return authService.getRoles(token);
 		} catch (Exception exc) {
 			String msg = "SelviFen_649 (getRoles)\n" + exc.Message + "\n\n" + exc.StackTrace;
-			throw new SelviFenException(msg);
+			throw new WebserviceException(msg);
 		}
 	}
 
@@ -288,7 +288,7 @@ internal partial class SelviFen_649 : SelviFen {
 			}
 			
 			String msg = "SelviFen_649 (getUsers)\n" + exc.Message + "\n\n" + exc.StackTrace;
-			throw new SelviFenException(msg);
+			throw new WebserviceException(msg);
 		}
 	}
 	
@@ -300,7 +300,7 @@ internal partial class SelviFen_649 : SelviFen {
 			return authService.getUsers(token);
 		} catch (Exception exc) {
 			String msg = "SelviFen_649 (getUsers)\n" + exc.Message + "\n\n" + exc.StackTrace;
-			throw new SelviFenException(msg);
+			throw new WebserviceException(msg);
 		}
 	}
 
@@ -322,7 +322,7 @@ internal partial class SelviFen_649 : SelviFen {
 			}
 			
 			String msg = "SelviFen_649 (grantRole)\n" + exc.Message + "\n\n" + exc.StackTrace;
-			throw new SelviFenException(msg);
+			throw new WebserviceException(msg);
 		}
 	}
 	
@@ -335,7 +335,7 @@ internal partial class SelviFen_649 : SelviFen {
 			authService.grantRole(token, nodePath, role, permission, recursive);
 		} catch (Exception exc) {
 			String msg = "SelviFen_649 (grantRole)\n" + exc.Message + "\n\n" + exc.StackTrace;
-			throw new SelviFenException(msg);
+			throw new WebserviceException(msg);
 		}
 	}
 	
@@ -357,7 +357,7 @@ internal partial class SelviFen_649 : SelviFen {
 			}
 			
 			String msg = "SelviFen_649 (grantUser)\n" + exc.Message + "\n\n" + exc.StackTrace;
-			throw new SelviFenException(msg);
+			throw new WebserviceException(msg);
 		}
 	}
 	
@@ -369,7 +369,7 @@ internal partial class SelviFen_649 : SelviFen {
 			authService.grantUser(token, nodePath, user, permission, recursive);
 		} catch (Exception exc) {
 			String msg = "SelviFen_649 (grantUser)\n" + exc.Message + "\n\n" + exc.StackTrace;
-			throw new SelviFenException(msg);
+			throw new WebserviceException(msg);
 		}
 	}
 	
@@ -391,7 +391,7 @@ internal partial class SelviFen_649 : SelviFen {
 			}
 			
 			String msg = "SelviFen_649 (revokeRole)\n" + exc.Message + "\n\n" + exc.StackTrace;
-			throw new SelviFenException(msg);
+			throw new WebserviceException(msg);
 		}
 	}
 	
@@ -403,7 +403,7 @@ internal partial class SelviFen_649 : SelviFen {
 			authService.revokeRole(token, nodePath, role, permission, recursive);
 		} catch (Exception exc) {
 			String msg = "SelviFen_649 (revokeRole)\n" + exc.Message + "\n\n" + exc.StackTrace;
-			throw new SelviFenException(msg);
+			throw new WebserviceException(msg);
 		}
 	}
 	
@@ -426,7 +426,7 @@ internal partial class SelviFen_649 : SelviFen {
 			}
 			
 			String msg = "SelviFen_649 (revokeUser)\n" + exc.Message + "\n\n" + exc.StackTrace;
-			throw new SelviFenException(msg);
+			throw new WebserviceException(msg);
 		}
 	}
 	
@@ -438,7 +438,7 @@ internal partial class SelviFen_649 : SelviFen {
 			authService.revokeUser(token, nodePath, user, permission, recursive);
 		} catch (Exception exc) {
 			String msg = "SelviFen_649 (revokeUser)\n" + exc.Message + "\n\n" + exc.StackTrace;
-			throw new SelviFenException(msg);
+			throw new WebserviceException(msg);
 		}
 	}
 
@@ -461,7 +461,7 @@ internal partial class SelviFen_649 : SelviFen {
 			}
 			
 			String msg = "SelviFen_649 (getRolesByUser)\n" + exc.Message + "\n\n" + exc.StackTrace;
-			throw new SelviFenException(msg);
+			throw new WebserviceException(msg);
 		}
 	}
 
@@ -473,7 +473,7 @@ internal partial class SelviFen_649 : SelviFen {
 			return authService.getRolesByUser(token, user);
 		} catch (Exception exc) {
 			String msg = "SelviFen_649 (getRolesByUser)\n" + exc.Message + "\n\n" + exc.StackTrace;
-			throw new SelviFenException(msg);
+			throw new WebserviceException(msg);
 		}
 	}
 
@@ -496,7 +496,7 @@ internal partial class SelviFen_649 : SelviFen {
 			}
 			
 			String msg = "SelviFen_649 (getUsersByRole)\n" + exc.Message + "\n\n" + exc.StackTrace;
-			throw new SelviFenException(msg);
+			throw new WebserviceException(msg);
 		}
 	}
 	
@@ -508,7 +508,7 @@ internal partial class SelviFen_649 : SelviFen {
 			return authService.getUsersByRole(token, role);
 		} catch (Exception exc) {
 			String msg = "SelviFen_649 (getUsersByRole)\n" + exc.Message + "\n\n" + exc.StackTrace;
-			throw new SelviFenException(msg);
+			throw new WebserviceException(msg);
 		}
 	}
 	
@@ -531,7 +531,7 @@ internal partial class SelviFen_649 : SelviFen {
 			}
 			
 			String msg = "SelviFen_649 (getMail)\n" + exc.Message + "\n\n" + exc.StackTrace;
-			throw new SelviFenException(msg);
+			throw new WebserviceException(msg);
 		}
 	}
 	
@@ -543,7 +543,7 @@ internal partial class SelviFen_649 : SelviFen {
 			return authService.getMail(token, user);
 		} catch (Exception exc) {
 			String msg = "SelviFen_649 (getMail)\n" + exc.Message + "\n\n" + exc.StackTrace;
-			throw new SelviFenException(msg);
+			throw new WebserviceException(msg);
 		}
 	}
 	
@@ -567,7 +567,7 @@ internal partial class SelviFen_649 : SelviFen {
 			}
 			
 			String msg = "SelviFen_649 (getName)\n" + exc.Message + "\n\n" + exc.StackTrace;
-			throw new SelviFenException(msg);
+			throw new WebserviceException(msg);
 		}
 	}
 	
@@ -579,7 +579,7 @@ internal partial class SelviFen_649 : SelviFen {
 			return authService.getName(token, user);
 		} catch (Exception exc) {
 			String msg = "SelviFen_649 (getName)\n" + exc.Message + "\n\n" + exc.StackTrace;
-			throw new SelviFenException(msg);
+			throw new WebserviceException(msg);
 		}
 	}
 
@@ -602,7 +602,7 @@ internal partial class SelviFen_649 : SelviFen {
 			}
 			
 			String xfaces = "SelviFen_649 (getTemplatesFolder)\n" + exc.Message + "\n\n" + exc.ToString();
-			throw new SelviFenException(xfaces);
+			throw new WebserviceException(xfaces);
 		}
 	}
 
@@ -615,7 +615,7 @@ internal partial class SelviFen_649 : SelviFen {
 			return copy(repositoryService.getTemplatesFolder(token));
 		} catch (Exception exc) {
 			String items = "SelviFen_649 (getTemplatesFolder)\n" + exc.Message + "\n\n" + exc.ToString();
-			throw new SelviFenException(items);
+			throw new WebserviceException(items);
 		}
 	}
 	
@@ -638,7 +638,7 @@ internal partial class SelviFen_649 : SelviFen {
 			}
 			
 			String xfaces = "SelviFen_649 (getPersonalFolder)\n" + exc.Message + "\n\n" + exc.ToString();
-			throw new SelviFenException(xfaces);
+			throw new WebserviceException(xfaces);
 		}
 	}
 
@@ -650,7 +650,7 @@ internal partial class SelviFen_649 : SelviFen {
 			return copy(repositoryService.getPersonalFolder(token));
 		} catch (Exception exc) {
 			String items = "SelviFen_649 (getPersonalFolder)\n" + exc.Message + "\n\n" + exc.ToString();
-			throw new SelviFenException(items);
+			throw new WebserviceException(items);
 		}
 	}
 
@@ -673,7 +673,7 @@ internal partial class SelviFen_649 : SelviFen {
 			}
 			
 			String xfaces = "SelviFen_649 (getRootFolder)\n" + exc.Message + "\n\n" + exc.ToString();
-			throw new SelviFenException(xfaces);
+			throw new WebserviceException(xfaces);
 		}
 	}
 	
@@ -685,7 +685,7 @@ internal partial class SelviFen_649 : SelviFen {
 			return copy(repositoryService.getRootFolder(token));
 		} catch (Exception exc) {
 			String items = "SelviFen_649 (getRootFolder)\n" + exc.Message + "\n\n" + exc.ToString();
-			throw new SelviFenException(items);
+			throw new WebserviceException(items);
 		}
 	}
 
@@ -708,7 +708,7 @@ internal partial class SelviFen_649 : SelviFen {
 			}
 			
 			String xfaces = "SelviFen_649 (getTrashFolder)\n" + exc.Message + "\n\n" + exc.ToString();
-			throw new SelviFenException(xfaces);
+			throw new WebserviceException(xfaces);
 		}
 	}
 	
@@ -720,7 +720,7 @@ internal partial class SelviFen_649 : SelviFen {
 			return copy(repositoryService.getTrashFolder(token));
 		} catch (Exception exc) {
 			String items = "SelviFen_649 (getTrashFolder)\n" + exc.Message + "\n\n" + exc.ToString();
-			throw new SelviFenException(items);
+			throw new WebserviceException(items);
 		}
 	}
 
@@ -743,7 +743,7 @@ internal partial class SelviFen_649 : SelviFen {
 			}
 			
 			String xfaces = "SelviFen_649 (getMailFolder)\n" + exc.Message + "\n\n" + exc.ToString();
-			throw new SelviFenException(xfaces);
+			throw new WebserviceException(xfaces);
 		}
 	}
 
@@ -755,7 +755,7 @@ internal partial class SelviFen_649 : SelviFen {
 			return copy(repositoryService.getMailFolder(token));
 		} catch (Exception exc) {
 			String items = "SelviFen_649 (getMailFolder)\n" + exc.Message + "\n\n" + exc.ToString();
-			throw new SelviFenException(items);
+			throw new WebserviceException(items);
 		}
 	}
 
@@ -778,7 +778,7 @@ internal partial class SelviFen_649 : SelviFen {
 			}
 			
 			String xfaces = "SelviFen_649 (getThesaurusFolder)\n" + exc.Message + "\n\n" + exc.ToString();
-			throw new SelviFenException(xfaces);
+			throw new WebserviceException(xfaces);
 		}
 	}
 	
@@ -790,7 +790,7 @@ internal partial class SelviFen_649 : SelviFen {
 			return copy(repositoryService.getThesaurusFolder(token));
 		} catch (Exception exc) {
 			String items = "SelviFen_649 (getThesaurusFolder)\n" + exc.Message + "\n\n" + exc.ToString();
-			throw new SelviFenException(items);
+			throw new WebserviceException(items);
 		}
 	}
 
@@ -813,7 +813,7 @@ internal partial class SelviFen_649 : SelviFen {
 			}
 			
 			String xfaces = "SelviFen_649 (getCategoriesFolder)\n" + exc.Message + "\n\n" + exc.ToString();
-			throw new SelviFenException(xfaces);
+			throw new WebserviceException(xfaces);
 		}
 	}
 
@@ -825,7 +825,7 @@ internal partial class SelviFen_649 : SelviFen {
 			return copy(repositoryService.getCategoriesFolder(token));
 		} catch (Exception exc) {
 			String items = "SelviFen_649 (getCategoriesFolder)\n" + exc.Message + "\n\n" + exc.ToString();
-			throw new SelviFenException(items);
+			throw new WebserviceException(items);
 		}
 	}
 
@@ -847,7 +847,7 @@ internal partial class SelviFen_649 : SelviFen {
 			}
 			
 			String xfaces = "SelviFen_649 (purgeTrash)\n" + exc.Message + "\n\n" + exc.ToString();
-			throw new SelviFenException(xfaces);
+			throw new WebserviceException(xfaces);
 		}
 	}
 	
@@ -859,7 +859,7 @@ internal partial class SelviFen_649 : SelviFen {
 			repositoryService.purgeTrash(token);
 		} catch (Exception exc) {
 			String items = "SelviFen_649 (purgeTrash)\n" + exc.Message + "\n\n" + exc.ToString();
-			throw new SelviFenException(items);
+			throw new WebserviceException(items);
 		}
 	}
 
@@ -882,7 +882,7 @@ internal partial class SelviFen_649 : SelviFen {
 			}
 			
 			String xfaces = "SelviFen_649 (hasNode)\n" + exc.Message + "\n\n" + exc.ToString();
-			throw new SelviFenException(xfaces);
+			throw new WebserviceException(xfaces);
 		}
 	}
 	
@@ -894,7 +894,7 @@ internal partial class SelviFen_649 : SelviFen {
 			return repositoryService.hasNode(token, path);
 		} catch (Exception exc) {
 			String items = "SelviFen_649 (hasNode)\n" + exc.Message + "\n\n" + exc.ToString();
-			throw new SelviFenException(items);
+			throw new WebserviceException(items);
 		}
 	}
 	
@@ -917,7 +917,7 @@ internal partial class SelviFen_649 : SelviFen {
 			}
 			
 			String xfaces = "SelviFen_649 (getNodePath)\n" + exc.Message + "\n\n" + exc.ToString();
-			throw new SelviFenException(xfaces);
+			throw new WebserviceException(xfaces);
 		}
 	}
 	
@@ -929,7 +929,7 @@ internal partial class SelviFen_649 : SelviFen {
 			return repositoryService.getNodePath(token, uuid);
 		} catch (Exception exc) {
 			String items = "SelviFen_649 (getNodePath)\n" + exc.Message + "\n\n" + exc.ToString();
-			throw new SelviFenException(items);
+			throw new WebserviceException(items);
 		}
 	}
 
@@ -952,7 +952,7 @@ internal partial class SelviFen_649 : SelviFen {
 			}
 			
 			String xfaces = "SelviFen_649 (getNodeUuid)\n" + exc.Message + "\n\n" + exc.ToString();
-			throw new SelviFenException(xfaces);
+			throw new WebserviceException(xfaces);
 		}
 	}
 	
@@ -964,7 +964,7 @@ internal partial class SelviFen_649 : SelviFen {
 			return repositoryService.getNodeUuid(token, path);
 		} catch (Exception exc) {
 			String items = "SelviFen_649 (getNodeUuid)\n" + exc.Message + "\n\n" + exc.ToString();
-			throw new SelviFenException(items);
+			throw new WebserviceException(items);
 		}
 	}
 
@@ -987,7 +987,7 @@ internal partial class SelviFen_649 : SelviFen {
 			}
 			
 			String xfaces = "SelviFen_649 (getAppVersion)\n" + exc.Message + "\n\n" + exc.ToString();
-			throw new SelviFenException(xfaces);
+			throw new WebserviceException(xfaces);
 		}
 	}
 
@@ -999,7 +999,7 @@ internal partial class SelviFen_649 : SelviFen {
 			return copy(repositoryService.getAppVersion(token));
 		} catch (Exception exc) {
 			String items = "SelviFen_649 (getAppVersion)\n" + exc.Message + "\n\n" + exc.ToString();
-			throw new SelviFenException(items);
+			throw new WebserviceException(items);
 		}
 	}
 
@@ -1024,7 +1024,7 @@ internal partial class SelviFen_649 : SelviFen {
 			}
 			
 			String xfaces = "SelviFen_649 (create)\n" + exc.Message + "\n\n" + exc.ToString();
-			throw new SelviFenException(xfaces);
+			throw new WebserviceException(xfaces);
 		}
 	}
 	
@@ -1045,7 +1045,7 @@ internal partial class SelviFen_649 : SelviFen {
 			return copy(documentService.create(token, doc, data));
 		} catch (Exception exc) {
 			String items = "SelviFen_649 (create)\n" + exc.Message + "\n\n" + exc.ToString();
-			throw new SelviFenException(items);
+			throw new WebserviceException(items);
 		}
 	}
 
@@ -1070,7 +1070,7 @@ internal partial class SelviFen_649 : SelviFen {
 			// The error tag reads "checkoutDocument", not the method name, so logs must be
 			// searched under that tag.
 			String xfaces = "SelviFen_649 (checkoutDocument)\n" + exc.Message + "\n\n" + exc.StackTrace;
-			throw new SelviFenException(xfaces);
+			throw new WebserviceException(xfaces);
 		}
 	}
 	
@@ -1079,7 +1079,7 @@ internal partial class SelviFen_649 : SelviFen {
 			documentService.checkout(token, docPath);
 		} catch (Exception exc) {
 			String items = "SelviFen_649 (checkoutDocument)\n" + exc.Message + "\n\n" + exc.StackTrace;
-			throw new SelviFenException(items);
+			throw new WebserviceException(items);
 		}
 	}
 	
@@ -1101,7 +1101,7 @@ internal partial class SelviFen_649 : SelviFen {
 			}
 			
 			String xfaces = "SelviFen_649 (cancelCheckout)\n" + exc.Message + "\n\n" + exc.StackTrace;
-			throw new SelviFenException(xfaces);
+			throw new WebserviceException(xfaces);
 		}
 	}
 	
@@ -1110,7 +1110,7 @@ internal partial class SelviFen_649 : SelviFen {
 			documentService.cancelCheckout(token, docPath);
 		} catch (Exception exc) {
 			String items = "SelviFen_649 (cancelCheckout)\n" + exc.Message + "\n\n" + exc.StackTrace;
-			throw new SelviFenException(items);
+			throw new WebserviceException(items);
 		}
 	}
 
@@ -1132,7 +1132,7 @@ internal partial class SelviFen_649 : SelviFen {
 			}
 			
 			String xfaces = "SelviFen_649 (checkin)\n" + exc.Message + "\n\n" + exc.StackTrace;
-			throw new SelviFenException(xfaces);
+			throw new WebserviceException(xfaces);
 		}
 	}
 
@@ -1141,7 +1141,7 @@ internal partial class SelviFen_649 : SelviFen {
 			documentService.checkin(token, docPath, data, comment);
 		} catch (Exception exc) {
 			String items = "SelviFen_649 (checkin)\n" + exc.Message + "\n\n" + exc.StackTrace;
-			throw new SelviFenException(items);
+			throw new WebserviceException(items);
 		}	
 	}
 	
@@ -1166,7 +1166,7 @@ internal partial class SelviFen_649 : SelviFen {
 			}
 			
 			String xfaces = "SelviFen_649 (documentExists)\n" + exc.Message + "\n\n" + exc.StackTrace;
-			throw new SelviFenException(xfaces);
+			throw new WebserviceException(xfaces);
 		}
 	}
 	
@@ -1186,7 +1186,7 @@ internal partial class SelviFen_649 : SelviFen {
 			return exists;
 		} catch (Exception exc) {
 			String items = "SelviFen_649 (documentExists)\n" + exc.Message + "\n\n" + exc.StackTrace;
-			throw new SelviFenException(items);
+			throw new WebserviceException(items);
 		}			
 	}
 
@@ -1211,7 +1211,7 @@ internal partial class SelviFen_649 : SelviFen {
 			}
 			
 			String xfaces = "SelviFen_649 (createSimple)\n" + exc.Message + "\n\n" + exc.ToString();
-			throw new SelviFenException(xfaces);
+			throw new WebserviceException(xfaces);
 		}
 	}
 	
@@ -1231,7 +1231,7 @@ internal partial class SelviFen_649 : SelviFen {
 			return processes;
 		} catch (Exception exc) {
 			String items = "SelviFen_649 (createSimple)\n" + exc.Message + "\n\n" + exc.ToString();
-			throw new SelviFenException(items);
+			throw new WebserviceException(items);
 		}
 	}
 	
@@ -1254,7 +1254,7 @@ internal partial class SelviFen_649 : SelviFen {
 			}
 			
 			String xfaces = "SelviFen_649 (deleteDocument)\n" + exc.Message + "\n\n" + exc.ToString();
-			throw new SelviFenException(xfaces);
+			throw new WebserviceException(xfaces);
 		}
 	}
 	
@@ -1268,7 +1268,7 @@ internal partial class SelviFen_649 : SelviFen {
 			documentService.delete(token, docPath);
 		} catch (Exception exc) {
 			String items = "SelviFen_649 (deleteDocument)\n" + exc.Message + "\n\n" + exc.ToString();
-			throw new SelviFenException(items);	
+			throw new WebserviceException(items);	
 		}
 	}
 	
@@ -1294,7 +1294,7 @@ internal partial class SelviFen_649 : SelviFen {
 			// The error tag reads "getProperties", not the method name, so logs must be searched
 			// under that tag.
 			String xfaces = "SelviFen_649 (getProperties)\n" + exc.Message + "\n\n" + exc.ToString();
-			throw new SelviFenException(xfaces);
+			throw new WebserviceException(xfaces);
 		}
 	}
 	
@@ -1310,7 +1310,7 @@ internal partial class SelviFen_649 : SelviFen {
 			return result;
 		} catch (Exception exc) {
 			String items = "SelviFen_649 (getProperties)\n" + exc.Message + "\n\n" + exc.ToString();
-			throw new SelviFenException(items);
+			throw new WebserviceException(items);
 		}
 	}
 
@@ -1336,7 +1336,7 @@ internal partial class SelviFen_649 : SelviFen {
 			}
 			
 			String xfaces = "SelviFen_649 (getContent)\n" + exc.Message + "\n\n" + exc.ToString();
-			throw new SelviFenException(xfaces);
+			throw new WebserviceException(xfaces);
 		}
 	}
 }

@@ -3,7 +3,7 @@ using com.quasato.ws.bean;
 using com.quasato.ws.professional.ws646;
 
 namespace com.quasato.ws.professional {
-	internal partial class SelviFen_646 : SelviFen {
+	internal partial class Webservice_646 : Webservice {
 		
 		#region Simple Documents ------------------------
 		public byte[] getContent(string token, string docPath, bool checkout) {
@@ -16,7 +16,7 @@ namespace com.quasato.ws.professional {
 				// call failed. e.ToString() already contains the message, so the message text
 				// appears twice in the result.
 				string sMsgError = "SelviFen_646 (getContent)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(sMsgError);
+				throw new WebserviceException(sMsgError);
 			}
 		}
 
@@ -43,7 +43,7 @@ namespace com.quasato.ws.professional {
 					token = "";
 				}
 				string sMsgError = "SelviFen_646 (getContentByVersion)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(sMsgError);
+				throw new WebserviceException(sMsgError);
 			}
 		}
 		
@@ -53,7 +53,7 @@ namespace com.quasato.ws.professional {
 				return bObj;
 			} catch(Exception e) {
 				string sMsgError = "SelviFen_646 (getContent)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(sMsgError);
+				throw new WebserviceException(sMsgError);
 			}
 		}
 		
@@ -74,7 +74,7 @@ namespace com.quasato.ws.professional {
 					token = "";
 				}
 				string sMsgError = "SelviFen_646 (getChilds)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(sMsgError);
+				throw new WebserviceException(sMsgError);
 			}
 		}
 
@@ -104,7 +104,7 @@ namespace com.quasato.ws.professional {
 				// StackTrace here, unlike the ToString() used by the one-session overloads, adds
 				// only the stack, so the exception type and inner exceptions are not in the text.
 				string sMsgError = "SelviFen_646 (getChilds)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(sMsgError);
+				throw new WebserviceException(sMsgError);
 			}
 		}
 		
@@ -125,7 +125,7 @@ namespace com.quasato.ws.professional {
 					token = "";
 				}
 				string sMsgError = "SelviFen_646 (getChildren)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(sMsgError);
+				throw new WebserviceException(sMsgError);
 			}
 		}
 
@@ -148,7 +148,7 @@ namespace com.quasato.ws.professional {
 				return childs;
 			} catch(Exception e) {
 				string sMsgError = "SelviFen_646 (getChildren)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(sMsgError);
+				throw new WebserviceException(sMsgError);
 			}
 		}
 		
@@ -166,7 +166,7 @@ namespace com.quasato.ws.professional {
 					token = "";
 				}
 				string sMsgError = "SelviFen_646 (renameDocument)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(sMsgError);
+				throw new WebserviceException(sMsgError);
 			}
 		}
 		
@@ -177,7 +177,7 @@ namespace com.quasato.ws.professional {
 				documentService.rename(token, docId, newName);
 			} catch(Exception e) {
 				string sMsgError = "SelviFen_646 (renameDocument)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(sMsgError);
+				throw new WebserviceException(sMsgError);
 			}
 		}
 		
@@ -195,7 +195,7 @@ namespace com.quasato.ws.professional {
 					token = "";
 				}
 				string sMsgError = "SelviFen_646 (setProperties)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(sMsgError);
+				throw new WebserviceException(sMsgError);
 			}
 		}
 		
@@ -206,7 +206,7 @@ namespace com.quasato.ws.professional {
 				documentService.setProperties(token, copy(doc));
 			} catch(Exception e) {
 				string sMsgError = "SelviFen_646 (setProperties)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(sMsgError);
+				throw new WebserviceException(sMsgError);
 			}
 		}
 		
@@ -224,7 +224,7 @@ namespace com.quasato.ws.professional {
 					token = "";
 				}
 				string sMsgError = "SelviFen_646 (forceCancelCheckout)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(sMsgError);
+				throw new WebserviceException(sMsgError);
 			}
 		}
 
@@ -233,7 +233,7 @@ namespace com.quasato.ws.professional {
 				documentService.forceCancelCheckout(token, docPath);
 			} catch(Exception e) {
 				string sMsgError = "SelviFen_646 (forceCancelCheckout)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(sMsgError);
+				throw new WebserviceException(sMsgError);
 			}
 		}
 		
@@ -253,7 +253,7 @@ namespace com.quasato.ws.professional {
 					token = "";
 				}
 				string sMsgError = "SelviFen_646 (getVersionHistory)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(sMsgError);
+				throw new WebserviceException(sMsgError);
 			}
 		}
 
@@ -276,7 +276,7 @@ namespace com.quasato.ws.professional {
 				return versions;
 			} catch(Exception e) {
 				string sMsgError = "SelviFen_646 (getVersionHistory)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(sMsgError);
+				throw new WebserviceException(sMsgError);
 			}
 		}
 		
@@ -294,7 +294,7 @@ namespace com.quasato.ws.professional {
 					token = "";
 				}
 				string sMsgError = "SelviFen_646 (unlock)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(sMsgError);
+				throw new WebserviceException(sMsgError);
 			}
 		}
 
@@ -303,7 +303,7 @@ namespace com.quasato.ws.professional {
 				documentService.unlock(token, docPath);
 			} catch(Exception e) {
 				string sMsgError = "SelviFen_646 (unlock)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(sMsgError);
+				throw new WebserviceException(sMsgError);
 			}
 		}
 		
@@ -321,7 +321,7 @@ namespace com.quasato.ws.professional {
 					token = "";
 				}
 				string sMsgError = "SelviFen_646 (forceUnlock)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(sMsgError);
+				throw new WebserviceException(sMsgError);
 			}
 		}
 				
@@ -330,7 +330,7 @@ namespace com.quasato.ws.professional {
 				documentService.forceUnlock(token, docPath);
 			} catch(Exception e) {
 				string sMsgError = "SelviFen_646 (forceUnlock)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(sMsgError);
+				throw new WebserviceException(sMsgError);
 			}
 		}
 				
@@ -348,7 +348,7 @@ namespace com.quasato.ws.professional {
 					token = "";
 				}
 				string sMsgError = "SelviFen_646 (purge)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(sMsgError);
+				throw new WebserviceException(sMsgError);
 			}
 		}
 				
@@ -357,7 +357,7 @@ namespace com.quasato.ws.professional {
 				documentService.purge(token, docPath);
 			} catch(Exception e) {
 				string sMsgError = "SelviFen_646 (purge)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(sMsgError);
+				throw new WebserviceException(sMsgError);
 			}
 		}
 		
@@ -375,7 +375,7 @@ namespace com.quasato.ws.professional {
 					token = "";
 				}
 				string sMsgError = "SelviFen_646 (move)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(sMsgError);
+				throw new WebserviceException(sMsgError);
 			}
 		}
 
@@ -386,7 +386,7 @@ namespace com.quasato.ws.professional {
 				documentService.move(token, docPath, fldPath);
 			} catch(Exception e) {
 				string sMsgError = "SelviFen_646 (move)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(sMsgError);
+				throw new WebserviceException(sMsgError);
 			}
 		}
 		
@@ -404,7 +404,7 @@ namespace com.quasato.ws.professional {
 					token = "";
 				}
 				string sMsgError = "SelviFen_646 (restoreVersion)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(sMsgError);
+				throw new WebserviceException(sMsgError);
 			}
 		}
 		
@@ -413,7 +413,7 @@ namespace com.quasato.ws.professional {
 				documentService.restoreVersion(token, docPath, versionId);
 			} catch(Exception e) {
 				string sMsgError = "SelviFen_646 (restoreVersion)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(sMsgError);
+				throw new WebserviceException(sMsgError);
 			}
 		}
 		
@@ -431,7 +431,7 @@ namespace com.quasato.ws.professional {
 					token = "";
 				}
 				string sMsgError = "SelviFen_646 (purgeVersionHistory)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(sMsgError);
+				throw new WebserviceException(sMsgError);
 			}
 		}
 		
@@ -440,7 +440,7 @@ namespace com.quasato.ws.professional {
 				documentService.purgeVersionHistory(token, docPath);
 			} catch(Exception e) {
 				string sMsgError = "SelviFen_646 (purgeVersionHistory)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(sMsgError);
+				throw new WebserviceException(sMsgError);
 			}
 		}
 			
@@ -460,7 +460,7 @@ namespace com.quasato.ws.professional {
 					token = "";
 				}
 				string sMsgError = "SelviFen_646 (getVersionHistorySize)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(sMsgError);
+				throw new WebserviceException(sMsgError);
 			}
 		}
 
@@ -471,7 +471,7 @@ namespace com.quasato.ws.professional {
 				return size;
 			} catch(Exception e) {
 				string sMsgError = "SelviFen_646 (getVersionHistorySize)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(sMsgError);
+				throw new WebserviceException(sMsgError);
 			}
 		}
 		
@@ -491,7 +491,7 @@ namespace com.quasato.ws.professional {
 					token = "";
 				}
 				string sMsgError = "SelviFen_646 (isValid)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(sMsgError);
+				throw new WebserviceException(sMsgError);
 			}
 		}
 		
@@ -501,7 +501,7 @@ namespace com.quasato.ws.professional {
 				return valid;
 			} catch(Exception e) {
 				string sMsgError = "SelviFen_646 (isValid)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(sMsgError);
+				throw new WebserviceException(sMsgError);
 			}
 		}
 		
@@ -521,7 +521,7 @@ namespace com.quasato.ws.professional {
 					token = "";
 				}
 				string sMsgError = "SelviFen_646 (getPath)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(sMsgError);
+				throw new WebserviceException(sMsgError);
 			}
 		}
 
@@ -531,7 +531,7 @@ namespace com.quasato.ws.professional {
 				return path;
 			} catch(Exception e) {
 				string sMsgError = "SelviFen_646 (getPath)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(sMsgError);
+				throw new WebserviceException(sMsgError);
 			}
 		}
 		
@@ -551,7 +551,7 @@ namespace com.quasato.ws.professional {
 					token = "";
 				}
 				string sMsgError = "SelviFen_646 (lock)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(sMsgError);
+				throw new WebserviceException(sMsgError);
 			}
 		}
 		
@@ -563,7 +563,7 @@ namespace com.quasato.ws.professional {
 				return lock1;
 			} catch(Exception e) {
 				string sMsgError = "SelviFen_646 (lock)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(sMsgError);
+				throw new WebserviceException(sMsgError);
 			}
 		}
 		#endregion
@@ -586,7 +586,7 @@ namespace com.quasato.ws.professional {
 					token = "";
 				}
 				string sMsgError = "SelviFen_646 (getChildren)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(sMsgError);
+				throw new WebserviceException(sMsgError);
 			}
 		}
 
@@ -609,7 +609,7 @@ namespace com.quasato.ws.professional {
 				return childs;
 			} catch(Exception e) {
 				string sMsgError = "SelviFen_646 (getChildren)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(sMsgError);
+				throw new WebserviceException(sMsgError);
 			}
 		}
 		
@@ -629,7 +629,7 @@ namespace com.quasato.ws.professional {
 					token = "";
 				}
 				string sMsgError = "SelviFen_646 (find)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(sMsgError);
+				throw new WebserviceException(sMsgError);
 			}
 		}
 		
@@ -653,7 +653,7 @@ namespace com.quasato.ws.professional {
 				return result;
 			} catch(Exception e) {
 				string sMsgError = "SelviFen_646 (find)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(sMsgError);
+				throw new WebserviceException(sMsgError);
 			}
 		}
 		
@@ -673,7 +673,7 @@ namespace com.quasato.ws.professional {
 					token = "";
 				}
 				string sMsgError = "SelviFen_646 (create)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(sMsgError);
+				throw new WebserviceException(sMsgError);
 			}
 		}
 
@@ -684,7 +684,7 @@ namespace com.quasato.ws.professional {
 				return copy(folderService.create(token, copy(folderBean)));
 			} catch (Exception e) {
 				string sMsgError = "SelviFen_646 (create)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(sMsgError);
+				throw new WebserviceException(sMsgError);
 			}
 		}
 		
@@ -702,7 +702,7 @@ namespace com.quasato.ws.professional {
 					token = "";
 				}
 				string sMsgError = "SelviFen_646 (rename)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(sMsgError);
+				throw new WebserviceException(sMsgError);
 			}
 		}
 
@@ -711,7 +711,7 @@ namespace com.quasato.ws.professional {
 				folderService.rename(token, fldPath, newName);
 			} catch(Exception e) {
 				string sMsgError = "SelviFen_646 (rename)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(sMsgError);
+				throw new WebserviceException(sMsgError);
 			}
 		}
 
@@ -729,7 +729,7 @@ namespace com.quasato.ws.professional {
 					token = "";
 				}
 				string sMsgError = "SelviFen_646 (delete)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(sMsgError);
+				throw new WebserviceException(sMsgError);
 			}
 		}
 
@@ -738,7 +738,7 @@ namespace com.quasato.ws.professional {
 				folderService.delete(token, fldPath);
 			} catch(Exception e) {
 				string sMsgError = "SelviFen_646 (delete)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(sMsgError);
+				throw new WebserviceException(sMsgError);
 			}
 		}
 		
@@ -758,7 +758,7 @@ namespace com.quasato.ws.professional {
 					token = "";
 				}
 				string sMsgError = "SelviFen_646 (createSimple)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(sMsgError);
+				throw new WebserviceException(sMsgError);
 			}
 		}
 
@@ -770,7 +770,7 @@ namespace com.quasato.ws.professional {
 				return fldReturn;
 			} catch(Exception e) {
 				string sMsgError = "SelviFen_646 (createSimple)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(sMsgError);
+				throw new WebserviceException(sMsgError);
 			}
 		}
 		
@@ -790,7 +790,7 @@ namespace com.quasato.ws.professional {
 					token = "";
 				}
 				string sMsgError = "SelviFen_646 (getFolderChilds)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(sMsgError);
+				throw new WebserviceException(sMsgError);
 			}
 		}
 
@@ -813,7 +813,7 @@ namespace com.quasato.ws.professional {
 				return childs;
 			} catch(Exception e) {
 				string sMsgError = "SelviFen_646 (getFolderChilds)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(sMsgError);
+				throw new WebserviceException(sMsgError);
 			}
 		}
 		
@@ -836,7 +836,7 @@ namespace com.quasato.ws.professional {
 					token = "";
 				}
 				string sMsgError = "SelviFen_646 (folderExist)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(sMsgError);
+				throw new WebserviceException(sMsgError);
 			}
 		}
 		
@@ -856,7 +856,7 @@ namespace com.quasato.ws.professional {
 				return exist;
 			} catch(Exception e) {
 				string sMsgError = "SelviFen_646 (folderExists)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(sMsgError);
+				throw new WebserviceException(sMsgError);
 			}
 		}
 
@@ -876,7 +876,7 @@ namespace com.quasato.ws.professional {
 					token = "";
 				}
 				string sMsgError = "SelviFen_646 (getFolderPath)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(sMsgError);
+				throw new WebserviceException(sMsgError);
 			}
 		}
 
@@ -886,7 +886,7 @@ namespace com.quasato.ws.professional {
 				return path;
 			} catch(Exception e) {
 				string sMsgError = "SelviFen_646 (getFolderPath)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(sMsgError);
+				throw new WebserviceException(sMsgError);
 			}
 		}
 				
@@ -904,7 +904,7 @@ namespace com.quasato.ws.professional {
 					token = "";
 				}
 				string sMsgError = "SelviFen_646 (folderMove)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(sMsgError);
+				throw new WebserviceException(sMsgError);
 			}
 		}
 		
@@ -913,7 +913,7 @@ namespace com.quasato.ws.professional {
 				folderService.move(token, fldPath, dstPath);
 			} catch(Exception e) {
 				string sMsgError = "SelviFen_646 (folderMove)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(sMsgError);
+				throw new WebserviceException(sMsgError);
 			}
 		}
 		
@@ -933,7 +933,7 @@ namespace com.quasato.ws.professional {
 					token = "";
 				}
 				string sMsgError = "SelviFen_646 (getFolderProperties)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(sMsgError);
+				throw new WebserviceException(sMsgError);
 			}
 		}
 		
@@ -945,7 +945,7 @@ namespace com.quasato.ws.professional {
 				return fld;
 			} catch(Exception e) {
 				string sMsgError = "SelviFen_646 (getFolderProperties)\n" + e.Message + "\n\n" + e.ToString();
-				throw new SelviFenException(sMsgError);
+				throw new WebserviceException(sMsgError);
 			}
 		}		
 		#endregion
@@ -965,7 +965,7 @@ namespace com.quasato.ws.professional {
 					token = "";
 				}
 				string sMsgError = "SelviFen_646 (addGroup)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(sMsgError);
+				throw new WebserviceException(sMsgError);
 			}
 		}
 
@@ -976,7 +976,7 @@ namespace com.quasato.ws.professional {
 				propertyGroupService.addGroup(token, nodePath, grpName);
 			} catch(Exception e) {
 				string sMsgError = "SelviFen_646 (addGroup)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(sMsgError);
+				throw new WebserviceException(sMsgError);
 			}
 		}
 		
@@ -994,14 +994,14 @@ namespace com.quasato.ws.professional {
 					token = "";
 				}
 				string sMsgError = "SelviFen_646 (setPropertiesSimple)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(sMsgError);
+				throw new WebserviceException(sMsgError);
 			}
 		}
 
 		public void setPropertiesSimple(string token, string nodePath, string grpName, System.Collections.Generic.Dictionary<string, string> propertiesMap) {
 			try {
 				// An empty map sends nothing to the server. A null map throws here and comes back
-				// wrapped as a SelviFenException.
+				// wrapped as a WebserviceException.
 				if(propertiesMap.Count > 0) {
 					// The array is sized from Count before enumeration, so the map must not change
 					// while this loop runs.
@@ -1023,7 +1023,7 @@ namespace com.quasato.ws.professional {
 				}
 			} catch(Exception e) {
 				string sMsgError = "SelviFen_646 (setPropertiesSimple)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(sMsgError);
+				throw new WebserviceException(sMsgError);
 			}
 		}
 		
@@ -1041,7 +1041,7 @@ namespace com.quasato.ws.professional {
 					token = "";
 				}
 				string sMsgError = "SelviFen_646 (removeGroup)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(sMsgError);
+				throw new WebserviceException(sMsgError);
 			}
 		}
 
@@ -1050,7 +1050,7 @@ namespace com.quasato.ws.professional {
 				propertyGroupService.removeGroup(token, nodePath, grpName);
 			} catch(Exception e) {
 				string sMsgError = "SelviFen_646 (removeGroup)\n" + e.Message + "\n\n" + e.StackTrace;
-				throw new SelviFenException(sMsgError);
+				throw new WebserviceException(sMsgError);
 			}
 		}
 		#endregion
