@@ -527,8 +527,7 @@ namespace com.quasato.ws.professional {
 
 		public string getPath(string token, string uuid) {
 			try {
-				string path = documentService.getPath(token, uuid);
-				return path;
+				return documentService.getPath(token, uuid);
 			} catch(Exception e) {
 				string sMsgError = "SelviFen_646 (getPath)\n" + e.Message + "\n\n" + e.ToString();
 				throw new WebserviceException(sMsgError);

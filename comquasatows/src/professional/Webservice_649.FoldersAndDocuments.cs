@@ -764,8 +764,7 @@ namespace com.quasato.ws.professional
         {
             try
             {
-                string path = documentService.getPath(token, uuid);
-                return path;
+                return documentService.getPath(token, uuid);
             }
             catch (System.Exception e)
             {

@@ -1632,8 +1632,7 @@ namespace com.quasato.ws.ws10 {
 
 		public string getPath(string token, string uuid) {		
 			try {
-				string path = documentService.getPath(token, uuid);
-				return path;
+				return documentService.getPath(token, uuid);
 			} catch (Exception e) {
 				string msg = "Webservice_10 (getPath)\n" + e.Message + "\n\n" + e.ToString();
 				throw new WebserviceException(msg);

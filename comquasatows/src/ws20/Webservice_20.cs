@@ -1605,8 +1605,7 @@ namespace com.quasato.ws.ws20 {
 		
 		public String getPath(String token, String uuid) {
 			try {
-				String docPath = documentService.getPath(token, uuid);
-				return docPath;
+				return documentService.getPath(token, uuid);
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (getPath)\n"+e.Message+"\n\n"+e.ToString();
 				throw new WebserviceException(msg);
