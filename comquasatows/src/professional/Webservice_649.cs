@@ -110,8 +110,8 @@ internal partial class Webservice_649 : Webservice {
 			// Any failure, including the edition rejection, is rethrown as WebserviceException. The
 			// message carries the method tag, the original message and exc.ToString(), so wrapping
 			// an already wrapped error nests the text.
-			String items = "SelviFen_649 (login)\n" + exc.Message + "\n\n" + exc.ToString();
-			throw new WebserviceException(items);
+			String msg = "SelviFen_649 (login)\n" + exc.Message + "\n\n" + exc.ToString();
+			throw new WebserviceException(msg);
 		}
 	}
 	
@@ -122,8 +122,8 @@ internal partial class Webservice_649 : Webservice {
 		try {
 			authService.logout(token);
 		} catch (Exception exc) {
-			String xfaces = "SelviFen_649 (logout)\n" + exc.Message + "\n\n" + exc.ToString();
-			throw new WebserviceException(xfaces);
+			String msg = "SelviFen_649 (logout)\n" + exc.Message + "\n\n" + exc.ToString();
+			throw new WebserviceException(msg);
 		}
 	}
 
@@ -591,18 +591,18 @@ internal partial class Webservice_649 : Webservice {
 		
 		try {
 			token = login();
-			NORMETORFolderBean items = getTemplatesFolder(token);
+			NORMETORFolderBean result = getTemplatesFolder(token);
 			logout(token);
 			token = "";
-			return items;
+			return result;
 		} catch (Exception exc) {
 			if (!token.Equals("")) {
 				logout(token);
 				token = "";
 			}
 			
-			String xfaces = "SelviFen_649 (getTemplatesFolder)\n" + exc.Message + "\n\n" + exc.ToString();
-			throw new WebserviceException(xfaces);
+			String msg = "SelviFen_649 (getTemplatesFolder)\n" + exc.Message + "\n\n" + exc.ToString();
+			throw new WebserviceException(msg);
 		}
 	}
 
@@ -614,8 +614,8 @@ internal partial class Webservice_649 : Webservice {
 			// copy() converts the service type into the bean type exposed by this library.
 			return copy(repositoryService.getTemplatesFolder(token));
 		} catch (Exception exc) {
-			String items = "SelviFen_649 (getTemplatesFolder)\n" + exc.Message + "\n\n" + exc.ToString();
-			throw new WebserviceException(items);
+			String msg = "SelviFen_649 (getTemplatesFolder)\n" + exc.Message + "\n\n" + exc.ToString();
+			throw new WebserviceException(msg);
 		}
 	}
 	
@@ -627,18 +627,18 @@ internal partial class Webservice_649 : Webservice {
 		
 		try {
 			token = login();
-			NORMETORFolderBean items = getPersonalFolder(token);
+			NORMETORFolderBean result = getPersonalFolder(token);
 			logout(token);
 			token = "";
-			return items;
+			return result;
 		} catch (Exception exc) {
 			if (!token.Equals("")) {
 				logout(token);
 				token = "";
 			}
 			
-			String xfaces = "SelviFen_649 (getPersonalFolder)\n" + exc.Message + "\n\n" + exc.ToString();
-			throw new WebserviceException(xfaces);
+			String msg = "SelviFen_649 (getPersonalFolder)\n" + exc.Message + "\n\n" + exc.ToString();
+			throw new WebserviceException(msg);
 		}
 	}
 
@@ -649,8 +649,8 @@ internal partial class Webservice_649 : Webservice {
 		try {
 			return copy(repositoryService.getPersonalFolder(token));
 		} catch (Exception exc) {
-			String items = "SelviFen_649 (getPersonalFolder)\n" + exc.Message + "\n\n" + exc.ToString();
-			throw new WebserviceException(items);
+			String msg = "SelviFen_649 (getPersonalFolder)\n" + exc.Message + "\n\n" + exc.ToString();
+			throw new WebserviceException(msg);
 		}
 	}
 
@@ -662,18 +662,18 @@ internal partial class Webservice_649 : Webservice {
 		
 		try {
 			token = login();
-			NORMETORFolderBean items = getRootFolder(token);
+			NORMETORFolderBean result = getRootFolder(token);
 			logout(token);
 			token = "";
-			return items;
+			return result;
 		} catch (Exception exc) {
 			if (!token.Equals("")) {
 				logout(token);
 				token = "";
 			}
 			
-			String xfaces = "SelviFen_649 (getRootFolder)\n" + exc.Message + "\n\n" + exc.ToString();
-			throw new WebserviceException(xfaces);
+			String msg = "SelviFen_649 (getRootFolder)\n" + exc.Message + "\n\n" + exc.ToString();
+			throw new WebserviceException(msg);
 		}
 	}
 	
@@ -684,8 +684,8 @@ internal partial class Webservice_649 : Webservice {
 		try {
 			return copy(repositoryService.getRootFolder(token));
 		} catch (Exception exc) {
-			String items = "SelviFen_649 (getRootFolder)\n" + exc.Message + "\n\n" + exc.ToString();
-			throw new WebserviceException(items);
+			String msg = "SelviFen_649 (getRootFolder)\n" + exc.Message + "\n\n" + exc.ToString();
+			throw new WebserviceException(msg);
 		}
 	}
 
@@ -697,18 +697,18 @@ internal partial class Webservice_649 : Webservice {
 		
 		try {
 			token = login();
-			NORMETORFolderBean items = getTrashFolder(token);
+			NORMETORFolderBean result = getTrashFolder(token);
 			logout(token);
 			token = "";
-			return items;
+			return result;
 		} catch (Exception exc) {
 			if (!token.Equals("")) {
 				logout(token);
 				token = "";
 			}
 			
-			String xfaces = "SelviFen_649 (getTrashFolder)\n" + exc.Message + "\n\n" + exc.ToString();
-			throw new WebserviceException(xfaces);
+			String msg = "SelviFen_649 (getTrashFolder)\n" + exc.Message + "\n\n" + exc.ToString();
+			throw new WebserviceException(msg);
 		}
 	}
 	
@@ -719,8 +719,8 @@ internal partial class Webservice_649 : Webservice {
 		try {
 			return copy(repositoryService.getTrashFolder(token));
 		} catch (Exception exc) {
-			String items = "SelviFen_649 (getTrashFolder)\n" + exc.Message + "\n\n" + exc.ToString();
-			throw new WebserviceException(items);
+			String msg = "SelviFen_649 (getTrashFolder)\n" + exc.Message + "\n\n" + exc.ToString();
+			throw new WebserviceException(msg);
 		}
 	}
 
@@ -732,18 +732,18 @@ internal partial class Webservice_649 : Webservice {
 		
 		try {
 			token = login();
-			NORMETORFolderBean items = getMailFolder(token);
+			NORMETORFolderBean result = getMailFolder(token);
 			logout(token);
 			token = "";
-			return items;
+			return result;
 		} catch (Exception exc) {
 			if (!token.Equals("")) {
 				logout(token);
 				token = "";
 			}
 			
-			String xfaces = "SelviFen_649 (getMailFolder)\n" + exc.Message + "\n\n" + exc.ToString();
-			throw new WebserviceException(xfaces);
+			String msg = "SelviFen_649 (getMailFolder)\n" + exc.Message + "\n\n" + exc.ToString();
+			throw new WebserviceException(msg);
 		}
 	}
 
@@ -754,8 +754,8 @@ internal partial class Webservice_649 : Webservice {
 		try {
 			return copy(repositoryService.getMailFolder(token));
 		} catch (Exception exc) {
-			String items = "SelviFen_649 (getMailFolder)\n" + exc.Message + "\n\n" + exc.ToString();
-			throw new WebserviceException(items);
+			String msg = "SelviFen_649 (getMailFolder)\n" + exc.Message + "\n\n" + exc.ToString();
+			throw new WebserviceException(msg);
 		}
 	}
 
@@ -767,18 +767,18 @@ internal partial class Webservice_649 : Webservice {
 		
 		try {
 			token = login();
-			NORMETORFolderBean items = getThesaurusFolder(token);
+			NORMETORFolderBean result = getThesaurusFolder(token);
 			logout(token);
 			token = "";
-			return items;
+			return result;
 		} catch (Exception exc) {
 			if (!token.Equals("")) {
 				logout(token);
 				token = "";
 			}
 			
-			String xfaces = "SelviFen_649 (getThesaurusFolder)\n" + exc.Message + "\n\n" + exc.ToString();
-			throw new WebserviceException(xfaces);
+			String msg = "SelviFen_649 (getThesaurusFolder)\n" + exc.Message + "\n\n" + exc.ToString();
+			throw new WebserviceException(msg);
 		}
 	}
 	
@@ -789,8 +789,8 @@ internal partial class Webservice_649 : Webservice {
 		try {
 			return copy(repositoryService.getThesaurusFolder(token));
 		} catch (Exception exc) {
-			String items = "SelviFen_649 (getThesaurusFolder)\n" + exc.Message + "\n\n" + exc.ToString();
-			throw new WebserviceException(items);
+			String msg = "SelviFen_649 (getThesaurusFolder)\n" + exc.Message + "\n\n" + exc.ToString();
+			throw new WebserviceException(msg);
 		}
 	}
 
@@ -802,18 +802,18 @@ internal partial class Webservice_649 : Webservice {
 		
 		try {
 			token = login();
-			NORMETORFolderBean items = getCategoriesFolder(token);
+			NORMETORFolderBean result = getCategoriesFolder(token);
 			logout(token);
 			token = "";
-			return items;
+			return result;
 		} catch (Exception exc) {
 			if (!token.Equals("")) {
 				logout(token);
 				token = "";
 			}
 			
-			String xfaces = "SelviFen_649 (getCategoriesFolder)\n" + exc.Message + "\n\n" + exc.ToString();
-			throw new WebserviceException(xfaces);
+			String msg = "SelviFen_649 (getCategoriesFolder)\n" + exc.Message + "\n\n" + exc.ToString();
+			throw new WebserviceException(msg);
 		}
 	}
 
@@ -824,8 +824,8 @@ internal partial class Webservice_649 : Webservice {
 		try {
 			return copy(repositoryService.getCategoriesFolder(token));
 		} catch (Exception exc) {
-			String items = "SelviFen_649 (getCategoriesFolder)\n" + exc.Message + "\n\n" + exc.ToString();
-			throw new WebserviceException(items);
+			String msg = "SelviFen_649 (getCategoriesFolder)\n" + exc.Message + "\n\n" + exc.ToString();
+			throw new WebserviceException(msg);
 		}
 	}
 
@@ -846,8 +846,8 @@ internal partial class Webservice_649 : Webservice {
 				token = "";
 			}
 			
-			String xfaces = "SelviFen_649 (purgeTrash)\n" + exc.Message + "\n\n" + exc.ToString();
-			throw new WebserviceException(xfaces);
+			String msg = "SelviFen_649 (purgeTrash)\n" + exc.Message + "\n\n" + exc.ToString();
+			throw new WebserviceException(msg);
 		}
 	}
 	
@@ -858,8 +858,8 @@ internal partial class Webservice_649 : Webservice {
 		try {
 			repositoryService.purgeTrash(token);
 		} catch (Exception exc) {
-			String items = "SelviFen_649 (purgeTrash)\n" + exc.Message + "\n\n" + exc.ToString();
-			throw new WebserviceException(items);
+			String msg = "SelviFen_649 (purgeTrash)\n" + exc.Message + "\n\n" + exc.ToString();
+			throw new WebserviceException(msg);
 		}
 	}
 
@@ -881,8 +881,8 @@ internal partial class Webservice_649 : Webservice {
 				token = "";
 			}
 			
-			String xfaces = "SelviFen_649 (hasNode)\n" + exc.Message + "\n\n" + exc.ToString();
-			throw new WebserviceException(xfaces);
+			String msg = "SelviFen_649 (hasNode)\n" + exc.Message + "\n\n" + exc.ToString();
+			throw new WebserviceException(msg);
 		}
 	}
 	
@@ -893,8 +893,8 @@ internal partial class Webservice_649 : Webservice {
 		try {
 			return repositoryService.hasNode(token, path);
 		} catch (Exception exc) {
-			String items = "SelviFen_649 (hasNode)\n" + exc.Message + "\n\n" + exc.ToString();
-			throw new WebserviceException(items);
+			String msg = "SelviFen_649 (hasNode)\n" + exc.Message + "\n\n" + exc.ToString();
+			throw new WebserviceException(msg);
 		}
 	}
 	
@@ -906,18 +906,18 @@ internal partial class Webservice_649 : Webservice {
 		
 		try {
 			token = login();
-			String exists = getNodePath(token, uuid);
+			String result = getNodePath(token, uuid);
 			logout(token);
 			token = "";
-			return exists;
+			return result;
 		} catch (Exception exc) {
 			if (!token.Equals("")) {
 				logout(token);
 				token = "";
 			}
 			
-			String xfaces = "SelviFen_649 (getNodePath)\n" + exc.Message + "\n\n" + exc.ToString();
-			throw new WebserviceException(xfaces);
+			String msg = "SelviFen_649 (getNodePath)\n" + exc.Message + "\n\n" + exc.ToString();
+			throw new WebserviceException(msg);
 		}
 	}
 	
@@ -928,8 +928,8 @@ internal partial class Webservice_649 : Webservice {
 		try {
 			return repositoryService.getNodePath(token, uuid);
 		} catch (Exception exc) {
-			String items = "SelviFen_649 (getNodePath)\n" + exc.Message + "\n\n" + exc.ToString();
-			throw new WebserviceException(items);
+			String msg = "SelviFen_649 (getNodePath)\n" + exc.Message + "\n\n" + exc.ToString();
+			throw new WebserviceException(msg);
 		}
 	}
 
@@ -941,18 +941,18 @@ internal partial class Webservice_649 : Webservice {
 		
 		try {
 			token = login();
-			String exists = getNodeUuid(token, path);
+			String result = getNodeUuid(token, path);
 			logout(token);
 			token = "";
-			return exists;
+			return result;
 		} catch (Exception exc) {
 			if (!token.Equals("")) {
 				logout(token);
 				token = "";
 			}
 			
-			String xfaces = "SelviFen_649 (getNodeUuid)\n" + exc.Message + "\n\n" + exc.ToString();
-			throw new WebserviceException(xfaces);
+			String msg = "SelviFen_649 (getNodeUuid)\n" + exc.Message + "\n\n" + exc.ToString();
+			throw new WebserviceException(msg);
 		}
 	}
 	
@@ -963,8 +963,8 @@ internal partial class Webservice_649 : Webservice {
 		try {
 			return repositoryService.getNodeUuid(token, path);
 		} catch (Exception exc) {
-			String items = "SelviFen_649 (getNodeUuid)\n" + exc.Message + "\n\n" + exc.ToString();
-			throw new WebserviceException(items);
+			String msg = "SelviFen_649 (getNodeUuid)\n" + exc.Message + "\n\n" + exc.ToString();
+			throw new WebserviceException(msg);
 		}
 	}
 
@@ -976,18 +976,18 @@ internal partial class Webservice_649 : Webservice {
 		
 		try {
 			token = login();
-			NORMETORAppVersionBean items = getAppVersion(token);
+			NORMETORAppVersionBean result = getAppVersion(token);
 			logout(token);
 			token = "";
-			return items;
+			return result;
 		} catch (Exception exc) {
 			if (!token.Equals("")) {
 				logout(token);
 				token = "";
 			}
 			
-			String xfaces = "SelviFen_649 (getAppVersion)\n" + exc.Message + "\n\n" + exc.ToString();
-			throw new WebserviceException(xfaces);
+			String msg = "SelviFen_649 (getAppVersion)\n" + exc.Message + "\n\n" + exc.ToString();
+			throw new WebserviceException(msg);
 		}
 	}
 
@@ -998,8 +998,8 @@ internal partial class Webservice_649 : Webservice {
 		try {
 			return copy(repositoryService.getAppVersion(token));
 		} catch (Exception exc) {
-			String items = "SelviFen_649 (getAppVersion)\n" + exc.Message + "\n\n" + exc.ToString();
-			throw new WebserviceException(items);
+			String msg = "SelviFen_649 (getAppVersion)\n" + exc.Message + "\n\n" + exc.ToString();
+			throw new WebserviceException(msg);
 		}
 	}
 
@@ -1013,18 +1013,18 @@ internal partial class Webservice_649 : Webservice {
 		
 		try {
 			token = login();
-			NORMETORDocumentBean items = create(token, docPath, data);
+			NORMETORDocumentBean result = create(token, docPath, data);
 			logout(token);
 			token = "";
-			return items;
+			return result;
 		} catch (Exception exc) {
 			if (!token.Equals("")) {
 				logout(token);
 				token = "";
 			}
 			
-			String xfaces = "SelviFen_649 (create)\n" + exc.Message + "\n\n" + exc.ToString();
-			throw new WebserviceException(xfaces);
+			String msg = "SelviFen_649 (create)\n" + exc.Message + "\n\n" + exc.ToString();
+			throw new WebserviceException(msg);
 		}
 	}
 	
@@ -1044,8 +1044,8 @@ internal partial class Webservice_649 : Webservice {
 			// Convert from webservice to bean
 			return copy(documentService.create(token, doc, data));
 		} catch (Exception exc) {
-			String items = "SelviFen_649 (create)\n" + exc.Message + "\n\n" + exc.ToString();
-			throw new WebserviceException(items);
+			String msg = "SelviFen_649 (create)\n" + exc.Message + "\n\n" + exc.ToString();
+			throw new WebserviceException(msg);
 		}
 	}
 
@@ -1069,8 +1069,8 @@ internal partial class Webservice_649 : Webservice {
 			
 			// The error tag reads "checkoutDocument", not the method name, so logs must be
 			// searched under that tag.
-			String xfaces = "SelviFen_649 (checkoutDocument)\n" + exc.Message + "\n\n" + exc.StackTrace;
-			throw new WebserviceException(xfaces);
+			String msg = "SelviFen_649 (checkoutDocument)\n" + exc.Message + "\n\n" + exc.StackTrace;
+			throw new WebserviceException(msg);
 		}
 	}
 	
@@ -1078,8 +1078,8 @@ internal partial class Webservice_649 : Webservice {
 		try {
 			documentService.checkout(token, docPath);
 		} catch (Exception exc) {
-			String items = "SelviFen_649 (checkoutDocument)\n" + exc.Message + "\n\n" + exc.StackTrace;
-			throw new WebserviceException(items);
+			String msg = "SelviFen_649 (checkoutDocument)\n" + exc.Message + "\n\n" + exc.StackTrace;
+			throw new WebserviceException(msg);
 		}
 	}
 	
@@ -1100,8 +1100,8 @@ internal partial class Webservice_649 : Webservice {
 				token = "";
 			}
 			
-			String xfaces = "SelviFen_649 (cancelCheckout)\n" + exc.Message + "\n\n" + exc.StackTrace;
-			throw new WebserviceException(xfaces);
+			String msg = "SelviFen_649 (cancelCheckout)\n" + exc.Message + "\n\n" + exc.StackTrace;
+			throw new WebserviceException(msg);
 		}
 	}
 	
@@ -1109,8 +1109,8 @@ internal partial class Webservice_649 : Webservice {
 		try {
 			documentService.cancelCheckout(token, docPath);
 		} catch (Exception exc) {
-			String items = "SelviFen_649 (cancelCheckout)\n" + exc.Message + "\n\n" + exc.StackTrace;
-			throw new WebserviceException(items);
+			String msg = "SelviFen_649 (cancelCheckout)\n" + exc.Message + "\n\n" + exc.StackTrace;
+			throw new WebserviceException(msg);
 		}
 	}
 
@@ -1131,8 +1131,8 @@ internal partial class Webservice_649 : Webservice {
 				token = "";
 			}
 			
-			String xfaces = "SelviFen_649 (checkin)\n" + exc.Message + "\n\n" + exc.StackTrace;
-			throw new WebserviceException(xfaces);
+			String msg = "SelviFen_649 (checkin)\n" + exc.Message + "\n\n" + exc.StackTrace;
+			throw new WebserviceException(msg);
 		}
 	}
 
@@ -1140,8 +1140,8 @@ internal partial class Webservice_649 : Webservice {
 		try {
 			documentService.checkin(token, docPath, data, comment);
 		} catch (Exception exc) {
-			String items = "SelviFen_649 (checkin)\n" + exc.Message + "\n\n" + exc.StackTrace;
-			throw new WebserviceException(items);
+			String msg = "SelviFen_649 (checkin)\n" + exc.Message + "\n\n" + exc.StackTrace;
+			throw new WebserviceException(msg);
 		}	
 	}
 	
@@ -1165,8 +1165,8 @@ internal partial class Webservice_649 : Webservice {
 				token = "";
 			}
 			
-			String xfaces = "SelviFen_649 (documentExists)\n" + exc.Message + "\n\n" + exc.StackTrace;
-			throw new WebserviceException(xfaces);
+			String msg = "SelviFen_649 (documentExists)\n" + exc.Message + "\n\n" + exc.StackTrace;
+			throw new WebserviceException(msg);
 		}
 	}
 	
@@ -1185,8 +1185,8 @@ internal partial class Webservice_649 : Webservice {
 	
 			return exists;
 		} catch (Exception exc) {
-			String items = "SelviFen_649 (documentExists)\n" + exc.Message + "\n\n" + exc.StackTrace;
-			throw new WebserviceException(items);
+			String msg = "SelviFen_649 (documentExists)\n" + exc.Message + "\n\n" + exc.StackTrace;
+			throw new WebserviceException(msg);
 		}			
 	}
 
@@ -1200,18 +1200,18 @@ internal partial class Webservice_649 : Webservice {
 		
 		try {
 			token = login();
-			NORMETORDocumentBean items = createSimple(token, docPath, data);
+			NORMETORDocumentBean result = createSimple(token, docPath, data);
 			logout(token);
 			token = "";
-			return items;
+			return result;
 		} catch (Exception exc) {
 			if (!token.Equals("")) {
 				logout(token);
 				token = "";
 			}
 			
-			String xfaces = "SelviFen_649 (createSimple)\n" + exc.Message + "\n\n" + exc.ToString();
-			throw new WebserviceException(xfaces);
+			String msg = "SelviFen_649 (createSimple)\n" + exc.Message + "\n\n" + exc.ToString();
+			throw new WebserviceException(msg);
 		}
 	}
 	
@@ -1227,11 +1227,11 @@ internal partial class Webservice_649 : Webservice {
 			doc.path = docPath;
 			// The path string is what the service receives here, and the response is converted to
 			// a bean.
-			NORMETORDocumentBean processes = copy(documentService.createSimple(token, docPath, data));
-			return processes;
+			NORMETORDocumentBean result = copy(documentService.createSimple(token, docPath, data));
+			return result;
 		} catch (Exception exc) {
-			String items = "SelviFen_649 (createSimple)\n" + exc.Message + "\n\n" + exc.ToString();
-			throw new WebserviceException(items);
+			String msg = "SelviFen_649 (createSimple)\n" + exc.Message + "\n\n" + exc.ToString();
+			throw new WebserviceException(msg);
 		}
 	}
 	
@@ -1253,8 +1253,8 @@ internal partial class Webservice_649 : Webservice {
 				token = "";
 			}
 			
-			String xfaces = "SelviFen_649 (deleteDocument)\n" + exc.Message + "\n\n" + exc.ToString();
-			throw new WebserviceException(xfaces);
+			String msg = "SelviFen_649 (deleteDocument)\n" + exc.Message + "\n\n" + exc.ToString();
+			throw new WebserviceException(msg);
 		}
 	}
 	
@@ -1267,8 +1267,8 @@ internal partial class Webservice_649 : Webservice {
 		try {
 			documentService.delete(token, docPath);
 		} catch (Exception exc) {
-			String items = "SelviFen_649 (deleteDocument)\n" + exc.Message + "\n\n" + exc.ToString();
-			throw new WebserviceException(items);	
+			String msg = "SelviFen_649 (deleteDocument)\n" + exc.Message + "\n\n" + exc.ToString();
+			throw new WebserviceException(msg);	
 		}
 	}
 	
@@ -1281,10 +1281,10 @@ internal partial class Webservice_649 : Webservice {
 		
 		try {
 			token = login();
-			NORMETORDocumentBean items = getDocumentProperties(token, docPath);
+			NORMETORDocumentBean result = getDocumentProperties(token, docPath);
 			logout(token);
 			token = "";
-			return items;
+			return result;
 		} catch (Exception exc) {
 			if (!token.Equals("")) {
 				logout(token);
@@ -1293,8 +1293,8 @@ internal partial class Webservice_649 : Webservice {
 			
 			// The error tag reads "getProperties", not the method name, so logs must be searched
 			// under that tag.
-			String xfaces = "SelviFen_649 (getProperties)\n" + exc.Message + "\n\n" + exc.ToString();
-			throw new WebserviceException(xfaces);
+			String msg = "SelviFen_649 (getProperties)\n" + exc.Message + "\n\n" + exc.ToString();
+			throw new WebserviceException(msg);
 		}
 	}
 	
@@ -1309,8 +1309,8 @@ internal partial class Webservice_649 : Webservice {
 			NORMETORDocumentBean result = copy(documentService.getProperties(token, docPath));
 			return result;
 		} catch (Exception exc) {
-			String items = "SelviFen_649 (getProperties)\n" + exc.Message + "\n\n" + exc.ToString();
-			throw new WebserviceException(items);
+			String msg = "SelviFen_649 (getProperties)\n" + exc.Message + "\n\n" + exc.ToString();
+			throw new WebserviceException(msg);
 		}
 	}
 
@@ -1325,18 +1325,18 @@ internal partial class Webservice_649 : Webservice {
 			token = login();
 			// The session is opened before the read and closed after it, so the content is fully
 			// received before logout.
-			byte[] items = getContent(token, docPath, checkout);
+			byte[] result = getContent(token, docPath, checkout);
 			logout(token);
 			token = "";
-			return items;
+			return result;
 		} catch (Exception exc) {
 			if (!token.Equals("")) {
 				logout(token);
 				token = "";
 			}
 			
-			String xfaces = "SelviFen_649 (getContent)\n" + exc.Message + "\n\n" + exc.ToString();
-			throw new WebserviceException(xfaces);
+			String msg = "SelviFen_649 (getContent)\n" + exc.Message + "\n\n" + exc.ToString();
+			throw new WebserviceException(msg);
 		}
 	}
 }

@@ -1548,8 +1548,8 @@ namespace com.quasato.ws.ws20 {
 		public long getVersionHistorySize(String token, String docPath) {
 			try {
 				// The size is passed through unchanged from the document service.
-				long long_err = documentService.getVersionHistorySize(token, docPath);
-				return long_err;
+				long size = documentService.getVersionHistorySize(token, docPath);
+				return size;
 			} catch (System.Exception e) {
 				String msg = "SelviFen_20 (getVersionHistorySize)\n"+e.Message+"\n\n"+e.ToString();
 				throw new WebserviceException(msg);
