@@ -73,7 +73,7 @@ namespace com.quasato.pdf
                     foreach (string item in pathList)
                     {
                         iTextSharp.text.Image jpg = iTextSharp.text.Image.GetInstance(item);
-                        jpg.ScaleToFit(pdfFile.PageSize.Width - pdfFile.LeftMargin - pdfFile.RightMargin, 750f);
+                        jpg.ScaleToFit(pdfFile.Right - pdfFile.Left, 750f);
                         pdfFile.Add(jpg);
                         // Each image gets its own page. iText does not add a page for NewPage on a
                         // page that is still empty, so the last call leaves no blank page.
