@@ -126,6 +126,29 @@ namespace NORMETORScanner.Tests
         }
 
         [Fact]
+        public void ClosingHidesTheExplorerAndApplicationExitClosesIt()
+        {
+            ExplorerForm explorer = null;
+            bool hiddenOnClose = false;
+            System.ComponentModel.CancelEventArgs exit = new System.ComponentModel.CancelEventArgs();
+            // Application.Exit ends the calling thread's message loop, so it runs on a thread of its own.
+            System.Threading.Thread thread = new System.Threading.Thread(() =>
+            {
+                explorer = openExplorer();
+                explorer.Close();
+                hiddenOnClose = !explorer.IsDisposed && !explorer.Visible;
+                Application.Exit(exit);
+            });
+            thread.SetApartmentState(System.Threading.ApartmentState.STA);
+            thread.Start();
+            thread.Join();
+            Assert.True(hiddenOnClose);
+            Assert.Equal(new[] { "cancelled" }, recorder.calls);
+            Assert.False(exit.Cancel);
+            Assert.True(explorer.IsDisposed);
+        }
+
+        [Fact]
         public void SearchSelectsAFolderAndADocumentInTheSelectedArea()
         {
             using (ExplorerForm explorer = openExplorer())

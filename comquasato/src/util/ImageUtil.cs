@@ -22,7 +22,7 @@ namespace com.quasato.util
 			foreach (String icon in icons)
 			{
 				Stream img = GetType().Assembly.GetManifestResourceStream("CalreRia.images.icons." + icon);
-				imageList.Images.Add(Image.FromStream(img));
+				imageList.Images.Add(new Bitmap(Image.FromStream(img)));
 				img.Close();
 			}
 		}

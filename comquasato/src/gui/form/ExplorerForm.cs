@@ -257,25 +257,25 @@ namespace com.quasato.gui.form
 						if (child.getLocked() && !child.getCheckedOut())
 						{
 							Stream imgLock = GetType().Assembly.GetManifestResourceStream("CalreRia.images.icons.lock.gif");
-							dataGridView.Rows[row].Cells[0].Value = Image.FromStream(imgLock);
+							dataGridView.Rows[row].Cells[0].Value = new Bitmap(Image.FromStream(imgLock));
 							imgLock.Close();
 						} 
 						else
 						{
 							Stream imgEmpty = GetType().Assembly.GetManifestResourceStream("CalreRia.images.icons.empty.gif");
-							dataGridView.Rows[row].Cells[0].Value = Image.FromStream(imgEmpty);
+							dataGridView.Rows[row].Cells[0].Value = new Bitmap(Image.FromStream(imgEmpty));
 							imgEmpty.Close();
 						}
 						if (child.getCheckedOut())
 						{
 							Stream imgEdit = GetType().Assembly.GetManifestResourceStream("CalreRia.images.icons.edit.gif");
-							dataGridView.Rows[row].Cells[1].Value = Image.FromStream(imgEdit);
+							dataGridView.Rows[row].Cells[1].Value = new Bitmap(Image.FromStream(imgEdit));
 							imgEdit.Close();
 						}
 						else
 						{
 							Stream imgEmpty = GetType().Assembly.GetManifestResourceStream("CalreRia.images.icons.empty.gif");
-							dataGridView.Rows[row].Cells[1].Value = Image.FromStream(imgEmpty);
+							dataGridView.Rows[row].Cells[1].Value = new Bitmap(Image.FromStream(imgEmpty));
 							imgEmpty.Close();
 						}
 						
@@ -288,7 +288,7 @@ namespace com.quasato.gui.form
 			            {
 			            	imgMime = GetType().Assembly.GetManifestResourceStream("CalreRia.images.mime.void.gif");
 			            }
-						dataGridView.Rows[row].Cells[2].Value = Image.FromStream(imgMime);
+						dataGridView.Rows[row].Cells[2].Value = new Bitmap(Image.FromStream(imgMime));
 						imgMime.Close();
 						
 						dataGridView.Rows[row].Cells[3].Value = PathUtils.getDocumentName(child.getPath());
@@ -514,8 +514,12 @@ namespace com.quasato.gui.form
 		/// </summary>
 		void ExplorerFormNORMETOR_FormClosing_1(object sender, FormClosingEventArgs e)
 		{
-			// Every close reason is cancelled, so the window is only hidden and the handler hears
-			// of it as a cancel.
+			// Closed by the user, the window is only hidden and the handler hears of it as a
+			// cancel; an application exit or shutdown closes it.
+			if (e.CloseReason != CloseReason.UserClosing)
+			{
+				return;
+			}
 			e.Cancel = true;
 			explorerHandler.explorerButtonCancelled();
 			Hide();
